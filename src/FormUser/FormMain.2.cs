@@ -4,28 +4,14 @@ using System.Windows.Forms;
 using System.Threading;
 using System.Reflection;
 
-using AppCore;
 using GarreLor.Globals;
 using GarreLor.Database;
 using GarreLor.ClassObjects.HeThong;
-using GarreLor.ClassObjects.Diem;
-using GarreLor.CategoryManagement.SystemConfiguration;
-using GarreLor.CategoryManagement.StatisticsReport.ClassStudyProcess;
-using GarreLor.CategoryManagement.StatisticsReport.ClassAveragesubject;
-using GarreLor.CategoryManagement.ExportReport.Class_ProcessMarksList;
-using GarreLor.CategoryManagement.ExportReport.Class_LeaveReportCard;
 using GarreLor.ClassUtils;
-using GarreLor.CategoryManagement.ProcessMarks.Lop;
-using GarreLor.CategoryManagement.ExportReport.Class_SummaryReport;
-using GarreLor.CategoryManagement.UpdatingSystem;
-using GarreLor.CategoryManagement.ExportReport.Class_HigherSchool;
 using GarreLor.Log4Net;
-using GarreLor.CategoryManagement.ProcessMarks;
 
 using System.IO;
-using Excel = Microsoft.Office.Interop.Excel;
 
-using Security;
 
 namespace GarreLor.FormUser
 {

@@ -11,7 +11,6 @@ using GarreLor.Globals;
 using GarreLor.ClassObjects.HeThong;
 using DevExpress.XtraLayout;
 using GarreLor.VersionChecking;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.IO;
 using System.Threading;
 using Microsoft.Win32;
@@ -22,12 +21,10 @@ using GarreLor.Module.Module_Note.TrenTieuHoc;
 using DevExpress.Utils;
 using DevExpress.Data;
 using GarreLor.Module.Module_Note.SoCai;
-using GarreLor.FormReport;
 using GarreLor.Module.Module_Note.BangDiemTongKet;
 using GarreLor.ClassUtils;
 using DevExpress.XtraReports.Parameters;
 using DevExpress.XtraGrid.Columns;
-using GarreLor.Module.Module_Note.Common.HanhKiem;
 using GarreLor.Database.KetNoiMayChu;
 
 namespace GarreLor.FormUser

@@ -12,7 +12,7 @@ using MessageBoxStyle;
 using GarreLor.ClassObjects.HeThong;
 using GarreLor.ClassUtils;
 using GarreLor.Database;
-using GarreLor.Globals.DEFINE;
+using static GarreLor.Globals.DEFINE;
 using GarreLor.Module.Module_Note.DauDiemChiTiet;
 using GarreLor.Module.Module_Note.HanhKiem;
 using GarreLor.Module.Module_Note.SoCai;

@@ -7,7 +7,6 @@ using log4net.Config;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
-using Microsoft.Office.Interop.Excel;
 
 namespace GarreLor.FormUser
 {

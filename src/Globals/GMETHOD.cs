@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using GarreLor.ClassObjects.HeThong;
-using GarreLor.CMessage;
 using GarreLor.Database;
 using GarreLor.Workspace;
 

@@ -7,13 +7,10 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.Parameters;
 using System.Xml.Serialization;
 using GarreLor.Database;
-using GarreLor.Variable;
 using System.Drawing.Printing;
 using System.Data;
 using System.Data.SqlClient;
 using MSSQL;
-using ConnectServerCYRAFEN;
-using GarreLor.Utilities;
 
 namespace GarreLor.Reports
 {

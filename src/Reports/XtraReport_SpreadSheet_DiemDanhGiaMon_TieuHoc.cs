@@ -6,9 +6,7 @@ using System.Drawing;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
-using GarreLor.ClassDefinition;
 using GarreLor.Database;
-using GarreLor.Libs;
 using GarreLor.Properties;
 
 namespace GarreLor.Reports

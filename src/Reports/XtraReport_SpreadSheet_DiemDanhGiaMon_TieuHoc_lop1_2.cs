@@ -1,6 +1,5 @@
 using System;
 using DevExpress.XtraReports.UI;
-using GarreLor.Classes.Utils;
 using System.Drawing;
 using GarreLor.Database;
 

@@ -7,8 +7,6 @@ using DevExpress.XtraReports.UI;
 using GarreLor.Database;
 using GarreLor.Workspace;
 
-using GarreLor.Interface;
-using GarreLor.Database.Excel;
 
 namespace GarreLor.Reports
 {

@@ -5,8 +5,6 @@ using System.Data;
 using DevExpress.XtraReports.UI;
 
 using GarreLor.ClassObjects.HeThong;
-using GarreLor.ClassObjects.Marks;
-using GarreLor.DesignReport;
 using GarreLor.Globals;
 using GarreLor.Workspace;
 using GarreLor.ClassUtils;

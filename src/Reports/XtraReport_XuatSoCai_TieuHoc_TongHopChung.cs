@@ -11,7 +11,6 @@ using GarreLor.Database;
 using GarreLor.Globals;
 using GarreLor.Module.Module_Note.BangDiemTongKet;
 using GarreLor.Workspace;
-using DEFINE = GarreLor.Globals.DEFINE;
 
 namespace GarreLor.Reports
 {

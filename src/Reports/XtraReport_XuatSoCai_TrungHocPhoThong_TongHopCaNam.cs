@@ -13,7 +13,6 @@ using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
 using System.Windows.Forms;
 using GarreLor.Globals;
-using GarreLor.UserControlCollection.HeThong;
 using log4net;
 
 namespace GarreLor.Reports

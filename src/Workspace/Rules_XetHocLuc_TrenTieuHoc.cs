@@ -3,12 +3,8 @@ using System.Collections.Generic;
 using GarreLor.Database;
 using System.Windows.Forms;
 using GarreLor.ClassObjects.HeThong;
-using GarreLor.Helper;
-using GarreLor.LogFactory;
-using GarreLor.LogFactory.Domain;
 using GarreLor.Workspace;
 using GarreLor.Globals;
-using GarreLor.Globals.Queries;
 
 namespace GarreLor.Workspace
 {

@@ -14,22 +14,6 @@ using System;
 using System.Collections.Generic;
 using GarreLor.ClassObjects.HeThong;
 using System.Data.SqlClient;
-using GarreLor.ClassObjects.GiaoVien;
-using GarreLor.ClassObjects.HocSinh;
-using GarreLor.ClassObjects.List_BaoCao_DiemTBCH;
-using GarreLor.ClassObjects.BaoCao.DiemThiVaoTHPT;
-using GarreLor.ClassObjects.BaoCao.DiemTieuHoc;
-using GarreLor.ClassObjects.BaoCao.DiemThanhPhanMonHoc;
-using GarreLor.ClassObjects.BaoCao.DiemTBTheoTuan;
-using GarreLor.ClassObjects.BaoCao.DiemTBThang;
-using GarreLor.ClassObjects.BaoCao.DiemThiTotNghiep;
-using GarreLor.ClassObjects.Lop_GiaoVien;
-using GarreLor.ClassObjects.BaoCao.HanhKiem;
-using GarreLor.ClassObjects.SoDiemDienTu;
-using GarreLor.ClassObjects.HocSinh._10_DanhHieu;
-using GarreLor.ClassObjects.Trigger;
-using GarreLor.ClassObjects.TestConnection;
-using GarreLor.ClassObjects.BaoCao.DiemThiKiThuat;
 
 namespace GarreLor.Database.KetNoiMayChu
 {

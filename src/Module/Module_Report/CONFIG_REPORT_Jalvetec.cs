@@ -2,10 +2,8 @@ using System.Collections.Generic;
 using GarreLor.ClassObjects.HeThong;
 using GarreLor.Module.Module_Report;
 
-using GarreLor.PublicClass;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraEditors;
-using GarreLor.Module.Report;
 using GarreLor.Reports;
 using GarreLor.ClassObjects;
 

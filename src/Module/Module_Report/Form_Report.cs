@@ -2,20 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using CYRAFEN.Marks.Report.DesignReport.Excel;
 using DevExpress.XtraReports.UI;
 using DevExpress.Utils;
 using DevExpress.XtraPrinting;
 using GarreLor.ClassObjects.HeThong;
-using GarreLor.ClassObjects.ConnectServiceLocals;
-using GarreLor.Module.Module_Print;
 using GarreLor.Globals;
-using GarreLor.Module.Module_Report.Form;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
-using GarreLor.Module.Module_Report.Jalvetec;
-using GarreLor.Module.Module_Report.ralvofen;
 using DevExpress.XtraReports.UserDesigner;
 
 

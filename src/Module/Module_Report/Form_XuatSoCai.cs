@@ -10,8 +10,6 @@ using System.Windows.Forms;
 using DevExpress.XtraReports.UI;
 using GarreLor.ClassObjects.HeThong;
 using GarreLor.Globals;
-using GarreLor.Library;
-using GarreLor.Main_Form;
 
 namespace GarreLor.Module.Module_Report
 {

@@ -5,17 +5,9 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using GarreLor.Database;
 using GarreLor.Globals;
-using GarreLor.Database.Database_HeThong;
-using GarreLor.Database.Database_HeThong.MonHocTableAdapters;
-using GarreLor.Database.Database_HeThong.DiemHocSinhTableAdapters;
-using GarreLor.Database.Database_HeThong.ThamSoTableAdapters;
-using GarreLor.Database.Database_HeThong.DanhMucTableAdapters;
-using GarreLor.Database.Database_HeThong.HocSinhTableAdapters;
-using GarreLor.Database.Database_HeThong.KhoiLopTableAdapters;
+using static GarreLor.Database.Database_HeThong;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using GarreLor.Database.Database_HeThong.LopHocTableAdapters;
-using GarreLor.Database.Database_HeThong.NamHocTableAdapters;
 using DevExpress.XtraEditors.Repository;
 using System.Data;
 using DevExpress.Data;
@@ -23,7 +15,7 @@ using DevExpress.XtraEditors.Controls;
 using System.ComponentModel.Design;
 using GarreLor.ClassObjects.HeThong;
 using GarreLor.Database.KetNoiMayChu;
-using GarreLor.Log4Net.CLogger;
+using static GarreLor.Log4Net.CLogger;
 using MessageBoxStyle;
 
 namespace GarreLor.Module.Module_Note.HanhKiem
@@ -848,7 +840,7 @@ namespace GarreLor.Module.Module_Note.HanhKiem
             }
             catch
             {
-                Logger_Process.Error(ERROR.ERROR_PrintReport[2, 1]);
+                Logger_Process.Error(ERROR[2, 1]);
             }
         }
         #endregion

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using GarreLor.Database;
-using GarreLor.Interface;
 using GarreLor.ClassObjects.HeThong;
 using GarreLor.Globals;
 

@@ -1,10 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using GarreLor.Classes;
 using GarreLor.ClassObjects.HeThong;
 using GarreLor.Database;
-using GarreLor.Database.Database_HeThong;
+using static GarreLor.Database.Database_HeThong;
 using GarreLor.Module.Module_Report;
 using GarreLor.Reports;
 

@@ -12,7 +12,6 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using log4net;
 using GarreLor.ClassObjects.HeThong;
 using GarreLor.Database;
-using GarreLor.Function;
 using GarreLor.Workspace;
 using DevExpress.XtraEditors.Repository;
 

@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using GarreLor.ClassObjects.HeThong;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
-using GarreLor.Module.Module_Note.ColumnTemplate;
 using DevExpress.Utils.Win;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using GarreLor.Globals;

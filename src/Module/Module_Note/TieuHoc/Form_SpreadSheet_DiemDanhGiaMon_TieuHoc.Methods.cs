@@ -25,7 +25,6 @@ using GarreLor.Module.Module_Report;
 using GarreLor.ClassObjects.HeThong;
 
 using GarreLor.ClassObjects.TieuHoc;
-using GarreLor.Workspace.TieuHoc;
 
 using GarreLor.Reports;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using GarreLor.ClassObjects.HeThong;
-using GarreLor.ClassObjects.DanhMucDiem;
 using DevExpress.XtraNavBar;
 using GarreLor.Database;
 using MessageBoxStyle;

@@ -8,8 +8,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using GarreLor.Database;
-using GarreLor.Main;
-using GarreLor.ManyLanguage;
 
 #endregion
 

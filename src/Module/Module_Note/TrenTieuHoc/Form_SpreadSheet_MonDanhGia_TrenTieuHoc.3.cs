@@ -1,10 +1,7 @@
-using ConnectDAL;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Windows.Forms;
 using GarreLor.ClassObjects.HeThong;
 using GarreLor.ClassObjects;
 using GarreLor.Properties;
-using MessageBoxEx;
 using System.Data.OleDb;
 
 namespace GarreLor.Module.Module_Note.TrenTieuHoc

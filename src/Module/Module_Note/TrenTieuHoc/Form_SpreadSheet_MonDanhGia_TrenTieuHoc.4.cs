@@ -11,24 +11,15 @@ using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Commands;
 
 using MSSQL;
-using Microsoft.Office.Interop.Excel;
-using GarreLor.Globals.DEFINE;
 using MessageBoxStyle;
 using log4net;
 using GarreLor.ClassObjects.HeThong;
-using GarreLor.ClassObjects.NhapMaHocSinh;
 using System.Reflection;
-using GarreLor.ClassObjects.BangDiem;
-using GarreLor.Module.Module_Note.CauHinhThietKeDiem;
 using GarreLor.Workspace;
-using GarreLor.Classes.SendAdulator;
-using quamevik.MELRALOR_SMS;
 using ConnectServerVEMIS;
 using DevExpress.XtraBars;
-using ConnectServerVEMIS.DATA.Class.BangDiemMonHoc;
 using DevExpress.XtraReports.UI;
 using DevExpress.XtraPrinting;
-using GarreLor.DesignReport.DevReports;
 
 namespace GarreLor.Module.Module_Note.TrenTieuHoc
 {

@@ -12,20 +12,9 @@ using System;
 using System.Windows.Forms;
 using System.Reflection;
 using DevExpress.XtraGrid.Views.Base;
-using Excel = GarreLor.ExcelHelper.Excel;
-using Word = GarreLor.WordData.Word;
-using Microsoft.Office.Interop.Excel;
 
-using GarreLor.SQLData;
 using GarreLor.ClassObjects.HeThong;
-using GarreLor.Globals.DEFINE;
-using GarreLor.DataConnection;
-using GarreLor.ExcelHelper;
-using GarreLor.WordData;
 using GarreLor.Workspace;
-using GarreLor.SQLData.ClassContent.Note;
-using GarreLor.DataSource.Note;
-using GarreLor.DataSource.HeThong;
 using MessageBoxStyle;
 
 namespace GarreLor.Module.Module_Note.TrenTieuHoc

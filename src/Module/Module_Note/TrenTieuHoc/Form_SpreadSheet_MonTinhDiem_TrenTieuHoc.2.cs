@@ -6,8 +6,6 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.Reflection;
 
-using GarreLor.DesignReport.Report_DiemThi;
-using GarreLor.DesignReport.Report_HocBa;
 
 using log4net;
 using log4net.Config;

@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using System.Drawing.Printing;
 using GarreLor.Workspace;
 using DevExpress.XtraReports.UI;
-using GarreLor.Module_Report_Hieu.ReportByClass;
 using DevExpress.XtraEditors;
 using DevExpress.XtraPrinting;
-using GarreLor.Module_Report_Hieu;
 using DevExpress.XtraReports.Design;
 using DevExpress.XtraReports.UserDesigner;
 using DevExpress.XtraGrid.Views.BandedGrid;
@@ -15,7 +13,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraLayout;
 using DevExpress.XtraBars;
-using Microsoft.Office.Interop.Excel;
 
 namespace GarreLor.Module.Module_Note.TrenTieuHoc
 {

@@ -4,7 +4,6 @@ using log4net;
 using System;
 using System.Data.OleDb;
 using System.Windows.Forms;
-using GarreLor.DesignReport;
 using GarreLor.Properties;
 
 namespace GarreLor.Module.Module_Note.TrenTieuHoc

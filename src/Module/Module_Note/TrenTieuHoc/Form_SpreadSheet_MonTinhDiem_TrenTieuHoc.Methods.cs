@@ -1,18 +1,12 @@
 using System;
-using GarreLor.Globals.MACRO;
 using GarreLor.ClassObjects.HeThong;
-using GarreLor.Globals.DEFINE;
 using GarreLor.Database;
 using DevExpress.XtraGrid.Columns;
 using GarreLor.Workspace;
-using GarreLor.Module.Module_Note.GiuaCacTruong;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraPrinting;
-using GarreLor.Customization;
 using DevExpress.XtraGrid.Views.Band;
 using GarreLor.Module.Module_Note;
-using GarreLor.Function;
-using GarreLor.Module.Module_Private;
 
 namespace GarreLor.Module.Module_Note.TrenTieuHoc
 {
