@@ -178,3 +178,10 @@ DELETE FROM DiemHocSinh_ThamSoHeThongTruongHocSuDung;
 INSERT INTO DiemHocSinh_ThamSoHeThongTruongHocSuDung
   (MaTruongHoc, TenTruongHoc, MaHocKy, TenHocKy, MaNamHoc, TenNamHoc, MaNhomCapHoc) VALUES
 ('79760001','Trường Tiểu học và Trung học cơ sở Nguyễn Du','01','Học kỳ I','2015','2015-2016','6');
+
+USE VEMIS_Launcher;
+
+-- account groups: 'SA' administrator, 'NU' normal user (any other group is refused at log-in)
+DELETE FROM AccountGroup;
+INSERT INTO AccountGroup (GroupID, GroupName) VALUES
+('SA','Quản trị hệ thống'),('NU','Người dùng');
