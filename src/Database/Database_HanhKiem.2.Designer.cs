@@ -10,24 +10,24 @@ namespace GarreLor.Database {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.fs != null)) {
-                    this.fs(this, new HanhKiem_CanEditByRulesRowChangeEvent(((HanhKiem_CanEditByRulesRow)(e.Row)), e.Action));
+                if ((this.HanhKiem_CanEditByRulesRowChanging != null)) {
+                    this.HanhKiem_CanEditByRulesRowChanging(this, new HanhKiem_CanEditByRulesRowChangeEvent(((HanhKiem_CanEditByRulesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.fv != null)) {
-                    this.fv(this, new HanhKiem_CanEditByRulesRowChangeEvent(((HanhKiem_CanEditByRulesRow)(e.Row)), e.Action));
+                if ((this.HanhKiem_CanEditByRulesRowDeleted != null)) {
+                    this.HanhKiem_CanEditByRulesRowDeleted(this, new HanhKiem_CanEditByRulesRowChangeEvent(((HanhKiem_CanEditByRulesRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.fu != null)) {
-                    this.fu(this, new HanhKiem_CanEditByRulesRowChangeEvent(((HanhKiem_CanEditByRulesRow)(e.Row)), e.Action));
+                if ((this.HanhKiem_CanEditByRulesRowDeleting != null)) {
+                    this.HanhKiem_CanEditByRulesRowDeleting(this, new HanhKiem_CanEditByRulesRowChangeEvent(((HanhKiem_CanEditByRulesRow)(e.Row)), e.Action));
                 }
             }
             
@@ -792,10 +792,7 @@ namespace GarreLor.Database {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class HanhKiemTieuHoc_ForUploadRow : global::System.Data.DataRow {
-            
-            private HanhKiemTieuHoc_ForUploadDataTable tableHanhKiemTieuHoc_ForUpload;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal HanhKiemTieuHoc_ForUploadRow(global::System.Data.DataRowBuilder rb) : 

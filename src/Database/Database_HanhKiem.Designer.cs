@@ -194,49 +194,13 @@ namespace GarreLor.Database {
                 }
             }
             
-            public event HanhKiemTieuHoc_ForUploadRowChangeEventHandler HanhKiemTieuHoc_ForUploadRowChanging {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.ea += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.ea -= value;
-                }
-            }
+            public event HanhKiemTieuHoc_ForUploadRowChangeEventHandler HanhKiemTieuHoc_ForUploadRowChanging;
             
-            public event HanhKiemTieuHoc_ForUploadRowChangeEventHandler HanhKiemTieuHoc_ForUploadRowChanged {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.eb += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.eb -= value;
-                }
-            }
+            public event HanhKiemTieuHoc_ForUploadRowChangeEventHandler HanhKiemTieuHoc_ForUploadRowChanged;
 
-            public event HanhKiemTieuHoc_ForUploadRowChangeEventHandler HanhKiemTieuHoc_ForUploadRowDeleting {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.ec += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.ec -= value;
-                }
-            }
+            public event HanhKiemTieuHoc_ForUploadRowChangeEventHandler HanhKiemTieuHoc_ForUploadRowDeleting;
 
-            public event HanhKiemTieuHoc_ForUploadRowChangeEventHandler HanhKiemTieuHoc_ForUploadRowDeleted {
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                add {
-                    this.ed += value;
-                }
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
-                remove {
-                    this.ed -= value;
-                }
-            }
+            public event HanhKiemTieuHoc_ForUploadRowChangeEventHandler HanhKiemTieuHoc_ForUploadRowDeleted;
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddHanhKiemTieuHoc_ForUploadRow(HanhKiemTieuHoc_ForUploadRow row) {
@@ -425,32 +389,32 @@ namespace GarreLor.Database {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.eb != null)) {
-                    this.eb(this, new HanhKiemTieuHoc_ForUploadRowChangeEvent(((HanhKiemTieuHoc_ForUploadRow)(e.Row)), e.Action));
+                if ((this.HanhKiemTieuHoc_ForUploadRowChanged != null)) {
+                    this.HanhKiemTieuHoc_ForUploadRowChanged(this, new HanhKiemTieuHoc_ForUploadRowChangeEvent(((HanhKiemTieuHoc_ForUploadRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.ea != null)) {
-                    this.ea(this, new HanhKiemTieuHoc_ForUploadRowChangeEvent(((HanhKiemTieuHoc_ForUploadRow)(e.Row)), e.Action));
+                if ((this.HanhKiemTieuHoc_ForUploadRowChanging != null)) {
+                    this.HanhKiemTieuHoc_ForUploadRowChanging(this, new HanhKiemTieuHoc_ForUploadRowChangeEvent(((HanhKiemTieuHoc_ForUploadRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ed != null)) {
-                    this.ed(this, new HanhKiemTieuHoc_ForUploadRowChangeEvent(((HanhKiemTieuHoc_ForUploadRow)(e.Row)), e.Action));
+                if ((this.HanhKiemTieuHoc_ForUploadRowDeleted != null)) {
+                    this.HanhKiemTieuHoc_ForUploadRowDeleted(this, new HanhKiemTieuHoc_ForUploadRowChangeEvent(((HanhKiemTieuHoc_ForUploadRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.ec != null)) {
-                    this.ec(this, new HanhKiemTieuHoc_ForUploadRowChangeEvent(((HanhKiemTieuHoc_ForUploadRow)(e.Row)), e.Action));
+                if ((this.HanhKiemTieuHoc_ForUploadRowDeleting != null)) {
+                    this.HanhKiemTieuHoc_ForUploadRowDeleting(this, new HanhKiemTieuHoc_ForUploadRowChangeEvent(((HanhKiemTieuHoc_ForUploadRow)(e.Row)), e.Action));
                 }
             }
             
@@ -584,13 +548,13 @@ namespace GarreLor.Database {
             
             private global::System.Data.DataColumn columnLan20;
 
-            private HanhKiemTieuHoc_ForCheckInserverRowChangeEventHandler ee;
+            public event HanhKiemTieuHoc_ForCheckInserverRowChangeEventHandler HanhKiemTieuHoc_ForCheckInserverRowChanging;
 
-            private HanhKiemTieuHoc_ForCheckInserverRowChangeEventHandler ef;
+            public event HanhKiemTieuHoc_ForCheckInserverRowChangeEventHandler HanhKiemTieuHoc_ForCheckInserverRowChanged;
 
-            private HanhKiemTieuHoc_ForCheckInserverRowChangeEventHandler eg;
+            public event HanhKiemTieuHoc_ForCheckInserverRowChangeEventHandler HanhKiemTieuHoc_ForCheckInserverRowDeleting;
 
-            private HanhKiemTieuHoc_ForCheckInserverRowChangeEventHandler eh;
+            public event HanhKiemTieuHoc_ForCheckInserverRowChangeEventHandler HanhKiemTieuHoc_ForCheckInserverRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public HanhKiemTieuHoc_ForCheckInserverDataTable() {

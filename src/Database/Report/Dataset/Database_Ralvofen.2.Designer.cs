@@ -12,32 +12,32 @@ namespace GarreLor.Database.Report.Dataset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.abl != null)) {
-                    this.abl(this, new XuatHocBa_TrungHocPhoThong_KetQuaCaNamRowChangeEvent(((XuatHocBa_TrungHocPhoThong_KetQuaCaNamRow)(e.Row)), e.Action));
+                if ((this.XuatHocBa_TrungHocPhoThong_KetQuaCaNamRowChanged != null)) {
+                    this.XuatHocBa_TrungHocPhoThong_KetQuaCaNamRowChanged(this, new XuatHocBa_TrungHocPhoThong_KetQuaCaNamRowChangeEvent(((XuatHocBa_TrungHocPhoThong_KetQuaCaNamRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.abk != null)) {
-                    this.abk(this, new XuatHocBa_TrungHocPhoThong_KetQuaCaNamRowChangeEvent(((XuatHocBa_TrungHocPhoThong_KetQuaCaNamRow)(e.Row)), e.Action));
+                if ((this.XuatHocBa_TrungHocPhoThong_KetQuaCaNamRowChanging != null)) {
+                    this.XuatHocBa_TrungHocPhoThong_KetQuaCaNamRowChanging(this, new XuatHocBa_TrungHocPhoThong_KetQuaCaNamRowChangeEvent(((XuatHocBa_TrungHocPhoThong_KetQuaCaNamRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.abn != null)) {
-                    this.abn(this, new XuatHocBa_TrungHocPhoThong_KetQuaCaNamRowChangeEvent(((XuatHocBa_TrungHocPhoThong_KetQuaCaNamRow)(e.Row)), e.Action));
+                if ((this.XuatHocBa_TrungHocPhoThong_KetQuaCaNamRowDeleted != null)) {
+                    this.XuatHocBa_TrungHocPhoThong_KetQuaCaNamRowDeleted(this, new XuatHocBa_TrungHocPhoThong_KetQuaCaNamRowChangeEvent(((XuatHocBa_TrungHocPhoThong_KetQuaCaNamRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.abm != null)) {
-                    this.abm(this, new XuatHocBa_TrungHocPhoThong_KetQuaCaNamRowChangeEvent(((XuatHocBa_TrungHocPhoThong_KetQuaCaNamRow)(e.Row)), e.Action));
+                if ((this.XuatHocBa_TrungHocPhoThong_KetQuaCaNamRowDeleting != null)) {
+                    this.XuatHocBa_TrungHocPhoThong_KetQuaCaNamRowDeleting(this, new XuatHocBa_TrungHocPhoThong_KetQuaCaNamRowChangeEvent(((XuatHocBa_TrungHocPhoThong_KetQuaCaNamRow)(e.Row)), e.Action));
                 }
             }
             

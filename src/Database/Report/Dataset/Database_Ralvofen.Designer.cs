@@ -9,41 +9,13 @@ namespace GarreLor.Database.Report.Dataset {
         ///</summary>
         public partial class XuatHocBa_TrungHocPhoThong_TongKetCacMonDataTable : global::System.Data.TypedTableBase<XuatHocBa_TrungHocPhoThong_TongKetCacMonRow> {
             
-            public event XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChangeEventHandler XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChanging {
-                add {
-                    this.abg += value;
-                }
-                remove {
-                    this.abg -= value;
-                }
-            }
+            public event XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChangeEventHandler XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChanging;
             
-            public event XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChangeEventHandler XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChanged {
-                add {
-                    this.abh += value;
-                }
-                remove {
-                    this.abh -= value;
-                }
-            }
+            public event XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChangeEventHandler XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChanged;
             
-            public event XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChangeEventHandler XuatHocBa_TrungHocPhoThong_TongKetCacMonRowDeleting {
-                add {
-                    this.abi += value;
-                }
-                remove {
-                    this.abi -= value;
-                }
-            }
+            public event XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChangeEventHandler XuatHocBa_TrungHocPhoThong_TongKetCacMonRowDeleting;
             
-            public event XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChangeEventHandler XuatHocBa_TrungHocPhoThong_TongKetCacMonRowDeleted {
-                add {
-                    this.abj += value;
-                }
-                remove {
-                    this.abj -= value;
-                }
-            }
+            public event XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChangeEventHandler XuatHocBa_TrungHocPhoThong_TongKetCacMonRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddXuatHocBa_TrungHocPhoThong_TongKetCacMonRow(XuatHocBa_TrungHocPhoThong_TongKetCacMonRow row) {
@@ -153,32 +125,32 @@ namespace GarreLor.Database.Report.Dataset {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.abh != null)) {
-                    this.abh(this, new XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChangeEvent(((XuatHocBa_TrungHocPhoThong_TongKetCacMonRow)(e.Row)), e.Action));
+                if ((this.XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChanged != null)) {
+                    this.XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChanged(this, new XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChangeEvent(((XuatHocBa_TrungHocPhoThong_TongKetCacMonRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.abg != null)) {
-                    this.abg(this, new XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChangeEvent(((XuatHocBa_TrungHocPhoThong_TongKetCacMonRow)(e.Row)), e.Action));
+                if ((this.XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChanging != null)) {
+                    this.XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChanging(this, new XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChangeEvent(((XuatHocBa_TrungHocPhoThong_TongKetCacMonRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.abj != null)) {
-                    this.abj(this, new XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChangeEvent(((XuatHocBa_TrungHocPhoThong_TongKetCacMonRow)(e.Row)), e.Action));
+                if ((this.XuatHocBa_TrungHocPhoThong_TongKetCacMonRowDeleted != null)) {
+                    this.XuatHocBa_TrungHocPhoThong_TongKetCacMonRowDeleted(this, new XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChangeEvent(((XuatHocBa_TrungHocPhoThong_TongKetCacMonRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.abi != null)) {
-                    this.abi(this, new XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChangeEvent(((XuatHocBa_TrungHocPhoThong_TongKetCacMonRow)(e.Row)), e.Action));
+                if ((this.XuatHocBa_TrungHocPhoThong_TongKetCacMonRowDeleting != null)) {
+                    this.XuatHocBa_TrungHocPhoThong_TongKetCacMonRowDeleting(this, new XuatHocBa_TrungHocPhoThong_TongKetCacMonRowChangeEvent(((XuatHocBa_TrungHocPhoThong_TongKetCacMonRow)(e.Row)), e.Action));
                 }
             }
             
