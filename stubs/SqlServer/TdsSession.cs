@@ -62,11 +62,11 @@ namespace SqlServerStandIn
                     else throw new NotSupportedException("TDS message type " + type);
                 }
             }
-            catch (Exception e) when (e is not IOException)
+            catch (IOException) { }
+            catch (Exception e)
             {
                 Console.Error.WriteLine("session ended: " + e);
             }
-            catch (IOException) { }
             finally
             {
                 maria?.Dispose();
