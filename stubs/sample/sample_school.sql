@@ -1,7 +1,7 @@
 -- Sample school for trying the program (stands in for a school's own data): school year 2015-2016
 -- with its two semesters, primary class 1A1 and lower-secondary class 6A1 with their students,
--- mark-slot settings for grade 6, two timetables (semester I and II) giving the teachers their
--- classes and subjects, and the accounts:
+-- mark-slot settings for grade 6, a few marks and absences, two timetables (semester I and II)
+-- giving the teachers their classes and subjects, and the accounts:
 --   giaovien / giaovien123  normal user (NU), homeroom and subject teacher of both classes
 --   gvminh   / gvminh123    normal user (NU), teaches Ngữ văn and Lịch sử in 6A1
 --   admin    / admin123     administrator (SA)
@@ -48,6 +48,29 @@ CROSS JOIN (SELECT '01' AS LoaiDiem, 1 AS HeSo, 1 AS ToiThieu, 3 AS ToiDa
             UNION ALL SELECT '07', 1, 0, 0
             UNION ALL SELECT '07', 2, 0, 0) s
 WHERE mk.FK_KhoiLopID = '06';
+
+-- a few marks to open the sheets on: 6A1 Toán semester I (oral, 15-minute, one-period, exam,
+-- average), 1A1 Toán regular tests 1-3 and mid-term I, and some October absences in 6A1
+DELETE FROM HS_BangDiemChiTietHocKy WHERE FK_NamHocID = '2015' AND FK_HocSinhID LIKE 'HS2015%';
+INSERT INTO HS_BangDiemChiTietHocKy (FK_HocSinhID, FK_MonHocID, FK_LoaiDiemID, ThuTuDauDiemNhap, FK_HocKyID, FK_NamHocID, HeSo, DiemSo) VALUES
+('HS2015005','01','01',1,'01','2015',1,8),('HS2015005','01','02',1,'01','2015',1,7.5),('HS2015005','01','02',2,'01','2015',1,9),
+('HS2015005','01','03',1,'01','2015',2,8.5),
+('HS2015006','01','01',1,'01','2015',1,6),('HS2015006','01','02',1,'01','2015',1,5.5),('HS2015006','01','02',2,'01','2015',1,7),
+('HS2015006','01','03',1,'01','2015',2,6.5);
+DELETE FROM HS_DiemThiHocKy WHERE FK_NamHocID = '2015' AND FK_HocSinhID LIKE 'HS2015%';
+INSERT INTO HS_DiemThiHocKy (FK_HocSinhID, FK_MonHocID, FK_KyThiID, FK_HocKyID, FK_NamHocID, DiemThi) VALUES
+('HS2015005','01','03','01','2015',8),('HS2015006','01','03','01','2015',6.5),
+('HS2015001','01','01','01','2015',9),('HS2015002','01','01','01','2015',7);
+DELETE FROM HS_DiemTrungBinhMonHocKy WHERE FK_NamHocID = '2015' AND FK_HocSinhID LIKE 'HS2015%';
+INSERT INTO HS_DiemTrungBinhMonHocKy (FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, DiemTrungBinhMon) VALUES
+('HS2015005','01','01','2015',8.2),('HS2015006','01','01','2015',6.4);
+DELETE FROM HS_DiemKiemTraThuongXuyenTieuHoc WHERE FK_NamHocID = '2015' AND FK_HocSinhID LIKE 'HS2015%';
+INSERT INTO HS_DiemKiemTraThuongXuyenTieuHoc (FK_HocSinhID, FK_MonHocID, FK_NamHocID, LanChoDiem, DiemSo) VALUES
+('HS2015001','01','2015',1,9),('HS2015001','01','2015',2,10),('HS2015001','01','2015',3,8),
+('HS2015002','01','2015',1,7),('HS2015002','01','2015',2,8);
+DELETE FROM HS_NghiHoc WHERE FK_NamHocID = '2015' AND FK_HocSinhID LIKE 'HS2015%';
+INSERT INTO HS_NghiHoc (FK_HocSinhID, NgayNghi, FK_HocKyID, FK_NamHocID, CoPhep) VALUES
+('HS2015006','2015-10-05','01','2015',1),('HS2015006','2015-10-06','01','2015',1),('HS2015007','2015-10-19','01','2015',0);
 
 USE VEMIS_Timetable;
 
