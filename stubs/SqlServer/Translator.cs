@@ -45,11 +45,22 @@ namespace SqlServerStandIn
                     if (m.Success && Keywords.Contains(m.Groups["name"].Value)) m = Match.Empty;
                 }
                 if (m.Success)
-                    result.Add(new Statement { Sql = "CALL " + m.Groups["name"].Value + "(" + m.Groups["args"].Value.Trim() + ")", IsCall = true });
+                    result.Add(new Statement { Sql = "CALL " + ShortName(m.Groups["name"].Value) + "(" + m.Groups["args"].Value.Trim() + ")", IsCall = true });
                 else
                     result.Add(new Statement { Sql = text });
             }
             return result;
+        }
+
+        // MariaDB names hold at most 64 characters: a longer procedure name is created (src/Database/Sql) as its
+        // first 55 characters, '_' and the first 8 hex digits of the MD5 of the whole name.
+        static string ShortName(string name)
+        {
+            int dot = name.LastIndexOf('.');
+            string last = name.Substring(dot + 1).Trim('`');
+            if (last.Length <= 64) return name;
+            byte[] md5 = System.Security.Cryptography.MD5.HashData(Encoding.UTF8.GetBytes(last));
+            return name.Substring(0, dot + 1) + last.Substring(0, 55) + "_" + Convert.ToHexString(md5, 0, 4).ToLowerInvariant();
         }
 
         // Splits a batch on ';' and before each `exec`, outside string literals and [names].
