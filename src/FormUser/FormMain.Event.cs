@@ -93,7 +93,7 @@ namespace GarreLor.FormUser
                 Page_Version.PageVisible = true;
                 tabControl.SelectedTabPage = Page_Version;
 
-                richTextBox.Text = class_ReadFileText.ReadFile(string.Format("{0}\\{1}", Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "ChangeLog.txt"));
+                richTextBox.Text = class_ReadFileText.ReadFile(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "ChangeLog.txt"));
             }
             else
             {

@@ -143,7 +143,7 @@ namespace GarreLor.Globals
                                                       {"5", "5", "Kém"}
                                                   };
 
-        public static string __FOLDER_TEMP = System.Environment.GetEnvironmentVariable("TEMP", System.EnvironmentVariableTarget.User).ToString() + "\\";
+        public static string __FOLDER_TEMP = (System.Environment.GetEnvironmentVariable("TEMP", System.EnvironmentVariableTarget.User) ?? System.IO.Path.GetTempPath()).ToString() + System.IO.Path.DirectorySeparatorChar;
         public static List<Class_DiemDanhGia_TrenTieuHoc> List_DiemDanhGia_TrenTieuHoc =
             new List<Class_DiemDanhGia_TrenTieuHoc>
                 {
@@ -269,7 +269,7 @@ namespace GarreLor.Globals
         public static bool CheckTruongGDTX = false;
         public static Class_LopHoc Class_LopHoc = new Class_LopHoc();
         public static Class_KhoiLop Class_KhoiLop = new Class_KhoiLop();
-        public static Bitmap IMG_SPIN_WAIT = new Bitmap("icons\\barcircle.gif");
+        public static Bitmap IMG_SPIN_WAIT = new Bitmap(System.IO.Path.Combine("icons", "barcircle.gif"));
         public static List<string> Rate_Subjects_Report_THCS = new List<string>()
                                                                 {
                                                                     "01", "02", "03", "04",

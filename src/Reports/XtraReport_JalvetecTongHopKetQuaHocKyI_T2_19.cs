@@ -57,7 +57,7 @@ namespace GarreLor.Reports
         private XRLabel xrLabel_TenTruong_H;
         private XRLabel xrLabel_NamHoc_H;
         private XRLabel xrLabel_HocKy_H;
-        private Database.Report.Dataset.Database_Jalvetec database_Jalvetec;
+        private GarreLor.Database.Report.Dataset.Database_Jalvetec database_Jalvetec;
         private XRLabel xrLabel_Lop_H;
         private PageFooterBand PageFooter;
         private XRLabel xrLabel1;
@@ -78,7 +78,7 @@ namespace GarreLor.Reports
         private ClassObjects.HeThong.Class_ThongTinThamSo ThongTinThamSo = new ClassObjects.HeThong.Class_ThongTinThamSo();
         private ClassUtils.Form_ChonKhoiLop Form_ChonKhoiLop = new ClassUtils.Form_ChonKhoiLop();
         private ClassUtils.Form_ChonKhoiLopHocKy Form_ChonLopHocKy = new ClassUtils.Form_ChonKhoiLopHocKy();
-        private Database.DatabaseForProcessMarks DB = new Database.DatabaseForProcessMarks();
+        private GarreLor.Database.DatabaseForProcessMarks DB = new GarreLor.Database.DatabaseForProcessMarks();
         private Workspace.Check_HocSinh_MienGiam_KhuyenKhich_BoHoc CheckHocSinh_MienGiam_KhuyenKhich_BoHoc = new Workspace.Check_HocSinh_MienGiam_KhuyenKhich_BoHoc();
         private Workspace.Check_MonMienGiamMonKhuyenKhich Check_MonMienGiamMonKhuyenKhich = new Workspace.Check_MonMienGiamMonKhuyenKhich();
         double WeightOfCell = 0.3645999945637173d;
@@ -418,13 +418,13 @@ namespace GarreLor.Reports
 
         private void BuilDataset(String maLop, String maNamHoc, string maHocKy)
         {
-            this.List_HocSinh = new Database.DatabaseForProcessMarks().GetDanhSachHocSinhTrongLop(maLop, maNamHoc);
+            this.List_HocSinh = new GarreLor.Database.DatabaseForProcessMarks().GetDanhSachHocSinhTrongLop(maLop, maNamHoc);
             for (int i = 0; i < this.List_HocSinh.Count; i++)
             {
                 this.database_Jalvetec.XtraReport_Jalvetec_TongHopKetQuaHocKyI_T2_19.AddXtraReport_Jalvetec_TongHopKetQuaHocKyI_T2_19Row(this.database_Jalvetec.XtraReport_Jalvetec_TongHopKetQuaHocKyI_T2_19.NewXtraReport_Jalvetec_TongHopKetQuaHocKyI_T2_19Row());
                 this.database_Jalvetec.XtraReport_Jalvetec_TongHopKetQuaHocKyI_T2_19[i].STT = (i + 1).ToString();
                 this.database_Jalvetec.XtraReport_Jalvetec_TongHopKetQuaHocKyI_T2_19[i].HoVaTen = this.List_HocSinh[i].TenHocSinh;
-                Database.Report.Dataset.Database_Jalvetec.XtraReport_Jalvetec_TongHopKetQuaHocKyI_T2_19Row drow = this.database_Jalvetec.XtraReport_Jalvetec_TongHopKetQuaHocKyI_T2_19[i];
+                GarreLor.Database.Report.Dataset.Database_Jalvetec.XtraReport_Jalvetec_TongHopKetQuaHocKyI_T2_19Row drow = this.database_Jalvetec.XtraReport_Jalvetec_TongHopKetQuaHocKyI_T2_19[i];
                 ClassObjects.HeThong.Class_HocSinh hs = this.List_HocSinh[i];
                 ClassObjects.HeThong.Class_MonHoc mh = new ClassObjects.HeThong.Class_MonHoc()
                 {

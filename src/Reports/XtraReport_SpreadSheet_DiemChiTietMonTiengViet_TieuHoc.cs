@@ -23,7 +23,7 @@ namespace GarreLor.Reports
 
         void BuilHeader()
         {
-            this.xrLabel_TruongHoc.Text = GarreLor.ThongTinThamSo.TenTruongHoc.ToUpper();
+            this.xrLabel_TruongHoc.Text = ThongTinThamSo.TenTruongHoc.ToUpper();
             this.xrLabel_NamHoc.Text = "NĂM HỌC: " + ThongTinThamSo.TenNamHoc.ToUpper();
             this.xrLabel_LopHoc.Text = "Lớp: " + LopHoc.TenLopHoc.ToUpper();
         }

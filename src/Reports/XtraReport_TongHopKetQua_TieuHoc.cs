@@ -12,7 +12,7 @@ using GarreLor.ClassUtils;
 
 namespace GarreLor.Reports
 {
-    public class XtraReport_TongHopKetQua_TieuHoc : GarreLor.DesignReport.XtraReport_BangTongHopKetQua_TieuHoc
+    public class XtraReport_TongHopKetQua_TieuHoc : XtraReport_BangTongHopKetQua_TieuHoc
     {
         private System.ComponentModel.IContainer components = null;
 

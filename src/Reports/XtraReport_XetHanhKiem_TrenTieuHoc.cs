@@ -378,7 +378,7 @@ namespace GarreLor.Reports
             get => 
                 this._thongTinThamSo;
             set => 
-                (this._thongTinThamSo = value);
+                this._thongTinThamSo = value;
         }
 
         public GarreLor.Database.Database_HanhKiem Data
@@ -386,7 +386,7 @@ namespace GarreLor.Reports
             get => 
                 this._data;
             set => 
-                (this._data = value);
+                this._data = value;
         }
 
         public GarreLor.ClassObjects.HeThong.Class_LopHoc LopHoc
@@ -394,7 +394,7 @@ namespace GarreLor.Reports
             get => 
                 this._lopHoc;
             set => 
-                (this._lopHoc = value);
+                this._lopHoc = value;
         }
 
         public System.Collections.Generic.List<GarreLor.ClassObjects.HeThong.Class_HocSinh> _LIST_HOC_SINH
@@ -402,7 +402,7 @@ namespace GarreLor.Reports
             get => 
                 this._listHocSinh;
             set => 
-                (this._listHocSinh = value);
+                this._listHocSinh = value;
         }
     }
 }

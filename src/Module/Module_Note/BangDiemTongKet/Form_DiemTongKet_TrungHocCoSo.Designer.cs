@@ -1189,7 +1189,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
         }
         public void XEP_LOAI_HOC_LUC(string MaHocKy)
         {
-            List<GarreLor.ClassObjects.HeThong.Class_MonHoc> ListMonHocXetTongKet = ListMonHocXetTongKet();
+            List<GarreLor.ClassObjects.HeThong.Class_MonHoc> ListMonHocXetTongKet = this.ListMonHocXetTongKet();
             List<GarreLor.ClassObjects.HeThong.Class_MonHoc> ListMonChuyen = this.ListMonChuyen();
             #region XEP HOC LUC
             for (int i = 0; i < LIST_HOC_SINH.Count; i++)

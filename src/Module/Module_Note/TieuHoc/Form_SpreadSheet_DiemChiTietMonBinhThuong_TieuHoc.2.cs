@@ -21,6 +21,11 @@ namespace GarreLor.Module.Module_Note.TieuHoc
 {
     public partial class Form_SpreadSheet_DiemChiTietMonBinhThuong_TieuHoc : UserControl
     {
+        private Class_HocKy amk;
+        private Class_LopHoc aml;
+        private Class_MonHoc amm;
+        private Class_ThongTinThamSo amn;
+        private GarreLor.Workspace.Check_HocSinh_MienGiam_KhuyenKhich_BoHoc amo;
         /// <summary>
         /// Not read by any method shown here; UPDATE builds its exemption-check term from the
         /// global settings instead.

@@ -56,6 +56,8 @@ namespace GarreLor.Module.Module_Note.TieuHoc
         /// it.
         /// </summary>
         private static int _ROW = 0;
+        private static string _NUMBER = "";
+        private static string _FIELDNAME = "";
 
         /// <summary>
         /// InitializeComponent must run first: every designer field declared below is null until it

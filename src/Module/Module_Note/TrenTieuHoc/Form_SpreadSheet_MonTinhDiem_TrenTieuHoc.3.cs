@@ -30,7 +30,6 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             treeView.Nodes.Add(nodeLopHoc);
         }
 
-        private static string _FIELDNAME;
         void HIDE_COLLUM_DIEM_TX(string _FIELDNAME, int _MaxCollum)
         {
             if (_FIELDNAME.Equals("ThiHK01"))

@@ -9,8 +9,6 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
 {
     public partial class Form_SpreadSheet_MonTinhDiem_TrenTieuHoc : UserControl
     {
-        private static string _NUMBER;
-        private static string _FIELDNAME;
 
         private void bandedGridView_KeyPress(object sender, KeyPressEventArgs e)
         {

@@ -370,7 +370,5 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             }
         }
         // VARIABLE
-        private static String _NUMBER = ""; // SỐ LƯU 
-        private static String _FIELDNAME = ""; // CỘT TRƯỚC
     }
 }

@@ -21,7 +21,6 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
         public bool KieuNhapDiem { get => _KieuNhapDiem; set => _KieuNhapDiem = value; }
         private bool _KieuNhapDiem = true;
         public static bool ChieuNhapDiem { get => _ChieuNhapDiem; set => _ChieuNhapDiem = value; }
-        private static bool _ChieuNhapDiem;
         private List<int> _First_Cell_Can_Edit = new List<int>();
         private List<TreeNode> _LIST_NODE_HOC_SINH = new List<TreeNode>();
         private List<string> _LIST_HOC_SINH_KHONG_TONG_KET = new List<string>();

@@ -1,0 +1,6 @@
+namespace GarreLor.Globals
+{
+    public delegate void FuncDelegate();
+
+    public delegate void FuncCrossThread();
+}
