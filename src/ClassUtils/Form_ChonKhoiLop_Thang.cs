@@ -1,0 +1,123 @@
+namespace GarreLor.ClassUtils
+{
+    public partial class Form_ChonKhoiLop_Thang : System.Windows.Forms.Form
+    {
+        public Form_ChonKhoiLop_Thang()
+        {
+            InitializeComponent();
+            ThongTinThamSo = GarreLor.Globals.DEFINE.ThongTinThamSo;
+        }
+
+        private void Buil_KhoiLop()
+        {
+            switch (ThongTinThamSo.MaCapHoc)
+            {
+                case "01":
+                    List_Khoi_Lop = _DB.GetListKhoiLopTieuHoc();
+                    break;
+                case "02":
+                    List_Khoi_Lop = _DB.GetListKhoiLopTHCS();
+                    break;
+                case "03":
+                    List_Khoi_Lop = _DB.GetListKhoiLopTHPT();
+                    break;
+            }
+            foreach (GarreLor.ClassObjects.HeThong.Class_KhoiLop khoi in List_Khoi_Lop)
+            {
+                comboBoxEdit_KhoiLop.Properties.Items.Add(khoi.TenKhoiLop);
+            }
+        }
+
+        private void Build_LopHoc(GarreLor.ClassObjects.HeThong.Class_KhoiLop Khoi)
+        {
+            List_Lop_Hoc = new System.Collections.Generic.List<GarreLor.ClassObjects.HeThong.Class_LopHoc>();
+            comboBoxEdit_LopHoc.Properties.Items.Clear();
+            comboBoxEdit_LopHoc.Text = "";
+            List_Lop_Hoc = _DB.GetListLopHocTheoKhoi_NamHoc(Khoi.MaKhoiLop, ThongTinThamSo.MaNamHoc);
+            foreach (GarreLor.ClassObjects.HeThong.Class_LopHoc lop in List_Lop_Hoc)
+            {
+                comboBoxEdit_LopHoc.Properties.Items.Add(lop.TenLopHoc);
+            }
+        }
+
+        /// <summary>
+        /// Tháng 8 - 12 của năm đầu, tháng 1 - 5 của năm sau (TenNamHoc: "2015-2016")
+        /// </summary>
+        private void Buil_Thang()
+        {
+            int startNamHoc = System.Convert.ToInt32(ThongTinThamSo.TenNamHoc.Substring(0, 4));
+            int endNamHoc = System.Convert.ToInt32(ThongTinThamSo.TenNamHoc.Substring(5, 4));
+            List_Thang.Clear();
+            List_Nam.Clear();
+            comboBoxEdit_Thang.Properties.Items.Clear();
+            for (int thang = 8; thang <= 12; thang++)
+            {
+                List_Thang.Add(thang);
+                List_Nam.Add(startNamHoc);
+            }
+            for (int thang = 1; thang <= 5; thang++)
+            {
+                List_Thang.Add(thang);
+                List_Nam.Add(endNamHoc);
+            }
+            for (int i = 0; i < List_Thang.Count; i++)
+            {
+                comboBoxEdit_Thang.Properties.Items.Add(string.Format("Tháng {0}/{1}", List_Thang[i], List_Nam[i]));
+            }
+        }
+
+        private void Form_ChonKhoiLop_Thang_Load(object sender, System.EventArgs e)
+        {
+            Buil_KhoiLop();
+            Buil_Thang();
+        }
+
+        private void comboBoxEdit_KhoiLop_SelectedIndexChanged(object sender, System.EventArgs e)
+        {
+            int index = comboBoxEdit_KhoiLop.Properties.Items.IndexOf(comboBoxEdit_KhoiLop.Text);
+            if (index > -1)
+            {
+                Build_LopHoc(List_Khoi_Lop[index]);
+            }
+        }
+
+        private void simpleButton_Accep_Click(object sender, System.EventArgs e)
+        {
+            if (System.Convert.ToString(comboBoxEdit_KhoiLop.SelectedItem).Equals(""))
+            {
+                using (MessageBoxStyle.MessageBoxStyle_Ok msg = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn khối lớp", "Bạn không được để trống khối lớp"))
+                {
+                    msg.ShowDialog();
+                }
+            }
+            else if (System.Convert.ToString(comboBoxEdit_LopHoc.SelectedItem).Equals(""))
+            {
+                using (MessageBoxStyle.MessageBoxStyle_Ok msg = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn lớp học", "Bạn không được để trống lớp học"))
+                {
+                    msg.ShowDialog();
+                }
+            }
+            else if (comboBoxEdit_Thang.SelectedItem == null)
+            {
+                using (MessageBoxStyle.MessageBoxStyle_Ok msg = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn tháng", "Bạn không được để trống tháng"))
+                {
+                    msg.ShowDialog();
+                }
+            }
+            else
+            {
+                LopHoc = List_Lop_Hoc[comboBoxEdit_LopHoc.Properties.Items.IndexOf(comboBoxEdit_LopHoc.Text)];
+                KhoiLop = List_Khoi_Lop[comboBoxEdit_KhoiLop.Properties.Items.IndexOf(comboBoxEdit_KhoiLop.Text)];
+                int index = comboBoxEdit_Thang.Properties.Items.IndexOf(comboBoxEdit_Thang.Text);
+                Thang = List_Thang[index];
+                Nam = List_Nam[index];
+                DialogResult = System.Windows.Forms.DialogResult.OK;
+            }
+        }
+
+        private void simpleButton_Cancel_Click(object sender, System.EventArgs e)
+        {
+            DialogResult = System.Windows.Forms.DialogResult.Cancel;
+        }
+    }
+}

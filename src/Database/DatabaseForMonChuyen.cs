@@ -1,0 +1,73 @@
+using System;
+using System.Data;
+using System.Data.SqlClient;
+
+namespace GarreLor.Database
+{
+    public class DatabaseForMonChuyen : Database
+    {
+        public bool CheckTruongChuyen(string strTruongID)
+        {
+            bool re = false;
+            if (ConnectDatabase())
+            {
+                try
+                {
+                    Com = Con.CreateCommand();
+                    Com.CommandText = "SELECT * FROM DiemHocSinh_DM_Truong WHERE  (TruongID LIKE @TruongID)";
+                    Com.Parameters.AddWithValue("@TruongID", (object)strTruongID ?? string.Empty);
+                    Com.Connection.Open();
+                    SqlDataReader Dr = Com.ExecuteReader();
+                    while (Dr.Read())
+                    {
+                        // Trường chuyên
+                        if (Convert.ToBoolean(Dr["TruongChuyen"]))
+                            re = true;
+                    }
+                    Com.Connection.Close();
+                    DisconnectDatabase();
+                }
+                catch
+                {
+                    DisconnectDatabase();
+                    re = false;
+                }
+            }
+            else
+                re = false;
+            return re;
+        }
+
+        public void HS_LopHocMonChuyen(Database_MonChuyen DB, string MaNamHoc)
+        {
+            if (ConnectDatabase())
+            {
+                try
+                {
+                    Com = Con.CreateCommand();
+                    Com.CommandText = "select * from HS_LopHocMonChuyen where FK_NamHocID = @MaNamHoc;";
+                    Com.Parameters.AddWithValue("@MaNamHoc", (object)MaNamHoc ?? string.Empty);
+                    Com.Connection.Open();
+                    SqlDataReader Reader = Com.ExecuteReader();
+                    while (Reader.Read())
+                    {
+                        DataRow Row = DB.HS_LophocMonChuyen.NewRow();
+                        Row["MaLopHoc"] = Reader["FK_LopHocID"].ToString();
+                        Row["MaMonHoc"] = Reader["FK_MonHocID"].ToString();
+                        DB.HS_LophocMonChuyen.Rows.Add(Row);
+                    }
+                    Com.Connection.Close();
+                    DisconnectDatabase();
+                }
+                catch
+                {
+                    DisconnectDatabase();
+                }
+            }
+            else
+            {
+                DisconnectDatabase();
+            }
+        }
+    }
+}
