@@ -1,4 +1,3 @@
-using System.Data;
 using System.Data.SqlClient;
 
 namespace GarreLor.Database
@@ -18,11 +17,11 @@ namespace GarreLor.Database
                     SqlDataReader Reader = Com.ExecuteReader();
                     while (Reader.Read())
                     {
-                        DataRow Row = DB.HS_HocSinhMonMienGiam.NewRow();
-                        Row["MaHocSinh"] = Reader["FK_HocSinhID"].ToString();
-                        Row["MaMonHoc"] = Reader["FK_MonHocID"].ToString();
-                        Row["MaHocKy"] = Reader["FK_HocKyID"].ToString();
-                        DB.HS_HocSinhMonMienGiam.Rows.Add(Row);
+                        DB.HS_HocSinhMonMienGiam.AddHS_HocSinhMonMienGiamRow(
+                            Reader["FK_HocSinhID"].ToString(),
+                            Reader["FK_MonHocID"].ToString(),
+                            Reader["FK_HocKyID"].ToString()
+                            );
                     }
                     Com.Connection.Close();
                     DisconnectDatabase();
@@ -51,11 +50,11 @@ namespace GarreLor.Database
                     SqlDataReader Reader = Com.ExecuteReader();
                     while (Reader.Read())
                     {
-                        DataRow Row = DB.HS_HocSinhMonKhuyenKhich.NewRow();
-                        Row["MaHocSinh"] = Reader["FK_HocSinhID"].ToString();
-                        Row["MaMonHoc"] = Reader["FK_MonHocID"].ToString();
-                        Row["MaHocKy"] = Reader["FK_HocKyID"].ToString();
-                        DB.HS_HocSinhMonKhuyenKhich.Rows.Add(Row);
+                        DB.HS_HocSinhMonKhuyenKhich.AddHS_HocSinhMonKhuyenKhichRow(
+                            Reader["FK_HocSinhID"].ToString(),
+                            Reader["FK_MonHocID"].ToString(),
+                            Reader["FK_HocKyID"].ToString()
+                            );
                     }
                     Com.Connection.Close();
                     DisconnectDatabase();
@@ -84,10 +83,10 @@ namespace GarreLor.Database
                     SqlDataReader Reader = Com.ExecuteReader();
                     while (Reader.Read())
                     {
-                        DataRow Row = DB.HS_BoHocThoiHoc.NewRow();
-                        Row["MaHocSinh"] = Reader["FK_HocSinhID"].ToString();
-                        Row["MaNamHoc"] = Reader["FK_NamHocID"].ToString();
-                        DB.HS_BoHocThoiHoc.Rows.Add(Row);
+                        DB.HS_BoHocThoiHoc.AddHS_BoHocThoiHocRow(
+                            Reader["FK_HocSinhID"].ToString(),
+                            Reader["FK_NamHocID"].ToString()
+                            );
                     }
                     Com.Connection.Close();
                     DisconnectDatabase();
@@ -116,10 +115,10 @@ namespace GarreLor.Database
                     SqlDataReader Reader = Com.ExecuteReader();
                     while (Reader.Read())
                     {
-                        DataRow Row = DB.HS_ChuyenTruong.NewRow();
-                        Row["MaHocSinh"] = Reader["FK_HocSinhID"].ToString();
-                        Row["MaNamHoc"] = Reader["FK_NamHocID"].ToString();
-                        DB.HS_ChuyenTruong.Rows.Add(Row);
+                        DB.HS_ChuyenTruong.AddHS_ChuyenTruongRow(
+                            Reader["FK_HocSinhID"].ToString(),
+                            Reader["FK_NamHocID"].ToString()
+                            );
                     }
                     Com.Connection.Close();
                     DisconnectDatabase();

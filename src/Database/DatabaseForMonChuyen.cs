@@ -1,5 +1,4 @@
 using System;
-using System.Data;
 using System.Data.SqlClient;
 
 namespace GarreLor.Database
@@ -51,10 +50,10 @@ namespace GarreLor.Database
                     SqlDataReader Reader = Com.ExecuteReader();
                     while (Reader.Read())
                     {
-                        DataRow Row = DB.HS_LophocMonChuyen.NewRow();
-                        Row["MaLopHoc"] = Reader["FK_LopHocID"].ToString();
-                        Row["MaMonHoc"] = Reader["FK_MonHocID"].ToString();
-                        DB.HS_LophocMonChuyen.Rows.Add(Row);
+                        DB.HS_LophocMonChuyen.AddHS_LophocMonChuyenRow(
+                            Reader["FK_LopHocID"].ToString(),
+                            Reader["FK_MonHocID"].ToString()
+                            );
                     }
                     Com.Connection.Close();
                     DisconnectDatabase();
