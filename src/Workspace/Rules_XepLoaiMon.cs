@@ -1,4 +1,3 @@
-using System;
 using GarreLor.ClassObjects.HeThong;
 
 namespace GarreLor.Workspace
