@@ -6,23 +6,13 @@ namespace GarreLor.Database {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("Database_BangDiemHocSinh_TieuHoc")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class Database_BangDiemHocSinh_TieuHoc : global::System.Data.DataSet{
 
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class BangDiemChiTietMonToan_ForUploadRow : global::System.Data.DataRow {
             
-            private BangDiemChiTietMonToan_ForUploadDataTable tableBangDiemChiTietMonToan_ForUpload;
-
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetKTTX34Null() {
                 this[this.tableBangDiemChiTietMonToan_ForUpload.KTTX34Column] = global::System.Convert.DBNull;

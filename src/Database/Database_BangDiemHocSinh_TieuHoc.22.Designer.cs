@@ -2,22 +2,13 @@ namespace GarreLor.Database {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("Database_BangDiemHocSinh_TieuHoc")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class Database_BangDiemHocSinh_TieuHoc : global::System.Data.DataSet
     {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class BangDiemChiTietMonPhu_ForCheckInServerRow : global::System.Data.DataRow
         {
-            private BangDiemChiTietMonPhu_ForCheckInServerDataTable tableBangDiemChiTietMonPhu_ForCheckInServer;
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string TenHocSinh {
                 get {

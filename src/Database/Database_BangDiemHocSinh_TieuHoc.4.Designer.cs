@@ -526,13 +526,13 @@ namespace GarreLor.Database {
 
             private global::System.Data.DataColumn columnHocLucMon03;
 
-            private BangDiemChiTietMonTiengViet_ForUploadRowChangeEventHandler rowChangingHandler;
+            public event BangDiemChiTietMonTiengViet_ForUploadRowChangeEventHandler BangDiemChiTietMonTiengViet_ForUploadRowChanging;
 
-            private BangDiemChiTietMonTiengViet_ForUploadRowChangeEventHandler rowChangedHandler;
+            public event BangDiemChiTietMonTiengViet_ForUploadRowChangeEventHandler BangDiemChiTietMonTiengViet_ForUploadRowChanged;
 
-            private BangDiemChiTietMonTiengViet_ForUploadRowChangeEventHandler rowDeletingHandler;
+            public event BangDiemChiTietMonTiengViet_ForUploadRowChangeEventHandler BangDiemChiTietMonTiengViet_ForUploadRowDeleting;
 
-            private BangDiemChiTietMonTiengViet_ForUploadRowChangeEventHandler rowDeletedHandler;
+            public event BangDiemChiTietMonTiengViet_ForUploadRowChangeEventHandler BangDiemChiTietMonTiengViet_ForUploadRowDeleted;
         }
     }
 }

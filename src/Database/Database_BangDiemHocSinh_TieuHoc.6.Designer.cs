@@ -4,13 +4,6 @@ namespace GarreLor.Database {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("Database_BangDiemHocSinh_TieuHoc")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class Database_BangDiemHocSinh_TieuHoc : global::System.Data.DataSet {
 
 
@@ -18,9 +11,6 @@ namespace GarreLor.Database {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class BangDiemChiTietMonTiengViet_ForCheckInServerDataTable : global::System.Data.TypedTableBase<BangDiemChiTietMonTiengViet_ForCheckInServerRow> {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -184,14 +174,6 @@ namespace GarreLor.Database {
                     return ((BangDiemChiTietMonTiengViet_ForCheckInServerRow)(this.Rows[index]));
                 }
             }
-            
-            public event BangDiemChiTietMonTiengViet_ForCheckInServerRowChangeEventHandler BangDiemChiTietMonTiengViet_ForCheckInServerRowChanging;
-            
-            public event BangDiemChiTietMonTiengViet_ForCheckInServerRowChangeEventHandler BangDiemChiTietMonTiengViet_ForCheckInServerRowChanged;
-            
-            public event BangDiemChiTietMonTiengViet_ForCheckInServerRowChangeEventHandler BangDiemChiTietMonTiengViet_ForCheckInServerRowDeleting;
-            
-            public event BangDiemChiTietMonTiengViet_ForCheckInServerRowChangeEventHandler BangDiemChiTietMonTiengViet_ForCheckInServerRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void AddBangDiemChiTietMonTiengViet_ForCheckInServerRow(BangDiemChiTietMonTiengViet_ForCheckInServerRow row) {

@@ -295,9 +295,6 @@ namespace GarreLor.Database {
             }
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Serializable()]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class BangDiemChiTietMonLichSuVaDiaLy_ForUploadDataTable : global::System.Data.TypedTableBase<BangDiemChiTietMonLichSuVaDiaLy_ForUploadRow> {
             
             private global::System.Data.DataColumn columnSTT;
@@ -411,14 +408,6 @@ namespace GarreLor.Database {
             private global::System.Data.DataColumn columnHocLucMon02;
             
             private global::System.Data.DataColumn columnHocLucMon03;
-            
-            private BangDiemChiTietMonLichSuVaDiaLy_ForUploadRowChangeEventHandler BangDiemChiTietMonLichSuVaDiaLy_ForUploadRowChanging;
-            
-            private BangDiemChiTietMonLichSuVaDiaLy_ForUploadRowChangeEventHandler BangDiemChiTietMonLichSuVaDiaLy_ForUploadRowChanged;
-
-            private BangDiemChiTietMonLichSuVaDiaLy_ForUploadRowChangeEventHandler BangDiemChiTietMonLichSuVaDiaLy_ForUploadRowDeleting;
-            
-            private BangDiemChiTietMonLichSuVaDiaLy_ForUploadRowChangeEventHandler BangDiemChiTietMonLichSuVaDiaLy_ForUploadRowDeleted;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public BangDiemChiTietMonLichSuVaDiaLy_ForUploadDataTable() {

@@ -103,9 +103,6 @@ namespace GarreLor.Database {
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
-        [global::System.Serializable()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class BangDiemChiTietMonLichSuVaDiaLy_ForCheckInServerDataTable : global::System.Data.TypedTableBase<BangDiemChiTietMonLichSuVaDiaLy_ForCheckInServerRow> {
             
             private global::System.Data.DataColumn columnSTT;

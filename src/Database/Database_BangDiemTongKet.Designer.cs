@@ -736,8 +736,6 @@ namespace GarreLor.Database {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class DiemHocSinh_GetHocSinhHocLucRow : global::System.Data.DataRow {
             
-            private DiemHocSinh_GetHocSinhHocLucDataTable tableDiemHocSinh_GetHocSinhHocLuc;
-            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal DiemHocSinh_GetHocSinhHocLucRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {

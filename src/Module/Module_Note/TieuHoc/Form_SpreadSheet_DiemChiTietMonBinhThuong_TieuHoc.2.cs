@@ -306,7 +306,7 @@ namespace GarreLor.Module.Module_Note.TieuHoc
                     false, false, false, false, false, false,
                     false, false, false, false, false, false, false, false, false, false, false, false, false, false,
                     false, false, false, false, false, false,
-                    false, false, false, false, false
+                    false, false
                     );
                 //---------------------------
                 this.Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonPhu[i].STT = i + 1;
