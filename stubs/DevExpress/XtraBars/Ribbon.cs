@@ -173,9 +173,7 @@ namespace DevExpress.XtraBars.Ribbon
                     RibbonPageGroup g = group;
                     if (group.ShowCaptionButton) header.Click += (s, e) => g.PerformCaptionButtonClick();
                     pageItem.DropDownItems.Add(header);
-                    ToolStripMenuItem holder = new ToolStripMenuItem();
-                    group.ItemLinks.Fill(holder.DropDownItems, true);
-                    while (holder.DropDownItems.Count > 0) pageItem.DropDownItems.Add(holder.DropDownItems[0]);
+                    pageItem.DropDownItems.AddRange(Views(group.ItemLinks, true));
                 }
                 menu.Items.Add(pageItem);
             }
@@ -193,13 +191,22 @@ namespace DevExpress.XtraBars.Ribbon
                 {
                     if (!group.Visible) continue;
                     if (tools.Items.Count > 0) tools.Items.Add(new ToolStripSeparator());
-                    ToolStripItemCollection target = tools.Items;
-                    ToolStrip holder = new ToolStrip();
-                    group.ItemLinks.Fill(holder.Items, false);
-                    while (holder.Items.Count > 0) target.Add(holder.Items[0]);
+                    tools.Items.AddRange(Views(group.ItemLinks, false));
                 }
             }
             FitHeight();
+        }
+
+        private static ToolStripItem[] Views(LinksInfo links, bool inMenu)
+        {
+            List<ToolStripItem> views = new List<ToolStripItem>();
+            foreach (LinkPersistInfo link in links)
+            {
+                if (link.Item == null) continue;
+                if (link.BeginGroup && views.Count > 0) views.Add(new ToolStripSeparator());
+                views.Add(link.Item.CreateView(inMenu));
+            }
+            return views.ToArray();
         }
 
         private void FitHeight()

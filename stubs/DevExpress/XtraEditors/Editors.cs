@@ -30,6 +30,7 @@ namespace DevExpress.XtraEditors
             SetStyle(ControlStyles.SupportsTransparentBackColor | ControlStyles.OptimizedDoubleBuffer | ControlStyles.ResizeRedraw, true);
             BackColor = Color.Transparent;
             TabStop = false;
+            Size = new Size(63, 13);
         }
 
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); FitText(); Invalidate(); }
@@ -39,7 +40,7 @@ namespace DevExpress.XtraEditors
         {
             if (Dock != DockStyle.None || string.IsNullOrEmpty(Text)) return;
             Size size = TextRenderer.MeasureText(Text, AppearanceFont);
-            Width = Math.Max(Width, size.Width + 2);
+            Size = new Size(Math.Max(Width, size.Width + 2), Math.Max(Height, size.Height));
         }
 
         protected override void OnPaint(PaintEventArgs e)

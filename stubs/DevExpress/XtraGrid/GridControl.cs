@@ -78,6 +78,8 @@ namespace DevExpress.XtraGrid
             }
         }
 
+        protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); display.Focus(); }
+
         /// <summary>The view that has the focus: the main view.</summary>
         public BaseView FocusedView { get { return mainView; } }
 
@@ -158,7 +160,7 @@ namespace DevExpress.XtraGrid
                     dc.HeaderText = HeaderText(column);
                     dc.Width = Math.Max(20, column.Width);
                     dc.SortMode = DataGridViewColumnSortMode.NotSortable;
-                    dc.ReadOnly = !view.CanEdit(column);
+                    dc.ReadOnly = true; // opened for editing one cell at a time (OpenEditor), so the view decides
                     display.Columns.Add(dc);
                 }
                 for (int i = 0; i < Shown.Count; i++)
@@ -234,7 +236,7 @@ namespace DevExpress.XtraGrid
         {
             if (!display.IsHandleCreated || layoutPending) return;
             SyncFocusToDisplay();
-            if (display.CurrentCell != null && !display.IsCurrentCellInEditMode) display.BeginEdit(true);
+            if (display.CurrentCell != null && !display.IsCurrentCellInEditMode) display.OpenEditor(true);
         }
 
         internal void CloseEditor() { if (display.IsHandleCreated && display.IsCurrentCellInEditMode) display.EndEdit(); }
@@ -370,12 +372,40 @@ namespace DevExpress.XtraGrid
 
             private void EditorKeyPressed(object sender, KeyPressEventArgs e) { grid.RaiseEditorKeyPress(e); }
 
+            /// <summary>Opens the in-place editor on the current cell when the view lets its column be edited.</summary>
+            internal bool OpenEditor(bool selectAll)
+            {
+                GridColumn column = CurrentCell == null ? null : ColumnAt(CurrentCell.ColumnIndex);
+                if (column == null || View == null || !View.CanEdit(column) || CurrentCell is DataGridViewCheckBoxCell) return false;
+                Columns[CurrentCell.ColumnIndex].ReadOnly = false;
+                if (BeginEdit(selectAll)) return true;
+                Columns[CurrentCell.ColumnIndex].ReadOnly = true;
+                return false;
+            }
+
+            protected override void OnCellEndEdit(DataGridViewCellEventArgs e)
+            {
+                base.OnCellEndEdit(e);
+                if (e.ColumnIndex >= 0 && e.ColumnIndex < Columns.Count) Columns[e.ColumnIndex].ReadOnly = true;
+            }
+
+            protected override void OnCellContentClick(DataGridViewCellEventArgs e)
+            {
+                base.OnCellContentClick(e);
+                GridColumn column = ColumnAt(e.ColumnIndex);
+                if (e.RowIndex < 0 || column == null || View == null || !(Columns[e.ColumnIndex] is DataGridViewCheckBoxColumn)) return;
+                if (!View.CanEdit(column) || !View.RaiseShowingEditor()) return;
+                object value = View.GetRowCellValue(e.RowIndex, column);
+                View.SetRowCellValue(e.RowIndex, column, !(value is bool && (bool)value));
+            }
+
             protected override void OnKeyPress(KeyPressEventArgs e)
             {
+                if (IsCurrentCellInEditMode) { base.OnKeyPress(e); return; }
                 if (View != null) View.RaiseKeyPress(e);
-                if (e.Handled || char.IsControl(e.KeyChar) || CurrentCell == null || CurrentCell.ReadOnly || IsCurrentCellInEditMode) { base.OnKeyPress(e); return; }
+                if (e.Handled || char.IsControl(e.KeyChar) || CurrentCell == null) { base.OnKeyPress(e); return; }
                 e.Handled = true;
-                if (!BeginEdit(false)) return;
+                if (!OpenEditor(false)) return;
                 KeyPressEventArgs first = new KeyPressEventArgs(e.KeyChar);
                 grid.RaiseEditorKeyPress(first);
                 TextBox box = EditingControl as TextBox;
@@ -389,7 +419,7 @@ namespace DevExpress.XtraGrid
             protected override void OnKeyDown(KeyEventArgs e)
             {
                 if (View != null) View.RaiseKeyDown(e);
-                if (!e.Handled && e.KeyCode == Keys.F2 && CurrentCell != null && !CurrentCell.ReadOnly) { BeginEdit(true); e.Handled = true; }
+                if (!e.Handled && e.KeyCode == Keys.F2 && !IsCurrentCellInEditMode) e.Handled = OpenEditor(true);
                 if (!e.Handled) base.OnKeyDown(e);
             }
 
@@ -402,7 +432,7 @@ namespace DevExpress.XtraGrid
             protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
             {
                 base.OnCellDoubleClick(e);
-                if (e.RowIndex >= 0 && CurrentCell != null && !CurrentCell.ReadOnly && !IsCurrentCellInEditMode) BeginEdit(true);
+                if (e.RowIndex >= 0 && !IsCurrentCellInEditMode) OpenEditor(true);
             }
 
             protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); if (View != null) View.RaiseDoubleClick(); }
@@ -415,17 +445,11 @@ namespace DevExpress.XtraGrid
                 if (!Syncing && View != null && e.RowIndex >= 0 && !View.RaiseValidateRow(e.RowIndex, View.GetRow(e.RowIndex))) e.Cancel = true;
             }
 
-            protected override void OnCurrentCellDirtyStateChanged(EventArgs e)
-            {
-                base.OnCurrentCellDirtyStateChanged(e);
-                if (IsCurrentCellDirty && CurrentCell is DataGridViewCheckBoxCell) CommitEdit(DataGridViewDataErrorContexts.Commit);
-            }
-
             protected override void OnDataError(bool displayErrorDialogIfNoHandler, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; }
 
-            protected override void OnScroll(ScrollEventArgs e) { base.OnScroll(e); grid.header.Invalidate(); }
-            protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e) { base.OnColumnWidthChanged(e); grid.header.Invalidate(); }
-            protected override void OnRowHeadersWidthChanged(EventArgs e) { base.OnRowHeadersWidthChanged(e); grid.header.Invalidate(); }
+            protected override void OnScroll(ScrollEventArgs e) { base.OnScroll(e); if (grid.header != null) grid.header.Invalidate(); }
+            protected override void OnColumnWidthChanged(DataGridViewColumnEventArgs e) { base.OnColumnWidthChanged(e); if (grid.header != null) grid.header.Invalidate(); }
+            protected override void OnRowHeadersWidthChanged(EventArgs e) { base.OnRowHeadersWidthChanged(e); if (grid.header != null) grid.header.Invalidate(); }
         }
 
         /// <summary>Paints the band tree of a banded view above the column headers, lined up with the columns.</summary>

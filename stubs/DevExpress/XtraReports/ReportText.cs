@@ -32,12 +32,12 @@ namespace DevExpress.XtraReports.UI
         public static List<Page> Render(XtraReport report)
         {
             List<Page> pages = new List<Page> { new Page() };
-            RenderReport(report, null, pages);
+            RenderReport(report, null, pages, false);
             if (pages.Count > 1 && pages[pages.Count - 1].Lines.Count == 0) pages.RemoveAt(pages.Count - 1);
             return pages;
         }
 
-        private static void RenderReport(XtraReportBase report, Context outer, List<Page> pages)
+        private static void RenderReport(XtraReportBase report, Context outer, List<Page> pages, bool nested)
         {
             object source = report.DataSource ?? (outer == null ? null : outer.Source);
             string member = report.DataMember ?? "";
@@ -52,20 +52,20 @@ namespace DevExpress.XtraReports.UI
                 foreach (Band band in report.Bands)
                 {
                     if (band.GetType() != kind && !(kind == typeof(DetailBand) && band is DetailBand)) continue;
-                    if (!(band is DetailBand)) { EmitBand(band, head, pages, true); continue; }
-                    if (rows == null) { EmitBand(band, head, pages, true); continue; }
+                    if (!(band is DetailBand)) { EmitBand(band, head, pages, !nested); continue; }
+                    if (rows == null) { EmitBand(band, head, pages, !nested); continue; }
                     bool first = true;
                     foreach (object row in rows)
                     {
                         Context context = new Context { Path = member, Row = row, Source = source, Outer = outer };
-                        EmitBand(band, context, pages, first);
+                        EmitBand(band, context, pages, first && !nested);
                         first = false;
-                        foreach (DetailReportBand detail in details) RenderReport(detail, context, pages);
+                        foreach (DetailReportBand detail in details) RenderReport(detail, context, pages, true);
                     }
                 }
                 if (kind == typeof(DetailBand) && !report.Bands.Exists(b => b is DetailBand) && rows != null)
                     foreach (object row in rows)
-                        foreach (DetailReportBand detail in details) RenderReport(detail, new Context { Path = member, Row = row, Source = source, Outer = outer }, pages);
+                        foreach (DetailReportBand detail in details) RenderReport(detail, new Context { Path = member, Row = row, Source = source, Outer = outer }, pages, true);
             }
         }
 
