@@ -195,7 +195,11 @@ namespace DevExpress.XtraGrid
             ColumnView view = View;
             int count = view == null || Shown.Count == 0 ? 0 : view.RowCount;
             display.Syncing = true;
-            try { if (display.RowCount != count) display.RowCount = count; }
+            try
+            {
+                if (display.RowCount != count && display.IsCurrentCellInEditMode) display.EndEdit();
+                if (display.RowCount != count) display.RowCount = count;
+            }
             finally { display.Syncing = false; }
             display.Invalidate();
             SyncFocusToDisplay();
