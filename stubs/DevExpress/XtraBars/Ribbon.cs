@@ -9,6 +9,8 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Ribbon
 {
+    [Flags] public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
+
     public class RibbonForm : DevExpress.XtraEditors.XtraForm
     {
         public RibbonControl Ribbon { get; set; }
@@ -126,6 +128,8 @@ namespace DevExpress.XtraBars.Ribbon
         public object ApplicationButtonDropDownControl { get; set; }
         public string ApplicationButtonText { get; set; } = "Menu";
         public int MaxItemId { get; set; }
+        public object Images { get; set; }
+        public object LargeImages { get; set; }
 
         public bool Minimized
         {

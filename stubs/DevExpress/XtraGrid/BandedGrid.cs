@@ -208,7 +208,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         }
     }
 
-    public class AdvBandedGridView : BandedGridView { }
 }
 
 namespace DevExpress.XtraGrid.Views.BandedGrid.ViewInfo
