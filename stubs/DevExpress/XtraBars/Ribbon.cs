@@ -125,7 +125,8 @@ namespace DevExpress.XtraBars.Ribbon
 
         public RibbonPageCollection Pages { get { return pages; } }
         public RibbonBarItems Items { get { return items; } }
-        public object ApplicationButtonDropDownControl { get; set; }
+        private object applicationButtonDropDownControl;
+        public object ApplicationButtonDropDownControl { get { return applicationButtonDropDownControl; } set { applicationButtonDropDownControl = value; Rebuild(); } }
         public string ApplicationButtonText { get; set; } = "Menu";
         public int MaxItemId { get; set; }
         public object Images { get; set; }

@@ -217,6 +217,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 unbound[rowHandle + "\u0001" + fieldName] = value;
             }
+            if (typedText != null && rowHandle == FocusedRowHandle && FocusedColumn != null && FocusedColumn.FieldName == fieldName) typedText = Convert.ToString(value);
             if (GridControl != null) GridControl.OnCellValueSet(rowHandle, fieldName, value);
         }
 
@@ -268,6 +269,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 int count = RowCount;
                 focusedRow = count == 0 ? value : Math.Max(0, Math.Min(value, count - 1));
+                typedText = null;
                 if (GridControl != null) GridControl.OnViewFocusChanged();
             }
         }
@@ -284,11 +286,12 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 focusedColumn = value;
+                typedText = null;
                 if (GridControl != null) GridControl.OnViewFocusChanged();
             }
         }
 
-        internal void SetFocusFromDisplay(int row, GridColumn column) { focusedRow = row; if (column != null) focusedColumn = column; }
+        internal void SetFocusFromDisplay(int row, GridColumn column) { focusedRow = row; if (column != null) focusedColumn = column; typedText = null; }
 
         public bool IsFirstRow { get { return FocusedRowHandle == 0; } }
         public bool IsLastRow { get { int count = RowCount; return count > 0 && FocusedRowHandle == count - 1; } }
@@ -297,6 +300,39 @@ namespace DevExpress.XtraGrid.Views.Base
         public void MoveLast() { FocusedRowHandle = RowCount - 1; }
         public void MoveNext() { if (RowCount > 0) FocusedRowHandle = FocusedRowHandle + 1; }
         public void MovePrev() { if (RowCount > 0) FocusedRowHandle = FocusedRowHandle - 1; }
+
+        private string typedText;
+
+        /// <summary>
+        /// Types a character into the focused cell as a user would, also when the grid is not shown: raises KeyPress;
+        /// unless handled, and when the cell may be edited (options, ShowingEditor), raises the grid's EditorKeyPress
+        /// and, unless handled, puts the character into the cell's value (following characters are appended until
+        /// the focus moves).
+        /// </summary>
+        public void PerformKeyPress(char keyChar)
+        {
+            int row = FocusedRowHandle;
+            GridColumn column = FocusedColumn;
+            KeyPressEventArgs e = new KeyPressEventArgs(keyChar);
+            RaiseKeyPress(e);
+            if (e.Handled || char.IsControl(keyChar) || column == null || !IsValidRowHandle(row) || !CanEdit(column)) return;
+            if (typedText == null && !RaiseShowingEditor()) return;
+            KeyPressEventArgs editor = new KeyPressEventArgs(keyChar);
+            if (GridControl != null) GridControl.RaiseEditorKeyPress(editor);
+            if (editor.Handled || row != FocusedRowHandle || column != FocusedColumn) return;
+            typedText = (typedText ?? "") + keyChar;
+            string text = typedText;
+            SetRowCellValue(row, column, text);
+            typedText = text;
+        }
+
+        /// <summary>Raises KeyDown and KeyUp for a key on the focused cell, as a user pressing it would.</summary>
+        public void PerformKeyUp(Keys key)
+        {
+            typedText = null;
+            RaiseKeyDown(new KeyEventArgs(key));
+            RaiseKeyUp(new KeyEventArgs(key));
+        }
 
         /// <summary>Opens the in-place editor on the focused cell (when the grid is shown).</summary>
         public void ShowEditor() { if (GridControl != null) GridControl.ShowEditorOnFocusedCell(); }
