@@ -144,7 +144,8 @@ namespace DevExpress.UserSkins
 
 // Namespaces that the program names only in using directives.
 namespace DevExpress.Data { internal static class NamespacePlaceholder { } }
-namespace DevExpress.Utils.Controls { internal static class NamespacePlaceholder { } }
+// Components/TitleBar names BaseButton from here, only for typeof(BaseButton).Assembly.
+namespace DevExpress.Utils.Controls { public class BaseButton : System.Windows.Forms.Control { } }
 namespace DevExpress.Utils.Serializing { internal static class NamespacePlaceholder { } }
 namespace DevExpress.Utils.Win { internal static class NamespacePlaceholder { } }
 namespace DevExpress.XtraExport { internal static class NamespacePlaceholder { } }
