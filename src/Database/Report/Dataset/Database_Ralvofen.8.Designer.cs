@@ -36,6 +36,18 @@ namespace GarreLor.Database.Report.Dataset {
         
         private ThongKeMonItTiet45DataTable tableThongKeMonItTiet45;
         
+        private XuatSoCai_Bia1DataTable tableXuatSoCai_Bia1;
+        
+        private XuatSoCai_Bia2DataTable tableXuatSoCai_Bia2;
+        
+        private XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhDataTable tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh;
+        
+        private XuatHocBa_SoYeuLiLich_QuaTrinhHocTapDataTable tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap;
+        
+        private XuatHocBa_TieuHoc_DanhGiaCacMonDataTable tableXuatHocBa_TieuHoc_DanhGiaCacMon;
+        
+        private XuatHocBa_TieuHoc_NhanXetCaNamHocDataTable tableXuatHocBa_TieuHoc_NhanXetCaNamHoc;
+        
         private global::System.Data.DataRelation relationXtraReport_Ralvofen_InCaKhoi_XtraReport_Ralvofen_TongHopKQHK2_20;
         
         private global::System.Data.DataRelation relationXtraReport_Ralvofen_InCaKhoi_XtraReport_Ralvofen_DanhHieuVaThiDua_22;
@@ -177,6 +189,60 @@ namespace GarreLor.Database.Report.Dataset {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public XuatSoCai_Bia1DataTable XuatSoCai_Bia1 {
+            get {
+                return this.tableXuatSoCai_Bia1;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public XuatSoCai_Bia2DataTable XuatSoCai_Bia2 {
+            get {
+                return this.tableXuatSoCai_Bia2;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhDataTable XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh {
+            get {
+                return this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public XuatHocBa_SoYeuLiLich_QuaTrinhHocTapDataTable XuatHocBa_SoYeuLiLich_QuaTrinhHocTap {
+            get {
+                return this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public XuatHocBa_TieuHoc_DanhGiaCacMonDataTable XuatHocBa_TieuHoc_DanhGiaCacMon {
+            get {
+                return this.tableXuatHocBa_TieuHoc_DanhGiaCacMon;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public XuatHocBa_TieuHoc_NhanXetCaNamHocDataTable XuatHocBa_TieuHoc_NhanXetCaNamHoc {
+            get {
+                return this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public override global::System.Data.DataSet Clone() {
             Database_Ralvofen cln = ((Database_Ralvofen)(base.Clone()));
             cln.InitVars();
@@ -275,6 +341,42 @@ namespace GarreLor.Database.Report.Dataset {
                     this.tableThongKeMonItTiet45.InitVars();
                 }
             }
+            this.tableXuatSoCai_Bia1 = ((XuatSoCai_Bia1DataTable)(base.Tables["XuatSoCai_Bia1"]));
+            if ((initTable == true)) {
+                if ((this.tableXuatSoCai_Bia1 != null)) {
+                    this.tableXuatSoCai_Bia1.InitVars();
+                }
+            }
+            this.tableXuatSoCai_Bia2 = ((XuatSoCai_Bia2DataTable)(base.Tables["XuatSoCai_Bia2"]));
+            if ((initTable == true)) {
+                if ((this.tableXuatSoCai_Bia2 != null)) {
+                    this.tableXuatSoCai_Bia2.InitVars();
+                }
+            }
+            this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh = ((XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhDataTable)(base.Tables["XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh"]));
+            if ((initTable == true)) {
+                if ((this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh != null)) {
+                    this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.InitVars();
+                }
+            }
+            this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap = ((XuatHocBa_SoYeuLiLich_QuaTrinhHocTapDataTable)(base.Tables["XuatHocBa_SoYeuLiLich_QuaTrinhHocTap"]));
+            if ((initTable == true)) {
+                if ((this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap != null)) {
+                    this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.InitVars();
+                }
+            }
+            this.tableXuatHocBa_TieuHoc_DanhGiaCacMon = ((XuatHocBa_TieuHoc_DanhGiaCacMonDataTable)(base.Tables["XuatHocBa_TieuHoc_DanhGiaCacMon"]));
+            if ((initTable == true)) {
+                if ((this.tableXuatHocBa_TieuHoc_DanhGiaCacMon != null)) {
+                    this.tableXuatHocBa_TieuHoc_DanhGiaCacMon.InitVars();
+                }
+            }
+            this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc = ((XuatHocBa_TieuHoc_NhanXetCaNamHocDataTable)(base.Tables["XuatHocBa_TieuHoc_NhanXetCaNamHoc"]));
+            if ((initTable == true)) {
+                if ((this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc != null)) {
+                    this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc.InitVars();
+                }
+            }
             this.relationXtraReport_Ralvofen_InCaKhoi_XtraReport_Ralvofen_TongHopKQHK2_20 = this.Relations["XtraReport_Ralvofen_InCaKhoi_XtraReport_Ralvofen_TongHopKQHK2_20"];
             this.relationXtraReport_Ralvofen_InCaKhoi_XtraReport_Ralvofen_DanhHieuVaThiDua_22 = this.Relations["XtraReport_Ralvofen_InCaKhoi_XtraReport_Ralvofen_DanhHieuVaThiDua_22"];
         }
@@ -314,6 +416,18 @@ namespace GarreLor.Database.Report.Dataset {
             base.Tables.Add(this.tableThongKeMonItTiet1);
             this.tableThongKeMonItTiet45 = new ThongKeMonItTiet45DataTable();
             base.Tables.Add(this.tableThongKeMonItTiet45);
+            this.tableXuatSoCai_Bia1 = new XuatSoCai_Bia1DataTable();
+            base.Tables.Add(this.tableXuatSoCai_Bia1);
+            this.tableXuatSoCai_Bia2 = new XuatSoCai_Bia2DataTable();
+            base.Tables.Add(this.tableXuatSoCai_Bia2);
+            this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh = new XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhDataTable();
+            base.Tables.Add(this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh);
+            this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap = new XuatHocBa_SoYeuLiLich_QuaTrinhHocTapDataTable();
+            base.Tables.Add(this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap);
+            this.tableXuatHocBa_TieuHoc_DanhGiaCacMon = new XuatHocBa_TieuHoc_DanhGiaCacMonDataTable();
+            base.Tables.Add(this.tableXuatHocBa_TieuHoc_DanhGiaCacMon);
+            this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc = new XuatHocBa_TieuHoc_NhanXetCaNamHocDataTable();
+            base.Tables.Add(this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc);
             this.relationXtraReport_Ralvofen_InCaKhoi_XtraReport_Ralvofen_TongHopKQHK2_20 = new global::System.Data.DataRelation("XtraReport_Ralvofen_InCaKhoi_XtraReport_Ralvofen_TongHopKQHK2_20", new global::System.Data.DataColumn[] {
                         this.tableXtraReport_Ralvofen_InCaKhoi.MaLopHocColumn}, new global::System.Data.DataColumn[] {
                         this.tableXtraReport_Ralvofen_TongHopKQHK2_20.MaLopHocColumn}, false);
@@ -945,6 +1059,18 @@ namespace GarreLor.Database.Report.Dataset {
         [global::System.Serializable()]
         public partial class XtraReport_Ralvofen_DanhHieuVaThiDua_22DataTable : global::System.Data.TypedTableBase<XtraReport_Ralvofen_DanhHieuVaThiDua_22Row> {
             
+            private global::System.Data.DataColumn columnSTT;
+            
+            private global::System.Data.DataColumn columnHoVaTen;
+            
+            private global::System.Data.DataColumn columnTBCM;
+            
+            private global::System.Data.DataColumn columnHocLuc;
+            
+            private global::System.Data.DataColumn columnHanhKiem;
+            
+            private global::System.Data.DataColumn columnDanhHieu;
+            
             private global::System.Data.DataColumn columnMaLopHoc;
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -953,6 +1079,48 @@ namespace GarreLor.Database.Report.Dataset {
                 this.BeginInit();
                 this.InitClass();
                 this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn STTColumn {
+                get {
+                    return this.columnSTT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HoVaTenColumn {
+                get {
+                    return this.columnHoVaTen;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TBCMColumn {
+                get {
+                    return this.columnTBCM;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HocLucColumn {
+                get {
+                    return this.columnHocLuc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HanhKiemColumn {
+                get {
+                    return this.columnHanhKiem;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DanhHieuColumn {
+                get {
+                    return this.columnDanhHieu;
+                }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -983,6 +1151,22 @@ namespace GarreLor.Database.Report.Dataset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XtraReport_Ralvofen_DanhHieuVaThiDua_22Row AddXtraReport_Ralvofen_DanhHieuVaThiDua_22Row(string STT, string HoVaTen, string TBCM, string HocLuc, string HanhKiem, string DanhHieu, string MaLopHoc) {
+                XtraReport_Ralvofen_DanhHieuVaThiDua_22Row rowXtraReport_Ralvofen_DanhHieuVaThiDua_22Row = ((XtraReport_Ralvofen_DanhHieuVaThiDua_22Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        STT,
+                        HoVaTen,
+                        TBCM,
+                        HocLuc,
+                        HanhKiem,
+                        DanhHieu,
+                        MaLopHoc};
+                rowXtraReport_Ralvofen_DanhHieuVaThiDua_22Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowXtraReport_Ralvofen_DanhHieuVaThiDua_22Row);
+                return rowXtraReport_Ralvofen_DanhHieuVaThiDua_22Row;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public override global::System.Data.DataTable Clone() {
                 XtraReport_Ralvofen_DanhHieuVaThiDua_22DataTable cln = ((XtraReport_Ralvofen_DanhHieuVaThiDua_22DataTable)(base.Clone()));
                 cln.InitVars();
@@ -996,11 +1180,29 @@ namespace GarreLor.Database.Report.Dataset {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal void InitVars() {
+                this.columnSTT = base.Columns["STT"];
+                this.columnHoVaTen = base.Columns["HoVaTen"];
+                this.columnTBCM = base.Columns["TBCM"];
+                this.columnHocLuc = base.Columns["HocLuc"];
+                this.columnHanhKiem = base.Columns["HanhKiem"];
+                this.columnDanhHieu = base.Columns["DanhHieu"];
                 this.columnMaLopHoc = base.Columns["MaLopHoc"];
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
+                this.columnSTT = new global::System.Data.DataColumn("STT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTT);
+                this.columnHoVaTen = new global::System.Data.DataColumn("HoVaTen", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHoVaTen);
+                this.columnTBCM = new global::System.Data.DataColumn("TBCM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTBCM);
+                this.columnHocLuc = new global::System.Data.DataColumn("HocLuc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHocLuc);
+                this.columnHanhKiem = new global::System.Data.DataColumn("HanhKiem", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHanhKiem);
+                this.columnDanhHieu = new global::System.Data.DataColumn("DanhHieu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDanhHieu);
                 this.columnMaLopHoc = new global::System.Data.DataColumn("MaLopHoc", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnMaLopHoc);
             }
@@ -2553,6 +2755,1045 @@ namespace GarreLor.Database.Report.Dataset {
         }
         
         /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        public partial class XuatSoCai_Bia1DataTable : global::System.Data.TypedTableBase<XuatSoCai_Bia1Row> {
+            
+            private global::System.Data.DataColumn columnDonViChuQuan;
+            
+            private global::System.Data.DataColumn columnTenTruongHoc;
+            
+            private global::System.Data.DataColumn columnLopHoc;
+            
+            private global::System.Data.DataColumn columnNamHoc;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatSoCai_Bia1DataTable() {
+                this.TableName = "XuatSoCai_Bia1";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DonViChuQuanColumn {
+                get {
+                    return this.columnDonViChuQuan;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TenTruongHocColumn {
+                get {
+                    return this.columnTenTruongHoc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LopHocColumn {
+                get {
+                    return this.columnLopHoc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NamHocColumn {
+                get {
+                    return this.columnNamHoc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatSoCai_Bia1Row this[int index] {
+                get {
+                    return ((XuatSoCai_Bia1Row)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddXuatSoCai_Bia1Row(XuatSoCai_Bia1Row row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatSoCai_Bia1Row AddXuatSoCai_Bia1Row(string DonViChuQuan, string TenTruongHoc, string LopHoc, string NamHoc) {
+                XuatSoCai_Bia1Row rowXuatSoCai_Bia1Row = ((XuatSoCai_Bia1Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        DonViChuQuan,
+                        TenTruongHoc,
+                        LopHoc,
+                        NamHoc};
+                rowXuatSoCai_Bia1Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowXuatSoCai_Bia1Row);
+                return rowXuatSoCai_Bia1Row;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                XuatSoCai_Bia1DataTable cln = ((XuatSoCai_Bia1DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new XuatSoCai_Bia1DataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnDonViChuQuan = base.Columns["DonViChuQuan"];
+                this.columnTenTruongHoc = base.Columns["TenTruongHoc"];
+                this.columnLopHoc = base.Columns["LopHoc"];
+                this.columnNamHoc = base.Columns["NamHoc"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnDonViChuQuan = new global::System.Data.DataColumn("DonViChuQuan", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDonViChuQuan);
+                this.columnTenTruongHoc = new global::System.Data.DataColumn("TenTruongHoc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTenTruongHoc);
+                this.columnLopHoc = new global::System.Data.DataColumn("LopHoc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLopHoc);
+                this.columnNamHoc = new global::System.Data.DataColumn("NamHoc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNamHoc);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatSoCai_Bia1Row NewXuatSoCai_Bia1Row() {
+                return ((XuatSoCai_Bia1Row)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new XuatSoCai_Bia1Row(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(XuatSoCai_Bia1Row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        public partial class XuatSoCai_Bia2DataTable : global::System.Data.TypedTableBase<XuatSoCai_Bia2Row> {
+            
+            private global::System.Data.DataColumn columnTenTruongHoc;
+            
+            private global::System.Data.DataColumn columnDiaChi;
+            
+            private global::System.Data.DataColumn columnTinhThanhPho;
+            
+            private global::System.Data.DataColumn columnLopHoc;
+            
+            private global::System.Data.DataColumn columnNamHoc;
+            
+            private global::System.Data.DataColumn columnSiSo;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatSoCai_Bia2DataTable() {
+                this.TableName = "XuatSoCai_Bia2";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TenTruongHocColumn {
+                get {
+                    return this.columnTenTruongHoc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DiaChiColumn {
+                get {
+                    return this.columnDiaChi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TinhThanhPhoColumn {
+                get {
+                    return this.columnTinhThanhPho;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LopHocColumn {
+                get {
+                    return this.columnLopHoc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NamHocColumn {
+                get {
+                    return this.columnNamHoc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SiSoColumn {
+                get {
+                    return this.columnSiSo;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatSoCai_Bia2Row this[int index] {
+                get {
+                    return ((XuatSoCai_Bia2Row)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddXuatSoCai_Bia2Row(XuatSoCai_Bia2Row row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatSoCai_Bia2Row AddXuatSoCai_Bia2Row(string TenTruongHoc, string DiaChi, string TinhThanhPho, string LopHoc, string NamHoc, string SiSo) {
+                XuatSoCai_Bia2Row rowXuatSoCai_Bia2Row = ((XuatSoCai_Bia2Row)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        TenTruongHoc,
+                        DiaChi,
+                        TinhThanhPho,
+                        LopHoc,
+                        NamHoc,
+                        SiSo};
+                rowXuatSoCai_Bia2Row.ItemArray = columnValuesArray;
+                this.Rows.Add(rowXuatSoCai_Bia2Row);
+                return rowXuatSoCai_Bia2Row;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                XuatSoCai_Bia2DataTable cln = ((XuatSoCai_Bia2DataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new XuatSoCai_Bia2DataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnTenTruongHoc = base.Columns["TenTruongHoc"];
+                this.columnDiaChi = base.Columns["DiaChi"];
+                this.columnTinhThanhPho = base.Columns["TinhThanhPho"];
+                this.columnLopHoc = base.Columns["LopHoc"];
+                this.columnNamHoc = base.Columns["NamHoc"];
+                this.columnSiSo = base.Columns["SiSo"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnTenTruongHoc = new global::System.Data.DataColumn("TenTruongHoc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTenTruongHoc);
+                this.columnDiaChi = new global::System.Data.DataColumn("DiaChi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDiaChi);
+                this.columnTinhThanhPho = new global::System.Data.DataColumn("TinhThanhPho", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTinhThanhPho);
+                this.columnLopHoc = new global::System.Data.DataColumn("LopHoc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLopHoc);
+                this.columnNamHoc = new global::System.Data.DataColumn("NamHoc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNamHoc);
+                this.columnSiSo = new global::System.Data.DataColumn("SiSo", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSiSo);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatSoCai_Bia2Row NewXuatSoCai_Bia2Row() {
+                return ((XuatSoCai_Bia2Row)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new XuatSoCai_Bia2Row(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(XuatSoCai_Bia2Row);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        public partial class XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhDataTable : global::System.Data.TypedTableBase<XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow> {
+            
+            private global::System.Data.DataColumn columnSTT;
+            
+            private global::System.Data.DataColumn columnHoVaTen;
+            
+            private global::System.Data.DataColumn columnNgaySinh;
+            
+            private global::System.Data.DataColumn columnGioiTinh;
+            
+            private global::System.Data.DataColumn columnNoiSinh;
+            
+            private global::System.Data.DataColumn columnDanToc;
+            
+            private global::System.Data.DataColumn columnChinhSachXaHoi;
+            
+            private global::System.Data.DataColumn columnNoiOHienNay;
+            
+            private global::System.Data.DataColumn columnTenVaNgheNghiepCha;
+            
+            private global::System.Data.DataColumn columnTenVaNgheNghiepMe;
+            
+            private global::System.Data.DataColumn columnGhiChu;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhDataTable() {
+                this.TableName = "XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn STTColumn {
+                get {
+                    return this.columnSTT;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HoVaTenColumn {
+                get {
+                    return this.columnHoVaTen;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NgaySinhColumn {
+                get {
+                    return this.columnNgaySinh;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GioiTinhColumn {
+                get {
+                    return this.columnGioiTinh;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoiSinhColumn {
+                get {
+                    return this.columnNoiSinh;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DanTocColumn {
+                get {
+                    return this.columnDanToc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ChinhSachXaHoiColumn {
+                get {
+                    return this.columnChinhSachXaHoi;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoiOHienNayColumn {
+                get {
+                    return this.columnNoiOHienNay;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TenVaNgheNghiepChaColumn {
+                get {
+                    return this.columnTenVaNgheNghiepCha;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TenVaNgheNghiepMeColumn {
+                get {
+                    return this.columnTenVaNgheNghiepMe;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GhiChuColumn {
+                get {
+                    return this.columnGhiChu;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow this[int index] {
+                get {
+                    return ((XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow(XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow AddXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow(string STT, string HoVaTen, string NgaySinh, string GioiTinh, string NoiSinh, string DanToc, string ChinhSachXaHoi, string NoiOHienNay, string TenVaNgheNghiepCha, string TenVaNgheNghiepMe, string GhiChu) {
+                XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow rowXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow = ((XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        STT,
+                        HoVaTen,
+                        NgaySinh,
+                        GioiTinh,
+                        NoiSinh,
+                        DanToc,
+                        ChinhSachXaHoi,
+                        NoiOHienNay,
+                        TenVaNgheNghiepCha,
+                        TenVaNgheNghiepMe,
+                        GhiChu};
+                rowXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow);
+                return rowXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhDataTable cln = ((XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnSTT = base.Columns["STT"];
+                this.columnHoVaTen = base.Columns["HoVaTen"];
+                this.columnNgaySinh = base.Columns["NgaySinh"];
+                this.columnGioiTinh = base.Columns["GioiTinh"];
+                this.columnNoiSinh = base.Columns["NoiSinh"];
+                this.columnDanToc = base.Columns["DanToc"];
+                this.columnChinhSachXaHoi = base.Columns["ChinhSachXaHoi"];
+                this.columnNoiOHienNay = base.Columns["NoiOHienNay"];
+                this.columnTenVaNgheNghiepCha = base.Columns["TenVaNgheNghiepCha"];
+                this.columnTenVaNgheNghiepMe = base.Columns["TenVaNgheNghiepMe"];
+                this.columnGhiChu = base.Columns["GhiChu"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnSTT = new global::System.Data.DataColumn("STT", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSTT);
+                this.columnHoVaTen = new global::System.Data.DataColumn("HoVaTen", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHoVaTen);
+                this.columnNgaySinh = new global::System.Data.DataColumn("NgaySinh", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNgaySinh);
+                this.columnGioiTinh = new global::System.Data.DataColumn("GioiTinh", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGioiTinh);
+                this.columnNoiSinh = new global::System.Data.DataColumn("NoiSinh", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNoiSinh);
+                this.columnDanToc = new global::System.Data.DataColumn("DanToc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDanToc);
+                this.columnChinhSachXaHoi = new global::System.Data.DataColumn("ChinhSachXaHoi", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnChinhSachXaHoi);
+                this.columnNoiOHienNay = new global::System.Data.DataColumn("NoiOHienNay", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNoiOHienNay);
+                this.columnTenVaNgheNghiepCha = new global::System.Data.DataColumn("TenVaNgheNghiepCha", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTenVaNgheNghiepCha);
+                this.columnTenVaNgheNghiepMe = new global::System.Data.DataColumn("TenVaNgheNghiepMe", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTenVaNgheNghiepMe);
+                this.columnGhiChu = new global::System.Data.DataColumn("GhiChu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGhiChu);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow NewXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow() {
+                return ((XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        public partial class XuatHocBa_SoYeuLiLich_QuaTrinhHocTapDataTable : global::System.Data.TypedTableBase<XuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow> {
+            
+            private global::System.Data.DataColumn columnHoVaTen;
+            
+            private global::System.Data.DataColumn columnGioiTinh;
+            
+            private global::System.Data.DataColumn columnNgaySinh;
+            
+            private global::System.Data.DataColumn columnNoiSinh;
+            
+            private global::System.Data.DataColumn columnDanToc;
+            
+            private global::System.Data.DataColumn columnNoiOHienNay;
+            
+            private global::System.Data.DataColumn columnHoKhauThuongTru;
+            
+            private global::System.Data.DataColumn columnTenVaNgheNghiepCha;
+            
+            private global::System.Data.DataColumn columnTenVaNgheNghiepMe;
+            
+            private global::System.Data.DataColumn columnQuaTrinhHocTap;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatHocBa_SoYeuLiLich_QuaTrinhHocTapDataTable() {
+                this.TableName = "XuatHocBa_SoYeuLiLich_QuaTrinhHocTap";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HoVaTenColumn {
+                get {
+                    return this.columnHoVaTen;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn GioiTinhColumn {
+                get {
+                    return this.columnGioiTinh;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NgaySinhColumn {
+                get {
+                    return this.columnNgaySinh;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoiSinhColumn {
+                get {
+                    return this.columnNoiSinh;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DanTocColumn {
+                get {
+                    return this.columnDanToc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NoiOHienNayColumn {
+                get {
+                    return this.columnNoiOHienNay;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HoKhauThuongTruColumn {
+                get {
+                    return this.columnHoKhauThuongTru;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TenVaNgheNghiepChaColumn {
+                get {
+                    return this.columnTenVaNgheNghiepCha;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TenVaNgheNghiepMeColumn {
+                get {
+                    return this.columnTenVaNgheNghiepMe;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuaTrinhHocTapColumn {
+                get {
+                    return this.columnQuaTrinhHocTap;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow this[int index] {
+                get {
+                    return ((XuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddXuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow(XuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow AddXuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow(string HoVaTen, string GioiTinh, string NgaySinh, string NoiSinh, string DanToc, string NoiOHienNay, string HoKhauThuongTru, string TenVaNgheNghiepCha, string TenVaNgheNghiepMe, string QuaTrinhHocTap) {
+                XuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow rowXuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow = ((XuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        HoVaTen,
+                        GioiTinh,
+                        NgaySinh,
+                        NoiSinh,
+                        DanToc,
+                        NoiOHienNay,
+                        HoKhauThuongTru,
+                        TenVaNgheNghiepCha,
+                        TenVaNgheNghiepMe,
+                        QuaTrinhHocTap};
+                rowXuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowXuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow);
+                return rowXuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                XuatHocBa_SoYeuLiLich_QuaTrinhHocTapDataTable cln = ((XuatHocBa_SoYeuLiLich_QuaTrinhHocTapDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new XuatHocBa_SoYeuLiLich_QuaTrinhHocTapDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnHoVaTen = base.Columns["HoVaTen"];
+                this.columnGioiTinh = base.Columns["GioiTinh"];
+                this.columnNgaySinh = base.Columns["NgaySinh"];
+                this.columnNoiSinh = base.Columns["NoiSinh"];
+                this.columnDanToc = base.Columns["DanToc"];
+                this.columnNoiOHienNay = base.Columns["NoiOHienNay"];
+                this.columnHoKhauThuongTru = base.Columns["HoKhauThuongTru"];
+                this.columnTenVaNgheNghiepCha = base.Columns["TenVaNgheNghiepCha"];
+                this.columnTenVaNgheNghiepMe = base.Columns["TenVaNgheNghiepMe"];
+                this.columnQuaTrinhHocTap = base.Columns["QuaTrinhHocTap"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnHoVaTen = new global::System.Data.DataColumn("HoVaTen", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHoVaTen);
+                this.columnGioiTinh = new global::System.Data.DataColumn("GioiTinh", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnGioiTinh);
+                this.columnNgaySinh = new global::System.Data.DataColumn("NgaySinh", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNgaySinh);
+                this.columnNoiSinh = new global::System.Data.DataColumn("NoiSinh", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNoiSinh);
+                this.columnDanToc = new global::System.Data.DataColumn("DanToc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDanToc);
+                this.columnNoiOHienNay = new global::System.Data.DataColumn("NoiOHienNay", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnNoiOHienNay);
+                this.columnHoKhauThuongTru = new global::System.Data.DataColumn("HoKhauThuongTru", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHoKhauThuongTru);
+                this.columnTenVaNgheNghiepCha = new global::System.Data.DataColumn("TenVaNgheNghiepCha", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTenVaNgheNghiepCha);
+                this.columnTenVaNgheNghiepMe = new global::System.Data.DataColumn("TenVaNgheNghiepMe", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTenVaNgheNghiepMe);
+                this.columnQuaTrinhHocTap = new global::System.Data.DataColumn("QuaTrinhHocTap", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnQuaTrinhHocTap);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow NewXuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow() {
+                return ((XuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new XuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(XuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        public partial class XuatHocBa_TieuHoc_DanhGiaCacMonDataTable : global::System.Data.TypedTableBase<XuatHocBa_TieuHoc_DanhGiaCacMonRow> {
+            
+            private global::System.Data.DataColumn columnHoVaTen;
+            
+            private global::System.Data.DataColumn columnTenMonHoc;
+            
+            private global::System.Data.DataColumn columnDiemHKI;
+            
+            private global::System.Data.DataColumn columnXepLoaiHKI;
+            
+            private global::System.Data.DataColumn columnDiemCN;
+            
+            private global::System.Data.DataColumn columnXepLoaiCN;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatHocBa_TieuHoc_DanhGiaCacMonDataTable() {
+                this.TableName = "XuatHocBa_TieuHoc_DanhGiaCacMon";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HoVaTenColumn {
+                get {
+                    return this.columnHoVaTen;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TenMonHocColumn {
+                get {
+                    return this.columnTenMonHoc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DiemHKIColumn {
+                get {
+                    return this.columnDiemHKI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XepLoaiHKIColumn {
+                get {
+                    return this.columnXepLoaiHKI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DiemCNColumn {
+                get {
+                    return this.columnDiemCN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XepLoaiCNColumn {
+                get {
+                    return this.columnXepLoaiCN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatHocBa_TieuHoc_DanhGiaCacMonRow this[int index] {
+                get {
+                    return ((XuatHocBa_TieuHoc_DanhGiaCacMonRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddXuatHocBa_TieuHoc_DanhGiaCacMonRow(XuatHocBa_TieuHoc_DanhGiaCacMonRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatHocBa_TieuHoc_DanhGiaCacMonRow AddXuatHocBa_TieuHoc_DanhGiaCacMonRow(string HoVaTen, string TenMonHoc, string DiemHKI, string XepLoaiHKI, string DiemCN, string XepLoaiCN) {
+                XuatHocBa_TieuHoc_DanhGiaCacMonRow rowXuatHocBa_TieuHoc_DanhGiaCacMonRow = ((XuatHocBa_TieuHoc_DanhGiaCacMonRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        HoVaTen,
+                        TenMonHoc,
+                        DiemHKI,
+                        XepLoaiHKI,
+                        DiemCN,
+                        XepLoaiCN};
+                rowXuatHocBa_TieuHoc_DanhGiaCacMonRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowXuatHocBa_TieuHoc_DanhGiaCacMonRow);
+                return rowXuatHocBa_TieuHoc_DanhGiaCacMonRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                XuatHocBa_TieuHoc_DanhGiaCacMonDataTable cln = ((XuatHocBa_TieuHoc_DanhGiaCacMonDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new XuatHocBa_TieuHoc_DanhGiaCacMonDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnHoVaTen = base.Columns["HoVaTen"];
+                this.columnTenMonHoc = base.Columns["TenMonHoc"];
+                this.columnDiemHKI = base.Columns["DiemHKI"];
+                this.columnXepLoaiHKI = base.Columns["XepLoaiHKI"];
+                this.columnDiemCN = base.Columns["DiemCN"];
+                this.columnXepLoaiCN = base.Columns["XepLoaiCN"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnHoVaTen = new global::System.Data.DataColumn("HoVaTen", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHoVaTen);
+                this.columnTenMonHoc = new global::System.Data.DataColumn("TenMonHoc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTenMonHoc);
+                this.columnDiemHKI = new global::System.Data.DataColumn("DiemHKI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDiemHKI);
+                this.columnXepLoaiHKI = new global::System.Data.DataColumn("XepLoaiHKI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnXepLoaiHKI);
+                this.columnDiemCN = new global::System.Data.DataColumn("DiemCN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDiemCN);
+                this.columnXepLoaiCN = new global::System.Data.DataColumn("XepLoaiCN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnXepLoaiCN);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatHocBa_TieuHoc_DanhGiaCacMonRow NewXuatHocBa_TieuHoc_DanhGiaCacMonRow() {
+                return ((XuatHocBa_TieuHoc_DanhGiaCacMonRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new XuatHocBa_TieuHoc_DanhGiaCacMonRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(XuatHocBa_TieuHoc_DanhGiaCacMonRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Serializable()]
+        public partial class XuatHocBa_TieuHoc_NhanXetCaNamHocDataTable : global::System.Data.TypedTableBase<XuatHocBa_TieuHoc_NhanXetCaNamHocRow> {
+            
+            private global::System.Data.DataColumn columnHoVaTen;
+            
+            private global::System.Data.DataColumn columnLopHoc;
+            
+            private global::System.Data.DataColumn columnHanhKiem;
+            
+            private global::System.Data.DataColumn columnHocLuc;
+            
+            private global::System.Data.DataColumn columnDanhHieu;
+            
+            private global::System.Data.DataColumn columnLenLop;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatHocBa_TieuHoc_NhanXetCaNamHocDataTable() {
+                this.TableName = "XuatHocBa_TieuHoc_NhanXetCaNamHoc";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HoVaTenColumn {
+                get {
+                    return this.columnHoVaTen;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LopHocColumn {
+                get {
+                    return this.columnLopHoc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HanhKiemColumn {
+                get {
+                    return this.columnHanhKiem;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HocLucColumn {
+                get {
+                    return this.columnHocLuc;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DanhHieuColumn {
+                get {
+                    return this.columnDanhHieu;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LenLopColumn {
+                get {
+                    return this.columnLenLop;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatHocBa_TieuHoc_NhanXetCaNamHocRow this[int index] {
+                get {
+                    return ((XuatHocBa_TieuHoc_NhanXetCaNamHocRow)(this.Rows[index]));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddXuatHocBa_TieuHoc_NhanXetCaNamHocRow(XuatHocBa_TieuHoc_NhanXetCaNamHocRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatHocBa_TieuHoc_NhanXetCaNamHocRow AddXuatHocBa_TieuHoc_NhanXetCaNamHocRow(string HoVaTen, string LopHoc, string HanhKiem, string HocLuc, string DanhHieu, string LenLop) {
+                XuatHocBa_TieuHoc_NhanXetCaNamHocRow rowXuatHocBa_TieuHoc_NhanXetCaNamHocRow = ((XuatHocBa_TieuHoc_NhanXetCaNamHocRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        HoVaTen,
+                        LopHoc,
+                        HanhKiem,
+                        HocLuc,
+                        DanhHieu,
+                        LenLop};
+                rowXuatHocBa_TieuHoc_NhanXetCaNamHocRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowXuatHocBa_TieuHoc_NhanXetCaNamHocRow);
+                return rowXuatHocBa_TieuHoc_NhanXetCaNamHocRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                XuatHocBa_TieuHoc_NhanXetCaNamHocDataTable cln = ((XuatHocBa_TieuHoc_NhanXetCaNamHocDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new XuatHocBa_TieuHoc_NhanXetCaNamHocDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnHoVaTen = base.Columns["HoVaTen"];
+                this.columnLopHoc = base.Columns["LopHoc"];
+                this.columnHanhKiem = base.Columns["HanhKiem"];
+                this.columnHocLuc = base.Columns["HocLuc"];
+                this.columnDanhHieu = base.Columns["DanhHieu"];
+                this.columnLenLop = base.Columns["LenLop"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnHoVaTen = new global::System.Data.DataColumn("HoVaTen", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHoVaTen);
+                this.columnLopHoc = new global::System.Data.DataColumn("LopHoc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLopHoc);
+                this.columnHanhKiem = new global::System.Data.DataColumn("HanhKiem", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHanhKiem);
+                this.columnHocLuc = new global::System.Data.DataColumn("HocLuc", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnHocLuc);
+                this.columnDanhHieu = new global::System.Data.DataColumn("DanhHieu", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDanhHieu);
+                this.columnLenLop = new global::System.Data.DataColumn("LenLop", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLenLop);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public XuatHocBa_TieuHoc_NhanXetCaNamHocRow NewXuatHocBa_TieuHoc_NhanXetCaNamHocRow() {
+                return ((XuatHocBa_TieuHoc_NhanXetCaNamHocRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new XuatHocBa_TieuHoc_NhanXetCaNamHocRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(XuatHocBa_TieuHoc_NhanXetCaNamHocRow);
+            }
+        }
+        
+        /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
@@ -2965,6 +4206,102 @@ namespace GarreLor.Database.Report.Dataset {
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string STT {
+                get {
+                    try {
+                        return ((string)(this[this.tableXtraReport_Ralvofen_DanhHieuVaThiDua_22.STTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'STT\' in table \'XtraReport_Ralvofen_DanhHieuVaThiDua_22\' is " +
+                                "DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXtraReport_Ralvofen_DanhHieuVaThiDua_22.STTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HoVaTen {
+                get {
+                    try {
+                        return ((string)(this[this.tableXtraReport_Ralvofen_DanhHieuVaThiDua_22.HoVaTenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HoVaTen\' in table \'XtraReport_Ralvofen_DanhHieuVaThiDua_22\'" +
+                                " is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXtraReport_Ralvofen_DanhHieuVaThiDua_22.HoVaTenColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TBCM {
+                get {
+                    try {
+                        return ((string)(this[this.tableXtraReport_Ralvofen_DanhHieuVaThiDua_22.TBCMColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TBCM\' in table \'XtraReport_Ralvofen_DanhHieuVaThiDua_22\' is" +
+                                " DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXtraReport_Ralvofen_DanhHieuVaThiDua_22.TBCMColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HocLuc {
+                get {
+                    try {
+                        return ((string)(this[this.tableXtraReport_Ralvofen_DanhHieuVaThiDua_22.HocLucColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HocLuc\' in table \'XtraReport_Ralvofen_DanhHieuVaThiDua_22\' " +
+                                "is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXtraReport_Ralvofen_DanhHieuVaThiDua_22.HocLucColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HanhKiem {
+                get {
+                    try {
+                        return ((string)(this[this.tableXtraReport_Ralvofen_DanhHieuVaThiDua_22.HanhKiemColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HanhKiem\' in table \'XtraReport_Ralvofen_DanhHieuVaThiDua_22" +
+                                "\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXtraReport_Ralvofen_DanhHieuVaThiDua_22.HanhKiemColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DanhHieu {
+                get {
+                    try {
+                        return ((string)(this[this.tableXtraReport_Ralvofen_DanhHieuVaThiDua_22.DanhHieuColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DanhHieu\' in table \'XtraReport_Ralvofen_DanhHieuVaThiDua_22" +
+                                "\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXtraReport_Ralvofen_DanhHieuVaThiDua_22.DanhHieuColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string MaLopHoc {
                 get {
                     try {
@@ -3052,6 +4389,774 @@ namespace GarreLor.Database.Report.Dataset {
                 }
                 set {
                     this[this.tableXtraReport_Ralvofen_TongHopKQHK2_20_MotHocSinh.TinHocColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class XuatSoCai_Bia1Row : global::System.Data.DataRow {
+            
+            private XuatSoCai_Bia1DataTable tableXuatSoCai_Bia1;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal XuatSoCai_Bia1Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableXuatSoCai_Bia1 = ((XuatSoCai_Bia1DataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DonViChuQuan {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_Bia1.DonViChuQuanColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DonViChuQuan\' in table \'XuatSoCai_Bia1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_Bia1.DonViChuQuanColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TenTruongHoc {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_Bia1.TenTruongHocColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TenTruongHoc\' in table \'XuatSoCai_Bia1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_Bia1.TenTruongHocColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LopHoc {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_Bia1.LopHocColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LopHoc\' in table \'XuatSoCai_Bia1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_Bia1.LopHocColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NamHoc {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_Bia1.NamHocColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NamHoc\' in table \'XuatSoCai_Bia1\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_Bia1.NamHocColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class XuatSoCai_Bia2Row : global::System.Data.DataRow {
+            
+            private XuatSoCai_Bia2DataTable tableXuatSoCai_Bia2;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal XuatSoCai_Bia2Row(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableXuatSoCai_Bia2 = ((XuatSoCai_Bia2DataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TenTruongHoc {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_Bia2.TenTruongHocColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TenTruongHoc\' in table \'XuatSoCai_Bia2\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_Bia2.TenTruongHocColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DiaChi {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_Bia2.DiaChiColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DiaChi\' in table \'XuatSoCai_Bia2\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_Bia2.DiaChiColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TinhThanhPho {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_Bia2.TinhThanhPhoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TinhThanhPho\' in table \'XuatSoCai_Bia2\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_Bia2.TinhThanhPhoColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LopHoc {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_Bia2.LopHocColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LopHoc\' in table \'XuatSoCai_Bia2\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_Bia2.LopHocColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NamHoc {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_Bia2.NamHocColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NamHoc\' in table \'XuatSoCai_Bia2\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_Bia2.NamHocColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SiSo {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_Bia2.SiSoColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'SiSo\' in table \'XuatSoCai_Bia2\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_Bia2.SiSoColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow : global::System.Data.DataRow {
+            
+            private XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhDataTable tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh = ((XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinhDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string STT {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.STTColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'STT\' in table \'XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh\' is" +
+                                " DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.STTColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HoVaTen {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.HoVaTenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HoVaTen\' in table \'XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh" +
+                                "\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.HoVaTenColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NgaySinh {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.NgaySinhColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NgaySinh\' in table \'XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSin" +
+                                "h\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.NgaySinhColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string GioiTinh {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.GioiTinhColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GioiTinh\' in table \'XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSin" +
+                                "h\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.GioiTinhColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NoiSinh {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.NoiSinhColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NoiSinh\' in table \'XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh" +
+                                "\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.NoiSinhColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DanToc {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.DanTocColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DanToc\' in table \'XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh\'" +
+                                " is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.DanTocColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ChinhSachXaHoi {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.ChinhSachXaHoiColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'ChinhSachXaHoi\' in table \'XuatSoCai_TrenTieuHoc_SoYeuLyLich" +
+                                "HocSinh\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.ChinhSachXaHoiColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NoiOHienNay {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.NoiOHienNayColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NoiOHienNay\' in table \'XuatSoCai_TrenTieuHoc_SoYeuLyLichHoc" +
+                                "Sinh\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.NoiOHienNayColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TenVaNgheNghiepCha {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.TenVaNgheNghiepChaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TenVaNgheNghiepCha\' in table \'XuatSoCai_TrenTieuHoc_SoYeuLy" +
+                                "LichHocSinh\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.TenVaNgheNghiepChaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TenVaNgheNghiepMe {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.TenVaNgheNghiepMeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TenVaNgheNghiepMe\' in table \'XuatSoCai_TrenTieuHoc_SoYeuLyL" +
+                                "ichHocSinh\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.TenVaNgheNghiepMeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string GhiChu {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.GhiChuColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GhiChu\' in table \'XuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh\'" +
+                                " is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatSoCai_TrenTieuHoc_SoYeuLyLichHocSinh.GhiChuColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class XuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow : global::System.Data.DataRow {
+            
+            private XuatHocBa_SoYeuLiLich_QuaTrinhHocTapDataTable tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal XuatHocBa_SoYeuLiLich_QuaTrinhHocTapRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap = ((XuatHocBa_SoYeuLiLich_QuaTrinhHocTapDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HoVaTen {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.HoVaTenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HoVaTen\' in table \'XuatHocBa_SoYeuLiLich_QuaTrinhHocTap\' is" +
+                                " DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.HoVaTenColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string GioiTinh {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.GioiTinhColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'GioiTinh\' in table \'XuatHocBa_SoYeuLiLich_QuaTrinhHocTap\' i" +
+                                "s DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.GioiTinhColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NgaySinh {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.NgaySinhColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NgaySinh\' in table \'XuatHocBa_SoYeuLiLich_QuaTrinhHocTap\' i" +
+                                "s DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.NgaySinhColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NoiSinh {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.NoiSinhColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NoiSinh\' in table \'XuatHocBa_SoYeuLiLich_QuaTrinhHocTap\' is" +
+                                " DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.NoiSinhColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DanToc {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.DanTocColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DanToc\' in table \'XuatHocBa_SoYeuLiLich_QuaTrinhHocTap\' is " +
+                                "DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.DanTocColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NoiOHienNay {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.NoiOHienNayColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'NoiOHienNay\' in table \'XuatHocBa_SoYeuLiLich_QuaTrinhHocTap" +
+                                "\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.NoiOHienNayColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HoKhauThuongTru {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.HoKhauThuongTruColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HoKhauThuongTru\' in table \'XuatHocBa_SoYeuLiLich_QuaTrinhHo" +
+                                "cTap\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.HoKhauThuongTruColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TenVaNgheNghiepCha {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.TenVaNgheNghiepChaColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TenVaNgheNghiepCha\' in table \'XuatHocBa_SoYeuLiLich_QuaTrin" +
+                                "hHocTap\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.TenVaNgheNghiepChaColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TenVaNgheNghiepMe {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.TenVaNgheNghiepMeColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TenVaNgheNghiepMe\' in table \'XuatHocBa_SoYeuLiLich_QuaTrinh" +
+                                "HocTap\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.TenVaNgheNghiepMeColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string QuaTrinhHocTap {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.QuaTrinhHocTapColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'QuaTrinhHocTap\' in table \'XuatHocBa_SoYeuLiLich_QuaTrinhHoc" +
+                                "Tap\' is DBNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_SoYeuLiLich_QuaTrinhHocTap.QuaTrinhHocTapColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class XuatHocBa_TieuHoc_DanhGiaCacMonRow : global::System.Data.DataRow {
+            
+            private XuatHocBa_TieuHoc_DanhGiaCacMonDataTable tableXuatHocBa_TieuHoc_DanhGiaCacMon;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal XuatHocBa_TieuHoc_DanhGiaCacMonRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableXuatHocBa_TieuHoc_DanhGiaCacMon = ((XuatHocBa_TieuHoc_DanhGiaCacMonDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HoVaTen {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_TieuHoc_DanhGiaCacMon.HoVaTenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HoVaTen\' in table \'XuatHocBa_TieuHoc_DanhGiaCacMon\' is DBNu" +
+                                "ll.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_TieuHoc_DanhGiaCacMon.HoVaTenColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string TenMonHoc {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_TieuHoc_DanhGiaCacMon.TenMonHocColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'TenMonHoc\' in table \'XuatHocBa_TieuHoc_DanhGiaCacMon\' is DB" +
+                                "Null.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_TieuHoc_DanhGiaCacMon.TenMonHocColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DiemHKI {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_TieuHoc_DanhGiaCacMon.DiemHKIColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DiemHKI\' in table \'XuatHocBa_TieuHoc_DanhGiaCacMon\' is DBNu" +
+                                "ll.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_TieuHoc_DanhGiaCacMon.DiemHKIColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string XepLoaiHKI {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_TieuHoc_DanhGiaCacMon.XepLoaiHKIColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'XepLoaiHKI\' in table \'XuatHocBa_TieuHoc_DanhGiaCacMon\' is D" +
+                                "BNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_TieuHoc_DanhGiaCacMon.XepLoaiHKIColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DiemCN {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_TieuHoc_DanhGiaCacMon.DiemCNColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DiemCN\' in table \'XuatHocBa_TieuHoc_DanhGiaCacMon\' is DBNul" +
+                                "l.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_TieuHoc_DanhGiaCacMon.DiemCNColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string XepLoaiCN {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_TieuHoc_DanhGiaCacMon.XepLoaiCNColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'XepLoaiCN\' in table \'XuatHocBa_TieuHoc_DanhGiaCacMon\' is DB" +
+                                "Null.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_TieuHoc_DanhGiaCacMon.XepLoaiCNColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public partial class XuatHocBa_TieuHoc_NhanXetCaNamHocRow : global::System.Data.DataRow {
+            
+            private XuatHocBa_TieuHoc_NhanXetCaNamHocDataTable tableXuatHocBa_TieuHoc_NhanXetCaNamHoc;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal XuatHocBa_TieuHoc_NhanXetCaNamHocRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc = ((XuatHocBa_TieuHoc_NhanXetCaNamHocDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HoVaTen {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc.HoVaTenColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HoVaTen\' in table \'XuatHocBa_TieuHoc_NhanXetCaNamHoc\' is DB" +
+                                "Null.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc.HoVaTenColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LopHoc {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc.LopHocColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LopHoc\' in table \'XuatHocBa_TieuHoc_NhanXetCaNamHoc\' is DBN" +
+                                "ull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc.LopHocColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HanhKiem {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc.HanhKiemColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HanhKiem\' in table \'XuatHocBa_TieuHoc_NhanXetCaNamHoc\' is D" +
+                                "BNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc.HanhKiemColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HocLuc {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc.HocLucColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'HocLuc\' in table \'XuatHocBa_TieuHoc_NhanXetCaNamHoc\' is DBN" +
+                                "ull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc.HocLucColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string DanhHieu {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc.DanhHieuColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'DanhHieu\' in table \'XuatHocBa_TieuHoc_NhanXetCaNamHoc\' is D" +
+                                "BNull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc.DanhHieuColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LenLop {
+                get {
+                    try {
+                        return ((string)(this[this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc.LenLopColumn]));
+                    }
+                    catch (global::System.InvalidCastException e) {
+                        throw new global::System.Data.StrongTypingException("The value for column \'LenLop\' in table \'XuatHocBa_TieuHoc_NhanXetCaNamHoc\' is DBN" +
+                                "ull.", e);
+                    }
+                }
+                set {
+                    this[this.tableXuatHocBa_TieuHoc_NhanXetCaNamHoc.LenLopColumn] = value;
                 }
             }
         }
