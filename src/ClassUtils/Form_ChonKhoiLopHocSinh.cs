@@ -50,7 +50,7 @@ namespace GarreLor.ClassUtils
                 GarreLor.Globals.DEFINE.radioButton_InMotHocSinh = false;
                 if (this.comboBoxEdit_KhoiLop.SelectedItem.ToString().Equals(""))
                 {
-                    using (GarreLor.ClassUtils.MessageBoxStyle.MessageBoxStyle_Ok messageBoxStyle_Ok = new GarreLor.ClassUtils.MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn khối lớp", "Bạn không được để trống khối lớp"))
+                    using (MessageBoxStyle.MessageBoxStyle_Ok messageBoxStyle_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn khối lớp", "Bạn không được để trống khối lớp"))
                     {
                         messageBoxStyle_Ok.ShowDialog();
                     }
@@ -58,7 +58,7 @@ namespace GarreLor.ClassUtils
                 }
                 if (this.comboBoxEdit_LopHoc.SelectedItem.ToString().Equals(""))
                 {
-                    using (GarreLor.ClassUtils.MessageBoxStyle.MessageBoxStyle_Ok messageBoxStyle_Ok = new GarreLor.ClassUtils.MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn lớp học", "Bạn không được để trống lớp học"))
+                    using (MessageBoxStyle.MessageBoxStyle_Ok messageBoxStyle_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn lớp học", "Bạn không được để trống lớp học"))
                     {
                         messageBoxStyle_Ok.ShowDialog();
                     }
@@ -74,21 +74,21 @@ namespace GarreLor.ClassUtils
                 GarreLor.Globals.DEFINE.radioButton_InCaLop = false;
                 if (this.comboBoxEdit_KhoiLop.SelectedItem.ToString().Equals(""))
                 {
-                    using (GarreLor.ClassUtils.MessageBoxStyle.MessageBoxStyle_Ok messageBoxStyle_Ok = new GarreLor.ClassUtils.MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn khối lớp", "Bạn không được để trống khối lớp"))
+                    using (MessageBoxStyle.MessageBoxStyle_Ok messageBoxStyle_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn khối lớp", "Bạn không được để trống khối lớp"))
                     {
                         messageBoxStyle_Ok.ShowDialog();
                     }
                 }
                 else if (this.comboBoxEdit_LopHoc.SelectedItem.ToString().Equals(""))
                 {
-                    using (GarreLor.ClassUtils.MessageBoxStyle.MessageBoxStyle_Ok messageBoxStyle_Ok = new GarreLor.ClassUtils.MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn lớp học", "Bạn không được để trống lớp học"))
+                    using (MessageBoxStyle.MessageBoxStyle_Ok messageBoxStyle_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn lớp học", "Bạn không được để trống lớp học"))
                     {
                         messageBoxStyle_Ok.ShowDialog();
                     }
                 }
                 else if (this.comboBoxEdit_HocSinh.SelectedItem.ToString().Equals(""))
                 {
-                     using (GarreLor.ClassUtils.MessageBoxStyle.MessageBoxStyle_Ok messageBoxStyle_Ok = new GarreLor.ClassUtils.MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn học sinh", "Bạn không được để trống học sinh"))
+                     using (MessageBoxStyle.MessageBoxStyle_Ok messageBoxStyle_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn học sinh", "Bạn không được để trống học sinh"))
                     {
                         messageBoxStyle_Ok.ShowDialog();
                     }

@@ -546,7 +546,7 @@ namespace GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe
                 _List_queryHocLuc_TieuHoc.Count +
                 _List_queryDiem_TieuHoc.Count) > 0)
             {
-                using (GarreLor.MessageBoxStyle.MessageBoxStyle_YesNo _thongbao = new GarreLor.MessageBoxStyle.MessageBoxStyle_YesNo("Thông báo", "Bạn hãy kiểm tra lại thông tin trước khi cập nhật!", ""))
+                using (MessageBoxStyle.MessageBoxStyle_YesNo _thongbao = new MessageBoxStyle.MessageBoxStyle_YesNo("Thông báo", "Bạn hãy kiểm tra lại thông tin trước khi cập nhật!", ""))
                 {
                     _thongbao.ShowDialog();
                     System.Windows.Forms.DialogResult result = _thongbao.DialogResult;
@@ -565,14 +565,14 @@ namespace GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe
                                 _List_queryHocLuc_TieuHoc,
                                 _List_queryDiem_TieuHoc);
 
-                            using (GarreLor.MessageBoxStyle.MessageBoxStyle_Ok _msg = new GarreLor.MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", "Quá trình cập nhật thành công ", ""))
+                            using (MessageBoxStyle.MessageBoxStyle_Ok _msg = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", "Quá trình cập nhật thành công ", ""))
                             {
                                 _msg.ShowDialog();
                             }
                         }
                         catch
                         {
-                            using (GarreLor.MessageBoxStyle.MessageBoxStyle_Ok _msg = new GarreLor.MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", "Quá trình cập nhật không thành công ", ""))
+                            using (MessageBoxStyle.MessageBoxStyle_Ok _msg = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", "Quá trình cập nhật không thành công ", ""))
                             {
                                 _msg.ShowDialog();
                             }
@@ -604,7 +604,7 @@ namespace GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe
             }
             catch (Exception _error)
             {
-                using (GarreLor.MessageBoxStyle.MessageBoxStyle_Ok _msg = new MessageBoxStyle.MessageBoxStyle_Ok("Lỗi", "Lỗi xuất bảng điểm!", _error.ToString()))
+                using (MessageBoxStyle.MessageBoxStyle_Ok _msg = new MessageBoxStyle.MessageBoxStyle_Ok("Lỗi", "Lỗi xuất bảng điểm!", _error.ToString()))
                 {
                     _msg.ShowDialog();
                 }
@@ -744,7 +744,7 @@ namespace GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe
             }
             catch
             {
-                using (GarreLor.MessageBoxStyle.MessageBoxStyle_Ok _msg = new GarreLor.MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", "Thao tác không đúng, có thể bạn chưa chọn lớp học", ""))
+                using (MessageBoxStyle.MessageBoxStyle_Ok _msg = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", "Thao tác không đúng, có thể bạn chưa chọn lớp học", ""))
                 {
                     _msg.ShowDialog();
                 }
