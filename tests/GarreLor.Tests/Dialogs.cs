@@ -1,0 +1,36 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace GarreLor.Tests
+{
+    // Answers the modal dialogs the program opens while a test drives it: every form shown modally is
+    // closed with the given answer, and what it said (title, then the text of its controls) is kept.
+    sealed class Dialogs : IDisposable
+    {
+        readonly Timer timer = new Timer { Interval = 50 };
+        public readonly List<string> Seen = new List<string>();
+
+        public Dialogs(DialogResult answer = DialogResult.Yes)
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    Seen.Add(form.Text + ": " + string.Join(" ", Texts(form)));
+                    form.DialogResult = answer;
+                }
+            };
+            timer.Start();
+        }
+
+        static IEnumerable<string> Texts(Control control) =>
+            control.Controls.Cast<Control>().SelectMany(c => new[] { c.Text }.Concat(Texts(c))).Where(t => !string.IsNullOrEmpty(t));
+
+        public void Dispose() => timer.Dispose();
+    }
+}
