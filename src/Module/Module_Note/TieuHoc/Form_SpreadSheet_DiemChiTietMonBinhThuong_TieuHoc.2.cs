@@ -600,5 +600,110 @@ namespace GarreLor.Module.Module_Note.TieuHoc
                 }
             }
         }
+        /// <summary>
+        /// Tính điểm tổng kết rồi xếp học lực môn của kỳ (như môn Toán, Tiếng Việt)
+        /// </summary>
+        public void HOC_LUC_MON(string MaHocKy)
+        {
+            if (MonHoc.HocKyHoc.Equals("03") && MaHocKy.Equals("01"))
+            {
+                TINHDIEM_TONG_KET(MaHocKy);
+                HOC_LUC_MON_KY(MaHocKy);
+            }
+            else
+            {
+                TINHDIEM_TONG_KET(MaHocKy);
+                HOC_LUC_MON_KY(MaHocKy);
+                HOC_LUC_MON_KY("03");
+            }
+        }
+        /// <summary>
+        /// In bảng điểm của lớp, môn
+        /// </summary>
+        public void PRINT()
+        {
+            try
+            {
+                using (Module.Module_Report.Form_Report_SpreadSheet form_Report_AutoSave = new Module.Module_Report.Form_Report_SpreadSheet())
+                using (Reports.XtraReport_SpreadSheet_DiemChiTietMonBinhThuong_TieuHoc xtraReport_BangDiemChiTietMonBinhThuong_TieuHoc = new Reports.XtraReport_SpreadSheet_DiemChiTietMonBinhThuong_TieuHoc()
+                {
+                    ThongTinThamSo = ThongTinThamSo,
+                    LopHoc = LopHoc,
+                    MonHoc = MonHoc,
+                    ListHocSinh = ListHocSinh,
+                    Data = Database_BangDiemHocSinh_TieuHoc,
+                })
+                {
+                    xtraReport_BangDiemChiTietMonBinhThuong_TieuHoc.TransportData();
+                    form_Report_AutoSave.Report = xtraReport_BangDiemChiTietMonBinhThuong_TieuHoc;
+                    form_Report_AutoSave.Print();
+                    form_Report_AutoSave.ShowDialog();
+                }
+            }
+            catch (Exception ex)
+            {
+                using (MessageBoxStyle_Ok m = new MessageBoxStyle_Ok("Lỗi", "Lỗi xuất bảng điểm", ex.ToString())) { m.ShowDialog(); }
+            }
+        }
+        private void HIDE(string MaHocKy)
+        {
+            switch (MaHocKy)
+            {
+                case "01":
+                    Band_Mon.Children["HocKy01"].Visible = false;
+                    Band_Lop.Children["KTDK01"].Visible = false;
+                    HLM.Children["HLM01"].Visible = false;
+                    break;
+                case "02":
+                    Band_Mon.Children["HocKy02"].Visible = false;
+                    Band_Lop.Children["KTDK02"].Visible = false;
+                    HLM.Children["HLM03"].Visible = false;
+                    break;
+            }
+        }
+        private void SHOW(string MaHocKy)
+        {
+            switch (MaHocKy)
+            {
+                case "01":
+                    Band_Mon.Children["HocKy01"].Visible = true;
+                    Band_Lop.Children["KTDK01"].Visible = true;
+                    HLM.Children["HLM01"].Visible = true;
+                    break;
+                case "02":
+                    Band_Mon.Children["HocKy02"].Visible = true;
+                    Band_Lop.Children["KTDK02"].Visible = true;
+                    HLM.Children["HLM03"].Visible = true;
+                    break;
+                case "03":
+                    Band_Mon.Children["HocKy01"].Visible = true;
+                    Band_Lop.Children["KTDK01"].Visible = true;
+                    HLM.Children["HLM01"].Visible = true;
+                    Band_Mon.Children["HocKy02"].Visible = true;
+                    Band_Lop.Children["KTDK02"].Visible = true;
+                    HLM.Children["HLM03"].Visible = true;
+                    break;
+            }
+        }
+        /// <summary>
+        /// Hiển thị các cột điểm của học kỳ
+        /// </summary>
+        public void Show_Regular_Table_Marks(string MaHocKy)
+        {
+            switch (MaHocKy)
+            {
+                case "01":
+                    HIDE("02");
+                    SHOW("01");
+                    break;
+                case "02":
+                    HIDE("01");
+                    SHOW("02");
+                    break;
+                case "03":
+                    SHOW("03");
+                    break;
+            }
+        }
     }
 }
