@@ -35,6 +35,17 @@ namespace DevExpress.XtraTab
         }
 
         protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); if (TabControl != null) TabControl.UpdateHeaders(); }
+
+        // Mono stacks the windows of controls created while the page was hidden out of their Controls order
+        // (a check box under the group box it sits on): once shown, restack them in that order.
+        protected override void OnVisibleChanged(EventArgs e) { base.OnVisibleChanged(e); if (Visible && IsHandleCreated) Restack(this); }
+
+        private static void Restack(Control parent)
+        {
+            Control[] children = new Control[parent.Controls.Count];
+            parent.Controls.CopyTo(children, 0);
+            for (int i = children.Length - 1; i >= 0; i--) { children[i].BringToFront(); Restack(children[i]); }
+        }
     }
 
     public class XtraTabPageCollection : IEnumerable<XtraTabPage>
@@ -72,7 +83,7 @@ namespace DevExpress.XtraTab
             Controls.Add(body);
             Controls.Add(headers);
             headers.MouseDoubleClick += (s, e) => OnMouseDoubleClick(e);
-            headers.MouseUp += (s, e) => { if (e.Button == MouseButtons.Right && ContextMenuStrip != null) ContextMenuStrip.Show(headers, e.Location); };
+            headers.MouseUp += (s, e) => { OnMouseUp(e); if (e.Button == MouseButtons.Right && ContextMenuStrip != null) ContextMenuStrip.Show(headers, e.Location); };
             Size = new Size(300, 200);
         }
 
