@@ -410,7 +410,7 @@ namespace GarreLor.FormUser
         {
             try
             {
-                System.Diagnostics.Process.Start(string.Format("{0}\\Helper\\GarreLorHelper.chm", Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location)));
+                System.Diagnostics.Process.Start(Path.Combine(Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().Location), "Helper", "GarreLorHelper.chm"));
             }
             catch
             {
