@@ -9,3 +9,5 @@ CREATE USER IF NOT EXISTS 'garrelor'@'%' IDENTIFIED BY 'garrelor';
 GRANT SELECT, INSERT, UPDATE, DELETE, EXECUTE ON VEMIS_Student.* TO 'garrelor'@'localhost', 'garrelor'@'%';
 GRANT SELECT, EXECUTE, CREATE ROUTINE, ALTER ROUTINE ON VEMIS_Launcher.* TO 'garrelor'@'localhost', 'garrelor'@'%';
 GRANT SELECT ON VEMIS_Timetable.* TO 'garrelor'@'localhost', 'garrelor'@'%';
+-- the tests make their own accounts (a guest, one without the GarreLor ACL) and remove them
+GRANT INSERT, DELETE ON VEMIS_Launcher.Account TO 'garrelor'@'localhost', 'garrelor'@'%';
