@@ -1,0 +1,343 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraTab;
+using GarreLor.ClassObjects.HeThong;
+using GarreLor.ClassUtils;
+using GarreLor.Database;
+using GarreLor.FormUser;
+using GarreLor.Globals;
+using Xunit;
+
+namespace GarreLor.Tests
+{
+    // Jobs J01-J11: start, start-up check, connect, system parameters, log in/out, version, help, exit,
+    // tabs, home page, school page; FormMain driven through its own handlers.
+    public class FormMainTests
+    {
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        static T Get<T>(FormMain form, string field) => (T)typeof(FormMain).GetField(field, Private).GetValue(form);
+
+        static void Run(FormMain form, string method, params object[] args) => typeof(FormMain).GetMethod(method, Private).Invoke(form, args);
+
+        static void Click(FormMain form, string item) => Get<BarItem>(form, item).PerformClick();
+
+        static string Message(FormMain form) => Get<Label>(form, "label_Message_Login").Text;
+
+        // The school parameters as the system-parameter pages save them (System.obj), at the given level.
+        static void SaveSystemObj(string maCapHoc)
+        {
+            Class_ThongTinThamSo thamSo = new DatabaseForProcessMarks().UpdateThamSoHeThong();
+            thamSo.MaCapHoc = maCapHoc;
+            new DatabaseTransport().ObjectToFile(thamSo, DEFINE.__FOLDER_TEMP + "System.obj");
+            DEFINE.ThongTinThamSo = GMETHOD.GetSystemInfomations();
+        }
+
+        // The login page as the start-up check shows it: school parameters saved, no remembered account.
+        static FormMain LoginPage(string maCapHoc)
+        {
+            SaveSystemObj(maCapHoc);
+            File.Delete(DEFINE.__FOLDER_TEMP + "Login.obj");
+            FormMain form = new FormMain(new string[0]);
+            Run(form, "FormMain_Load", form, EventArgs.Empty);
+            return form;
+        }
+
+        static void LogIn(FormMain form, string username, string password)
+        {
+            Get<TextBox>(form, "textBox_Login_Username").Text = username;
+            Get<TextBox>(form, "textBox_Login_Password").Text = password;
+            Run(form, "button_ENTER_Click", null, EventArgs.Empty);
+        }
+
+        // Puts back the files a test changes (System.obj, Login.obj in the temp folder, connection files).
+        sealed class Keep : IDisposable
+        {
+            readonly Dictionary<string, byte[]> saved = new Dictionary<string, byte[]>();
+
+            public Keep(params string[] files)
+            {
+                foreach (string file in files)
+                    saved[file] = File.Exists(file) ? File.ReadAllBytes(file) : null;
+            }
+
+            public void Dispose()
+            {
+                foreach (var file in saved)
+                    if (file.Value == null) File.Delete(file.Key); else File.WriteAllBytes(file.Key, file.Value);
+                DEFINE.ThongTinThamSo = GMETHOD.GetSystemInfomations();
+            }
+        }
+
+        static Keep KeepTempFiles(params string[] more) =>
+            new Keep(new[] { DEFINE.__FOLDER_TEMP + "System.obj", DEFINE.__FOLDER_TEMP + "Login.obj" }.Concat(more).ToArray());
+
+        [Fact]
+        public void Start_MainBringsUpTheLoginPage_ExitEndsIt()
+        {
+            using (KeepTempFiles())
+            {
+                SaveSystemObj("02");
+                File.Delete(DEFINE.__FOLDER_TEMP + "Login.obj");
+                bool loginShown = false, connectPanelAdded = false;
+                EventHandler idle = (s, e) =>
+                {
+                    FormMain form = Application.OpenForms.OfType<FormMain>().FirstOrDefault(f => f.Visible && !f.InvokeRequired);
+                    if (form == null) return;
+                    loginShown = Get<XtraTabControl>(form, "tabControl").SelectedTabPage == Get<XtraTabPage>(form, "Page_Login");
+                    connectPanelAdded = Get<GroupBox>(form, "groupBox_EVENT").Controls.OfType<ConnectServerVEMIS.ConnectServerVEMIS>().Any();
+                    Click(form, "barButtonItem_Exit");
+                };
+                Application.Idle += idle;
+                Thread program = new Thread(() => typeof(Program).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { new string[0] }));
+                program.SetApartmentState(ApartmentState.STA);
+                program.Start();
+                bool ended = program.Join(TimeSpan.FromSeconds(60));
+                Application.Idle -= idle;
+
+                Assert.True(ended);
+                Assert.True(loginShown);
+                Assert.True(connectPanelAdded);
+            }
+        }
+
+        [Fact]
+        public void StartupCheck_OffersTheConnectPageWithoutConnection_LogsInTheRememberedAccount()
+        {
+            string connection = Path.GetFullPath("Con_VEMIS_Student.obj");
+            using (KeepTempFiles(connection))
+            {
+                File.Delete(connection);
+                FormMain form = new FormMain(new string[0]);
+                using (new Dialogs(DialogResult.Yes))
+                    Run(form, "FormMain_Load", form, EventArgs.Empty);
+                Assert.True(Get<XtraTabPage>(form, "Page_ConnectServer").PageVisible);
+                Assert.False(Get<BarItem>(form, "barButtonItem_Login").Enabled);
+            }
+
+            using (KeepTempFiles())
+            {
+                SaveSystemObj("01");
+                new DatabaseTransport().ObjectToFile(new List<Class_Account>
+                {
+                    new Class_Account { Username = "giaovien", Password = "giaovien123", RememberAccount = true, AutomatedLogin = true }
+                }, DEFINE.__FOLDER_TEMP + "Login.obj");
+
+                FormMain form = new FormMain(new string[0]);
+                Run(form, "FormMain_Load", form, EventArgs.Empty);
+
+                Assert.Equal("Đăng xuất", Get<BarItem>(form, "barButtonItem_Login").Caption);
+                Assert.Equal("Nguyễn Thị Lan_(giaovien)", DEFINE.Account.Teacher);
+                Assert.True(Get<DevExpress.XtraEditors.CheckEdit>(form, "checkEdit_AutomatedLogin").Checked);
+                Assert.True(Get<BarItem>(form, "barButtonItem_NhapDiemChiTiet").Enabled);
+            }
+        }
+
+        [Fact]
+        public void Connect_SavesTheSettingsAndReadsTheSchoolThroughThem()
+        {
+            string connection = Path.GetFullPath("Con_VEMIS_Student.obj");
+            using (KeepTempFiles(connection))
+            {
+                var saved = new SqlConnectionStringBuilder(File.ReadAllText(connection));
+                File.Delete(DEFINE.__FOLDER_TEMP + "System.obj");
+                DEFINE.ThongTinThamSo = null;
+                FormMain form = new FormMain(new string[0]);
+                using (new Dialogs(DialogResult.Yes))
+                    Click(form, "barButtonItem_ConnectServer");
+                Assert.True(Get<XtraTabPage>(form, "Page_ConnectServer").PageVisible);
+
+                TextBox[] boxes = Boxes(Get<ConnectServerVEMIS.ConnectServerVEMIS>(form, "Form_connect")).ToArray();
+                boxes[0].Text = "127.0.0.1,1";
+                boxes[1].Text = saved.InitialCatalog;
+                boxes[2].Text = saved.UserID;
+                boxes[3].Text = saved.Password;
+                using (var dialogs = new Dialogs(DialogResult.Yes))
+                {
+                    Run(form, "button_Connect_Click", null, EventArgs.Empty);
+                    Assert.Contains(dialogs.Seen, d => d.Contains("Không kết nối được CSDL hoặc thiếu tham số hệ thống trong CSDL"));
+                }
+                Assert.Equal("127.0.0.1,1", new SqlConnectionStringBuilder(File.ReadAllText(connection)).DataSource);
+
+                boxes[0].Text = saved.DataSource;
+                using (new Dialogs(DialogResult.Yes))
+                    Run(form, "button_Connect_Click", null, EventArgs.Empty);
+                Assert.Equal(saved.DataSource, new SqlConnectionStringBuilder(File.ReadAllText(connection)).DataSource);
+                Assert.True(Get<XtraTabPage>(form, "Page_HeThong").PageVisible);
+                Assert.Equal("Trường Tiểu học và Trung học cơ sở Nguyễn Du", Get<Control>(form, "text_TenDonViSuDung").Text);
+            }
+        }
+
+        static IEnumerable<TextBox> Boxes(Control control) =>
+            control.Controls.Cast<Control>().SelectMany(c => c is TextBox ? new[] { (TextBox)c } : Boxes(c));
+
+        [Fact]
+        public void SystemParameters_ChosenLevelIsSavedToSystemObjAndReadBack()
+        {
+            using (KeepTempFiles())
+            {
+                File.Delete(DEFINE.__FOLDER_TEMP + "System.obj");
+                DEFINE.ThongTinThamSo = GMETHOD.GetSystemInfomations();
+                Assert.Null(DEFINE.ThongTinThamSo);
+
+                FormMain form = new FormMain(new string[0]);
+                using (new Dialogs(DialogResult.Yes))
+                    Run(form, "FormMain_Load", form, EventArgs.Empty);
+                Assert.True(Get<XtraTabPage>(form, "Page_HeThong").PageVisible);
+                Assert.Equal("79760001", Get<Control>(form, "text_MaDonViSuDung").Text);
+                Assert.Equal("2015-2016", Get<Control>(form, "text_NamHoc").Text);
+                Assert.True(Get<RadioButton>(form, "radioButton_KyI").Checked);
+
+                Run(form, "button_TiepTheo_ThongTinHeThong_Click", null, EventArgs.Empty);
+                Assert.True(Get<XtraTabPage>(form, "Page_ChonCapTruongSuDung").PageVisible);
+                RadioButton thcs = Get<RadioButton>(form, "radioButton_TruongTHCS");
+                Assert.True(thcs.Enabled);
+                thcs.Checked = true;
+                Run(form, "radioButton_TruongTHCS_Click", null, EventArgs.Empty);
+                Assert.True(Get<Button>(form, "button_HoanThanh_ChonCapTruong").Enabled);
+                Run(form, "button_HoanThanh_ChonCapTruong_Click", null, EventArgs.Empty);
+
+                Class_ThongTinThamSo read = GMETHOD.GetSystemInfomations();
+                Assert.Equal("02", read.MaCapHoc);
+                Assert.Equal("01", read.MaHocKy);
+                Assert.Equal("2015", read.MaNamHoc);
+                Assert.True(Get<XtraTabPage>(form, "Page_Login").PageVisible);
+                Assert.True(Get<BarItem>(form, "barButtonItem_Login").Enabled);
+            }
+        }
+
+        [Fact]
+        public void LogInAndOut_RibbonFollowsTheAccountGroup()
+        {
+            using (KeepTempFiles())
+            {
+                FormMain form = LoginPage("02");
+                LogIn(form, "giaovien", "giaovien123");
+                Assert.Equal("Đăng xuất", Get<BarItem>(form, "barButtonItem_Login").Caption);
+                Assert.False(Get<XtraTabPage>(form, "Page_Login").PageVisible);
+                Assert.True(Get<BarItem>(form, "barButtonItem_NhapDiemChiTiet").Enabled);
+                Assert.True(Get<BarItem>(form, "barButtonItem_DiemTongket").Enabled);
+                Assert.False(Get<BarItem>(form, "barButtonItem_SoDauDiemMonHoc").Enabled);
+                Assert.False(Get<DevExpress.XtraBars.Ribbon.RibbonPage>(form, "ribbonPage_QuyDinh").Visible);
+                Assert.False(Get<BarItem>(form, "barButtonItem_TruongHoc").Enabled);
+                Assert.Equal("giaovien", ((List<Class_Account>)new DatabaseTransport().FileToObject(DEFINE.__FOLDER_TEMP + "Login.obj")).Single().Username);
+
+                using (new Dialogs(DialogResult.Yes))
+                    Click(form, "barButtonItem_Login");
+                Assert.Equal("Đăng nhập", Get<BarItem>(form, "barButtonItem_Login").Caption);
+                Assert.True(Get<XtraTabPage>(form, "Page_Login").PageVisible);
+                Assert.False(Get<BarItem>(form, "barButtonItem_NhapDiemChiTiet").Enabled);
+
+                LogIn(form, "admin", "admin123");
+                Assert.Equal("Đăng xuất", Get<BarItem>(form, "barButtonItem_Login").Caption);
+                Assert.True(Get<DevExpress.XtraBars.Ribbon.RibbonPage>(form, "ribbonPage_QuyDinh").Visible);
+                Assert.True(Get<BarItem>(form, "barButtonItem_SoDauDiemMonHoc").Enabled);
+                Assert.False(Get<BarItem>(form, "barButtonItem_TruongHoc").Enabled);
+                Assert.Equal("Trường Tiểu học và Trung học cơ sở Nguyễn Du", form.Text);
+            }
+        }
+
+        [Fact]
+        public void LogIn_RefusesWrongPasswordUnknownUserGuestAndAccountWithoutAcl()
+        {
+            const string launcher = "VEMIS_Launcher.dbo.Account";
+            TestDb.Exec("DELETE FROM " + launcher + " WHERE Username IN ('j13khach','j13khongacl')");
+            TestDb.Exec("INSERT INTO " + launcher + " (Username, Password, FullName, GroupID) SELECT 'j13khongacl', Password, 'Không ACL', 'NU' FROM " + launcher + " WHERE Username = 'giaovien'");
+            TestDb.Exec("INSERT INTO " + launcher + " (Username, Password, FullName, GroupID) SELECT 'j13khach', Password, 'Khách', 'KH' FROM " + launcher + " WHERE Username = 'giaovien'");
+            try
+            {
+                using (KeepTempFiles())
+                {
+                    FormMain form = LoginPage("01");
+                    LogIn(form, "giaovien", "saimatkhau");
+                    Assert.Equal("Sai mật khẩu", Message(form));
+                    LogIn(form, "khongco", "giaovien123");
+                    Assert.Equal("Tài khoản này không tồn tại", Message(form));
+                    LogIn(form, "j13khach", "giaovien123");
+                    Assert.Equal("Người dùng khách vãng lai không được đăng nhập", Message(form));
+                    LogIn(form, "j13khongacl", "giaovien123");
+                    Assert.Equal("Bạn không được sử dụng quản lý điểm", Message(form));
+                    LogIn(form, "Giao.Vien", "giaovien123");
+                    Assert.Equal("Tài khoản không được chứa ký tự đặc biệt và viết không dấu", Message(form));
+
+                    Assert.Equal("Đăng nhập", Get<BarItem>(form, "barButtonItem_Login").Caption);
+                    Assert.True(Get<XtraTabPage>(form, "Page_Login").PageVisible);
+                }
+            }
+            finally
+            {
+                TestDb.Exec("DELETE FROM " + launcher + " WHERE Username IN ('j13khach','j13khongacl')");
+            }
+        }
+
+        [Fact]
+        public void Version_ShowsTheChangeLog()
+        {
+            FormMain form = new FormMain(new string[0]);
+            Click(form, "barButtonItem_ThongTinPhienBan");
+            Assert.Equal(Get<XtraTabPage>(form, "Page_Version"), Get<XtraTabControl>(form, "tabControl").SelectedTabPage);
+            string text = Get<RichTextBox>(form, "richTextBox").Text;
+            Assert.StartsWith("Phiên bản 1.2.2.0", text);
+            Assert.Contains("+ Đăng nhập / đăng xuất ở thanh tab", text);
+        }
+
+        [Fact]
+        public void Help_FileShipsWhereTheHandlerOpensIt()
+        {
+            string help = Path.Combine(Path.GetDirectoryName(typeof(FormMain).Assembly.Location), "Helper", "GarreLorHelper.chm");
+            byte[] head = File.ReadAllBytes(help).Take(4).ToArray();
+            Assert.Equal("ITSF", System.Text.Encoding.ASCII.GetString(head));
+        }
+
+        [Fact]
+        public void Tabs_CloseFromTheMenuAndTheButton_DoubleClickTogglesTheRibbon()
+        {
+            FormMain form = new FormMain(new string[0]);
+            form.Show();
+            try
+            {
+                XtraTabControl tabs = Get<XtraTabControl>(form, "tabControl");
+                XtraTabPage version = Get<XtraTabPage>(form, "Page_Version"), home = Get<XtraTabPage>(form, "Page_HomePage");
+                var ribbon = Get<DevExpress.XtraBars.Ribbon.RibbonControl>(form, "ribbonControl_DiemHocSinh");
+                Click(form, "barButtonItem_ThongTinPhienBan");
+                Click(form, "barButtonItem_TrangChu");
+                Assert.Equal(home, tabs.SelectedTabPage);
+
+                Run(form, "closeAllButThisToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.False(version.PageVisible);
+                Assert.True(home.PageVisible);
+
+                Run(form, "tabControl_MouseDoubleClick", tabs, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+                Assert.False(ribbon.Minimized);
+                Run(form, "closeToolStripMenuItem_Click", null, EventArgs.Empty);
+                Assert.False(home.PageVisible);
+                Assert.False(tabs.Visible);
+                Assert.True(ribbon.Minimized);
+
+                Click(form, "barButtonItem_ThongTinPhienBan");
+                Assert.True(tabs.Visible);
+                tabs.PerformCloseButtonClick(version);
+                Assert.False(version.PageVisible);
+                Assert.False(tabs.Visible);
+            }
+            finally { form.Close(); }
+        }
+
+        [Fact]
+        public void HomePage_OpensTheBrowserTab()
+        {
+            FormMain form = new FormMain(new string[0]);
+            Click(form, "barButtonItem_TrangChu");
+            XtraTabPage home = Get<XtraTabPage>(form, "Page_HomePage");
+            Assert.Equal(home, Get<XtraTabControl>(form, "tabControl").SelectedTabPage);
+            Assert.IsType<Browser>(Assert.Single(home.Controls.Cast<Control>()));
+        }
+    }
+}
