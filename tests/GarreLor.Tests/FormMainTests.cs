@@ -131,8 +131,22 @@ namespace GarreLor.Tests
                 }, DEFINE.__FOLDER_TEMP + "Login.obj");
 
                 FormMain form = new FormMain(new string[0]);
-                Run(form, "FormMain_Load", form, EventArgs.Empty);
+                TestDb.Exec("UPDATE DiemHocSinh_DM_Truong SET TruongChuyen = 1, FK_HeThongGiaoDucID = '3' WHERE TruongID = '79760001'");
+                bool chuyen, gdtx;
+                try
+                {
+                    Run(form, "FormMain_Load", form, EventArgs.Empty);
+                }
+                finally
+                {
+                    TestDb.Exec("UPDATE DiemHocSinh_DM_Truong SET TruongChuyen = 0, FK_HeThongGiaoDucID = '1' WHERE TruongID = '79760001'");
+                    chuyen = DEFINE.CheckTruongChuyen;
+                    gdtx = DEFINE.CheckTruongGDTX;
+                    DEFINE.CheckTruongChuyen = DEFINE.CheckTruongGDTX = false;
+                }
 
+                Assert.True(chuyen);
+                Assert.True(gdtx);
                 Assert.Equal("Đăng xuất", Get<BarItem>(form, "barButtonItem_Login").Caption);
                 Assert.Equal("Nguyễn Thị Lan_(giaovien)", DEFINE.Account.Teacher);
                 Assert.True(Get<DevExpress.XtraEditors.CheckEdit>(form, "checkEdit_AutomatedLogin").Checked);
@@ -227,6 +241,8 @@ namespace GarreLor.Tests
                 Assert.False(Get<BarItem>(form, "barButtonItem_SoDauDiemMonHoc").Enabled);
                 Assert.False(Get<DevExpress.XtraBars.Ribbon.RibbonPage>(form, "ribbonPage_QuyDinh").Visible);
                 Assert.False(Get<BarItem>(form, "barButtonItem_TruongHoc").Enabled);
+                Assert.Equal("TKB2015HK1", DEFINE.Account.TimetableID);
+                Assert.Equal(new[] { "01A1", "06A1" }, DEFINE.Account.LopChuNhiem.Select(l => l.MaLopHoc).OrderBy(m => m));
                 Assert.Equal("giaovien", ((List<Class_Account>)new DatabaseTransport().FileToObject(DEFINE.__FOLDER_TEMP + "Login.obj")).Single().Username);
 
                 using (new Dialogs(DialogResult.Yes))
