@@ -68,7 +68,8 @@ namespace DevExpress.XtraReports.UI
     {
         private readonly XRControl owner;
         internal XRControlCollection(XRControl owner) { this.owner = owner; }
-        public new void Add(XRControl control) { control.Parent = owner; base.Add(control); }
+        // a control added again to the band it is on stays where it is (drawn once)
+        public new void Add(XRControl control) { if (Contains(control)) return; control.Parent = owner; base.Add(control); }
         public void Add(XRTable table) { Add((XRControl)table); }
         public void AddRange(XRControl[] controls) { foreach (XRControl c in controls) Add(c); }
         public new void Remove(XRControl control) { if (base.Remove(control)) control.Parent = null; }
@@ -120,6 +121,15 @@ namespace DevExpress.XtraReports.UI
         public TextAlignment TextAlignment { get; set; } = TextAlignment.TopLeft;
         public StylePriority StylePriority { get { return stylePriority; } }
         public string StyleName { get; set; }
+
+        // a disposed control leaves the band, table or row it is on
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Parent is XRTableRow && this is XRTableCell) ((XRTableRow)Parent).Cells.Remove((XRTableCell)this);
+            if (disposing && Parent is XRTable && this is XRTableRow) ((XRTable)Parent).Rows.Remove((XRTableRow)this);
+            if (disposing && Parent != null) Parent.Controls.Remove(this);
+            base.Dispose(disposing);
+        }
     }
 
     public class XRFieldEmbeddableControl : XRControl { }
