@@ -225,6 +225,7 @@ namespace GarreLor.Reports
             BuilTable_Dynamic();
 
             BuilDataset_FormTongKet_InCaLop(LopHoc, HocKy.MaHocKy);
+            xrLabel_Title.Text = "TỔNG HỢP KẾT QUẢ " + HocKy.TenHocKy.ToUpper();
             BuilData_TuChon_TatCaHS(LopHoc, HocKy.MaHocKy);
             InitTable_Detail(xrTable_Table_HVT_D.LocationF.X + xrTable_Table_HVT_D.WidthF, 0);
         }
@@ -236,7 +237,6 @@ namespace GarreLor.Reports
             Form_ChonHocSinh.ShowDialog();
             if (Form_ChonHocSinh.DialogResult == DialogResult.OK)
             {
-                this.DataMember = "XtraReport_Ralvofen_TongHopKQHK2_20_MotHocSinh";
                 maHocSinh = Form_ChonHocSinh.HocSinh.MaHocSinh;
 
                 List_Mon_Hoc = new List<Class_MonHoc>(List_MonHoc);
@@ -248,6 +248,7 @@ namespace GarreLor.Reports
                 BuilTable_Dynamic();
                 BuilDataset_FormTongKet_InMotHS(LopHoc, HocKy.MaHocKy, maHocSinh);
                 BuilData_TuChon_FormTongKet_InMotHS(LopHoc, HocKy.MaHocKy, maHocSinh);
+                InitTable_Detail(xrTable_Table_HVT_D.LocationF.X + xrTable_Table_HVT_D.WidthF, 0);
             }
             else
                 this.Report.Dispose();
@@ -370,7 +371,6 @@ namespace GarreLor.Reports
         {
             xrLabel_TruongHoc.Text = ThongTinThamSo.TenTruongHoc.ToUpper();
             xrLabel_NamHoc.Text = "NĂM HỌC: " + ThongTinThamSo.TenNamHoc.ToUpper();
-            xrLabel_Title.Text = "TỔNG HỢP KẾT QUẢ " + ThongTinThamSo.TenHocKy.ToUpper();
 
             List_Hoc_Sinh = new DatabaseForProcessMarks().GetDanhSachHocSinhTrongLop(LopHoc.MaLopHoc,
                 ThongTinThamSo.MaNamHoc);
