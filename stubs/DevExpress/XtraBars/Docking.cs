@@ -177,9 +177,19 @@ namespace DevExpress.XtraBars.Alerter
             alert.Location = new Point(area.Right - alert.Width - 8, area.Bottom - alert.Height - 8);
             Timer timer = new Timer { Interval = Math.Max(1, AutoFormDelay) };
             timer.Tick += (s, e) => { timer.Stop(); timer.Dispose(); alert.Close(); };
-            alert.FormClosed += (s, e) => { timer.Dispose(); alert.Dispose(); };
+            alert.FormClosed += (s, e) => { timer.Dispose(); alert.Dispose(); GiveBackKeyboard(owner); };
             if (owner != null && owner.Visible) alert.Show(owner); else alert.Show();
             timer.Start();
+        }
+
+        // Mono without a window manager can't activate the owner again once the notice is gone, and the
+        // keyboard would go nowhere: the control the user works in takes it back.
+        private static void GiveBackKeyboard(Form owner)
+        {
+            if (owner == null || owner.IsDisposed) return;
+            Control control = owner;
+            while (control is ContainerControl && ((ContainerControl)control).ActiveControl != null) control = ((ContainerControl)control).ActiveControl;
+            if (!control.Focus()) owner.Focus();
         }
     }
 }
