@@ -105,6 +105,14 @@ namespace DevExpress.XtraBars.Docking
             foreach (Control c in Controls) if (c.Visible || !IsHandleCreated) panels.Add(c);
             if (panels.Count == 0) return;
             bool vertical = Dock == DockStyle.Left || Dock == DockStyle.Right || Dock == DockStyle.None;
+            // the designer sizes the container after adding its panels: keep it as wide (high) as the widest panel
+            foreach (Control c in panels)
+            {
+                DockPanel panel = c as DockPanel;
+                if (panel == null) continue;
+                if (vertical && panel.OriginalSize.Width > Width) Width = panel.OriginalSize.Width;
+                if (!vertical && panel.OriginalSize.Height > Height) Height = panel.OriginalSize.Height;
+            }
             int share = (vertical ? ClientSize.Height : ClientSize.Width) / panels.Count;
             for (int i = 0; i < panels.Count; i++)
             {
