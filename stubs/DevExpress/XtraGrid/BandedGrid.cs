@@ -159,6 +159,13 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
         internal void Changed() { BandedGridView view = View; if (view != null) view.LayoutChanged(); }
 
+        /// <summary>A disposed band leaves the view (or its parent band), its columns with it.</summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && Collection != null) Collection.Remove(this);
+            base.Dispose(disposing);
+        }
+
         public override string ToString() { return caption; }
     }
 
