@@ -284,6 +284,7 @@ namespace DevExpress.XtraGrid
         {
             private readonly GridControl grid;
             private Control hookedEditor;
+            private int editedRow = -1, editedColumn = -1;
             internal bool Syncing;
 
             public GridDisplay(GridControl grid)
@@ -322,6 +323,7 @@ namespace DevExpress.XtraGrid
                 base.OnCellValuePushed(e);
                 GridColumn column = ColumnAt(e.ColumnIndex);
                 if (column != null && View != null) View.SetRowCellValue(e.RowIndex, column, e.Value);
+                if (!Syncing) { editedRow = e.RowIndex; editedColumn = e.ColumnIndex; }
             }
 
             protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
@@ -358,6 +360,14 @@ namespace DevExpress.XtraGrid
                 base.OnCurrentCellChanged(e);
                 if (Syncing || CurrentCell == null || View == null) return;
                 View.SetFocusFromDisplay(CurrentCell.RowIndex, ColumnAt(CurrentCell.ColumnIndex));
+                // Mono's DataGridView leaves a row without RowValidating: an edited row is validated here as it loses the focus
+                if (editedRow < 0 || editedRow == CurrentCell.RowIndex || editedRow >= RowCount) return;
+                int row = editedRow, column = editedColumn;
+                editedRow = -1;
+                View.SetFocusFromDisplay(row, ColumnAt(column));
+                bool valid = View.RaiseValidateRow(row, View.GetRow(row));
+                View.SetFocusFromDisplay(CurrentCell.RowIndex, ColumnAt(CurrentCell.ColumnIndex));
+                if (!valid) { editedRow = row; BeginInvoke((MethodInvoker)(() => CurrentCell = this[column, row])); }
             }
 
             protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
@@ -446,6 +456,7 @@ namespace DevExpress.XtraGrid
             protected override void OnRowValidating(DataGridViewCellCancelEventArgs e)
             {
                 base.OnRowValidating(e);
+                if (e.RowIndex == editedRow) editedRow = -1;
                 if (!Syncing && View != null && e.RowIndex >= 0 && !View.RaiseValidateRow(e.RowIndex, View.GetRow(e.RowIndex))) e.Cancel = true;
             }
 
