@@ -453,6 +453,10 @@ namespace DevExpress.XtraGrid
 
             protected override void OnClick(EventArgs e) { base.OnClick(e); grid.OnClick(e); }
 
+            // Mono without a window manager leaves the keyboard where it was when a window it no longer counts as
+            // active is clicked (after a dialog has closed): the clicked grid takes it
+            protected override void OnMouseDown(MouseEventArgs e) { if (!Focused) Focus(); base.OnMouseDown(e); }
+
             protected override void OnRowValidating(DataGridViewCellCancelEventArgs e)
             {
                 base.OnRowValidating(e);
