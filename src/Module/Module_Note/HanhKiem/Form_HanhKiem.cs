@@ -475,6 +475,7 @@ namespace GarreLor.Module.Module_Note.HanhKiem
                 _TIEUHOC.LIST_HOC_SINH = this.LIST_HOC_SINH;
                 _TIEUHOC.LIST_HOC_KY = this.LIST_HOC_KY;
                 _TIEUHOC.DiemHocSinh_DM_HanhKiemTieuHocDataTable = this.DiemHocSinh_DM_HanhKiemTieuHocDataTable;
+                _TIEUHOC.LopHoc = LopHoc;
                 UPDATE_HocSinh();
                 UPDATE_DanhGiaHanhKiemThuongXuyen();
                 UPDATE_HanhKiem();
