@@ -157,7 +157,7 @@ namespace GarreLor.Module.Module_Note.HanhKiem
                     database_HanhKiem.HanhKiemTieuHoc_ForChange[i]["HanhKiem01"] = false;
                 }
                 else
-                    if (((KQHK.Equals("-1")) && ((bool)database_HanhKiem.HanhKiemTieuHoc_ForCheckInserver[i]["HanhKiem01"])))
+                    if (((KQHK.Equals("-1")) && (Convert.ToBoolean(database_HanhKiem.HanhKiemTieuHoc_ForCheckInserver[i]["HanhKiem01"]))))
                     {
                         database.DiemHocSinh_Insert_HocSinhHanhKiem(
                             _LIST_HOC_SINH[i].MaHocSinh, "01", ThongTinThamSo.MaNamHoc, "-1");
@@ -191,7 +191,7 @@ namespace GarreLor.Module.Module_Note.HanhKiem
                     database_HanhKiem.HanhKiemTieuHoc_ForChange[i]["HanhKiem02"] = false;
                 }
                 else
-                    if (((KQHK.Equals("-1")) && ((bool)database_HanhKiem.HanhKiemTieuHoc_ForCheckInserver[i]["HanhKiem02"])))
+                    if (((KQHK.Equals("-1")) && (Convert.ToBoolean(database_HanhKiem.HanhKiemTieuHoc_ForCheckInserver[i]["HanhKiem02"]))))
                     {
                         database.DiemHocSinh_Insert_HocSinhHanhKiem(
                         _LIST_HOC_SINH[i].MaHocSinh, "02", ThongTinThamSo.MaNamHoc, "-1");
@@ -225,7 +225,7 @@ namespace GarreLor.Module.Module_Note.HanhKiem
                     database_HanhKiem.HanhKiemTieuHoc_ForChange[i]["HanhKiem03"] = false;
                 }
                 else
-                    if (((KQHK.Equals("-1")) && ((bool)database_HanhKiem.HanhKiemTieuHoc_ForCheckInserver[i]["HanhKiem03"])))
+                    if (((KQHK.Equals("-1")) && (Convert.ToBoolean(database_HanhKiem.HanhKiemTieuHoc_ForCheckInserver[i]["HanhKiem03"]))))
                     {
                         database.DiemHocSinh_Insert_HocSinhHanhKiem(
                         _LIST_HOC_SINH[i].MaHocSinh, "03", ThongTinThamSo.MaNamHoc, "-1");
