@@ -638,7 +638,7 @@ namespace GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe
                     {
                         string diem = "";
                         if (!e.KeyChar.ToString().Equals("0"))
-                            diem = this.ConvertDM_TieuHoc.ConvertToTen_DiemDanhGia("0" + e.KeyChar.ToString());
+                            diem = this.ConvertDM_TieuHoc.ConvertToTen_DiemDanhGia(e.KeyChar.ToString());
                         this.database_ThiLaiVaRenLuyenTrongHe.HS_KetQuaThiLai[this.bandedGridView.FocusedRowHandle].DiemThiLai = diem;
                         this.database_ThiLaiVaRenLuyenTrongHe.HS_KetQuaThiLai[this.bandedGridView.FocusedRowHandle].TongKetCaNam_Lan2 = diem;
 
