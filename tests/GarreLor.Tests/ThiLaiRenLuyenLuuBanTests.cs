@@ -304,9 +304,9 @@ namespace GarreLor.Tests
                 Click(form, "barButtonItem_XetLuuBan");
                 Click(form, "barButtonItem_In");
                 string report = Assert.Single(dialogs.Seen);
-                Assert.Contains("Huỳnh Gia Khang", report);
-                Assert.Contains("Bùi Khánh Linh", report);
-                Assert.Contains("Ở lại lớp", report);
+                Assert.Contains("TỔNG KẾT LƯU BAN", report);
+                Assert.Contains("HS2015007 | Huỳnh Gia Khang | 30-12-2004 | 6 | Tb | K | Lên lớp", report);
+                Assert.Contains("HS2015008 | Bùi Khánh Linh | 2004 | 5 | Y | K | Ở lại lớp", report);
             }
         }
     }
