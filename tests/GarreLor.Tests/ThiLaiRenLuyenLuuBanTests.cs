@@ -22,6 +22,7 @@ namespace GarreLor.Tests
     // (rank Y) and Đạo đức (B).
     public class ThiLaiRenLuyenLuuBanTests
     {
+        static readonly string[] Primary = { "HS2015001", "HS2015002", "HS2015003", "HS2015004" };
         static readonly string[] Secondary = { "HS2015005", "HS2015006", "HS2015007", "HS2015008" };
         static readonly string[] Subjects = { "01", "02", "03", "04", "05", "07", "08", "09", "10", "12" };
 
@@ -62,7 +63,7 @@ namespace GarreLor.Tests
         // 1A1, Phạm Ngọc Mai: Toán rank Y (average 4), Đạo đức B, sent to re-exam
         static void SeedPrimary()
         {
-            Clear("HS2015004");
+            Clear(Primary);
             TestDb.Exec("INSERT INTO HS_XetLenLop (FK_HocSinhID, FK_NamHocID, FK_XetLenLopID) VALUES ('HS2015004', '2015', '05')");
             TestDb.Exec("INSERT INTO HS_HocLucMon (FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, FK_HocLucID) VALUES ('HS2015004', '01', '03', '2015', '4')");
             TestDb.Exec("INSERT INTO HS_DiemTrungBinhMonHocKy (FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, DiemTrungBinhMon) VALUES ('HS2015004', '01', '03', '2015', 4)");
