@@ -105,6 +105,14 @@ namespace DevExpress.XtraBars.Docking
             foreach (Control c in Controls) if (c.Visible || !IsHandleCreated) panels.Add(c);
             if (panels.Count == 0) return;
             bool vertical = Dock == DockStyle.Left || Dock == DockStyle.Right || Dock == DockStyle.None;
+            // the designer sizes the container after adding its panels: keep it as wide (high) as the widest panel
+            foreach (Control c in panels)
+            {
+                DockPanel panel = c as DockPanel;
+                if (panel == null) continue;
+                if (vertical && panel.OriginalSize.Width > Width) Width = panel.OriginalSize.Width;
+                if (!vertical && panel.OriginalSize.Height > Height) Height = panel.OriginalSize.Height;
+            }
             int share = (vertical ? ClientSize.Height : ClientSize.Width) / panels.Count;
             for (int i = 0; i < panels.Count; i++)
             {
@@ -177,9 +185,19 @@ namespace DevExpress.XtraBars.Alerter
             alert.Location = new Point(area.Right - alert.Width - 8, area.Bottom - alert.Height - 8);
             Timer timer = new Timer { Interval = Math.Max(1, AutoFormDelay) };
             timer.Tick += (s, e) => { timer.Stop(); timer.Dispose(); alert.Close(); };
-            alert.FormClosed += (s, e) => { timer.Dispose(); alert.Dispose(); };
+            alert.FormClosed += (s, e) => { timer.Dispose(); alert.Dispose(); GiveBackKeyboard(owner); };
             if (owner != null && owner.Visible) alert.Show(owner); else alert.Show();
             timer.Start();
+        }
+
+        // Mono without a window manager can't activate the owner again once the notice is gone, and the
+        // keyboard would go nowhere: the control the user works in takes it back.
+        private static void GiveBackKeyboard(Form owner)
+        {
+            if (owner == null || owner.IsDisposed) return;
+            Control control = owner;
+            while (control is ContainerControl && ((ContainerControl)control).ActiveControl != null) control = ((ContainerControl)control).ActiveControl;
+            if (!control.Focus()) owner.Focus();
         }
     }
 }

@@ -284,6 +284,7 @@ namespace DevExpress.XtraGrid
         {
             private readonly GridControl grid;
             private Control hookedEditor;
+            private int editedRow = -1, editedColumn = -1;
             internal bool Syncing;
 
             public GridDisplay(GridControl grid)
@@ -322,6 +323,7 @@ namespace DevExpress.XtraGrid
                 base.OnCellValuePushed(e);
                 GridColumn column = ColumnAt(e.ColumnIndex);
                 if (column != null && View != null) View.SetRowCellValue(e.RowIndex, column, e.Value);
+                if (!Syncing) { editedRow = e.RowIndex; editedColumn = e.ColumnIndex; }
             }
 
             protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
@@ -358,6 +360,14 @@ namespace DevExpress.XtraGrid
                 base.OnCurrentCellChanged(e);
                 if (Syncing || CurrentCell == null || View == null) return;
                 View.SetFocusFromDisplay(CurrentCell.RowIndex, ColumnAt(CurrentCell.ColumnIndex));
+                // Mono's DataGridView leaves a row without RowValidating: an edited row is validated here as it loses the focus
+                if (editedRow < 0 || editedRow == CurrentCell.RowIndex || editedRow >= RowCount) return;
+                int row = editedRow, column = editedColumn;
+                editedRow = -1;
+                View.SetFocusFromDisplay(row, ColumnAt(column));
+                bool valid = View.RaiseValidateRow(row, View.GetRow(row));
+                View.SetFocusFromDisplay(CurrentCell.RowIndex, ColumnAt(CurrentCell.ColumnIndex));
+                if (!valid) { editedRow = row; BeginInvoke((MethodInvoker)(() => CurrentCell = this[column, row])); }
             }
 
             protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
@@ -443,9 +453,14 @@ namespace DevExpress.XtraGrid
 
             protected override void OnClick(EventArgs e) { base.OnClick(e); grid.OnClick(e); }
 
+            // Mono without a window manager leaves the keyboard where it was when a window it no longer counts as
+            // active is clicked (after a dialog has closed): the clicked grid takes it
+            protected override void OnMouseDown(MouseEventArgs e) { if (!Focused) Focus(); base.OnMouseDown(e); }
+
             protected override void OnRowValidating(DataGridViewCellCancelEventArgs e)
             {
                 base.OnRowValidating(e);
+                if (e.RowIndex == editedRow) editedRow = -1;
                 if (!Syncing && View != null && e.RowIndex >= 0 && !View.RaiseValidateRow(e.RowIndex, View.GetRow(e.RowIndex))) e.Cancel = true;
             }
 
