@@ -221,6 +221,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                     if (bandedGridView.IsLastRow)
                                         bandedGridView.MoveFirst();
                                     else bandedGridView.MoveNext();
+                                    e.Handled = true;
                                 }   
                                 else
                                 {
@@ -255,6 +256,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                             else if (_NUMBER.Length == 0)
                             {
                                 _NUMBER += e.KeyChar.ToString();
+                                e.Handled = true;
                             }
                         }
                     }
