@@ -66,10 +66,13 @@ namespace DevExpress.Utils
     public class Images
     {
         private readonly List<Image> list = new List<Image>();
+        internal Size Size = new Size(16, 16);
         public Image this[int index] { get { return list[index]; } }
         public int Count { get { return list.Count; } }
         public void Add(Image image) { list.Add(image); }
-        public void SetKeyName(int index, string name) { }
+        /// <summary>Names an image the designer's stream put there; the streams here carry none, so a blank one of
+        /// the collection's size stands in for it.</summary>
+        public void SetKeyName(int index, string name) { while (list.Count <= index) list.Add(new Bitmap(Size.Width, Size.Height)); }
     }
 
     public class ImageCollection : Component, ISupportInitialize
@@ -78,7 +81,7 @@ namespace DevExpress.Utils
         public ImageCollection() { }
         public ImageCollection(IContainer container) { if (container != null) container.Add(this); }
         public Images Images { get { return images; } }
-        public Size ImageSize { get; set; } = new Size(16, 16);
+        public Size ImageSize { get { return images.Size; } set { images.Size = value; } }
         public ImageCollectionStreamer ImageStream { get; set; }
         public void BeginInit() { }
         public void EndInit() { }

@@ -262,5 +262,8 @@ namespace DevExpress.XtraGrid.Views.Layout
         public LayoutViewOptionsView OptionsView { get { return optionsView; } }
         public Size CardMinSize { get; set; }
         public LayoutViewCard TemplateCard { get; set; }
+
+        /// <summary>A card shows every column that has a field on it.</summary>
+        internal override List<GridColumn> GetVisibleColumns() { return ColumnList.FindAll(c => c.Visible || (c is LayoutViewColumn && ((LayoutViewColumn)c).LayoutViewField != null)); }
     }
 }

@@ -1,5 +1,6 @@
 // Stands in for DevExpress.XtraNavBar (NavBarControl, groups, items, links, LinkClicked): a tree of the visible
-// groups with their links; clicking a link raises its item's LinkClicked.
+// groups with their links; clicking a link raises its item's LinkClicked. A group with a ControlContainer shows
+// that container (under the group's caption) above the tree instead.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -55,7 +56,21 @@ namespace DevExpress.XtraNavBar
         public void AddRange(NavBarItemLink[] links) { base.AddRange(links); group.Changed(); }
     }
 
-    public class NavBarGroupControlContainer : Control { }
+    public class NavBarGroupControlContainer : Control
+    {
+        private readonly Label header = new Label { Dock = DockStyle.Top, Height = 20, TextAlign = ContentAlignment.MiddleLeft };
+        public NavBarGroupControlContainer() { Controls.Add(header); }
+
+        internal void ShowFor(NavBarGroup group)
+        {
+            header.Text = group.Caption;
+            header.Font = new Font(Font, FontStyle.Bold);
+            header.SendToBack();
+            Dock = DockStyle.Top;
+            Height = header.Height + Math.Max(group.GroupClientHeight, 100);
+            Visible = group.Visible;
+        }
+    }
 
     public class NavBarGroup : NavElement
     {
@@ -123,7 +138,8 @@ namespace DevExpress.XtraNavBar
             tree.Nodes.Clear();
             foreach (NavBarGroup group in groups)
             {
-                if (!group.Visible) continue;
+                if (group.ControlContainer != null) group.ControlContainer.ShowFor(group);
+                if (!group.Visible || group.ControlContainer != null) continue;
                 TreeNode node = tree.Nodes.Add(group.Caption);
                 node.NodeFont = new Font(Font, FontStyle.Bold);
                 node.Tag = group;
