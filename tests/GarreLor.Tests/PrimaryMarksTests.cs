@@ -123,14 +123,14 @@ namespace GarreLor.Tests
             readonly Dictionary<string, byte[]> saved = new Dictionary<string, byte[]>();
             public readonly FormMain Main;
 
-            public Session(string user, string password, string hocKy = "01")
+            public Session(string user, string password, string hocKy = "01", string capHoc = "01")
             {
                 foreach (string file in new[] { DEFINE.__FOLDER_TEMP + "System.obj", DEFINE.__FOLDER_TEMP + "Login.obj" })
                     saved[file] = File.Exists(file) ? File.ReadAllBytes(file) : null;
                 // the school's current semester is the system parameter row's (the sample school's is semester I)
                 Semester(hocKy);
                 Class_ThongTinThamSo thamSo = new DatabaseForProcessMarks().UpdateThamSoHeThong();
-                thamSo.MaCapHoc = "01";
+                thamSo.MaCapHoc = capHoc;
                 new DatabaseTransport().ObjectToFile(thamSo, DEFINE.__FOLDER_TEMP + "System.obj");
                 File.Delete(DEFINE.__FOLDER_TEMP + "Login.obj");
                 DEFINE.ThongTinThamSo = GMETHOD.GetSystemInfomations();
@@ -230,13 +230,13 @@ namespace GarreLor.Tests
 
         // ---------------------------------------------------------------- J12 mark-slot settings
 
-        // clicks a subject under a grade in the primary tree of the settings page and returns the slot panel it shows
-        static Form_DauDiemChiTiet_TieuHoc Slots(HeSoDauDiemMonHoc page, string khoi, string mon)
+        // clicks a subject under a grade in the settings page's tree of a level and returns the slot panel it shows
+        static Form_DauDiemChiTiet Slots(HeSoDauDiemMonHoc page, string level, string khoi, string mon)
         {
-            TreeView tree = Field<TreeView>(page, "treeView_TieuHoc");
+            TreeView tree = Field<TreeView>(page, "treeView_" + level);
             TreeNode node = tree.Nodes[khoi].Nodes.Cast<TreeNode>().Single(n => n.Text == mon);
-            Run(page, "treeView_TieuHoc_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0));
-            return Field<Control>(page, "panelControl_Event").Controls.OfType<Form_DauDiemChiTiet_TieuHoc>().Single();
+            Run(page, "treeView_" + level + "_NodeMouseClick", tree, new TreeNodeMouseClickEventArgs(node, MouseButtons.Left, 1, 0, 0));
+            return Field<Control>(page, "panelControl_Event").Controls.OfType<Form_DauDiemChiTiet>().Single();
         }
 
         [Fact]
@@ -251,7 +251,8 @@ namespace GarreLor.Tests
                     HeSoDauDiemMonHoc page = s.Page<HeSoDauDiemMonHoc>("barButtonItem_SoDauDiemMonHoc", "Page_HeSoDauDiemMonHoc");
                     Assert.Equal("01,01,1,0,20;16,01,1,0,20", Dump(TestDb.Query("SELECT FK_MonHocID, FK_LoaiDiemID, HeSo, SoDauDiemToiThieu, SoDauDiemToiDa FROM HS_MonHocSoDauDiem WHERE FK_KhoiLopID = '01' AND FK_NamHocID = '2015' AND FK_HocKyID = '01' ORDER BY FK_MonHocID")));
 
-                    Form_DauDiemChiTiet_TieuHoc slots = Slots(page, "01", "Toán");
+                    Form_DauDiemChiTiet slots = Slots(page, "TieuHoc", "01", "Toán");
+                    Assert.IsType<Form_DauDiemChiTiet_TieuHoc>(slots);
                     DataGridView grid = Field<DataGridView>(slots, "dataGridView_SoDauDiem");
                     Assert.Equal("Số đầu điểm môn Toán - 1", Field<Control>(slots, "labelControl_MonHoc").Text);
                     Assert.Equal("Kiểm tra miệng|Học kỳ I|20", grid.Rows[0].Cells[0].FormattedValue + "|" + grid.Rows[0].Cells[1].FormattedValue + "|" + grid.Rows[0].Cells[4].FormattedValue);
@@ -267,11 +268,21 @@ namespace GarreLor.Tests
                 using (Session s = Admin())
                 {
                     HeSoDauDiemMonHoc page = s.Page<HeSoDauDiemMonHoc>("barButtonItem_SoDauDiemMonHoc", "Page_HeSoDauDiemMonHoc");
-                    DataGridView grid = Field<DataGridView>(Slots(page, "01", "Toán"), "dataGridView_SoDauDiem");
+                    DataGridView grid = Field<DataGridView>(Slots(page, "TieuHoc", "01", "Toán"), "dataGridView_SoDauDiem");
                     Assert.Equal("2|15", grid.Rows[0].Cells["Column_ToiThieu"].FormattedValue + "|" + grid.Rows[0].Cells["Column_ToiDa"].FormattedValue);
                 }
+                // at the lower-secondary level the page lists grades 6-9 and the secondary panel shows a subject's slots
+                using (Session s = new Session("admin", "admin123", "01", "02"))
+                {
+                    HeSoDauDiemMonHoc page = s.Page<HeSoDauDiemMonHoc>("barButtonItem_SoDauDiemMonHoc", "Page_HeSoDauDiemMonHoc");
+                    Assert.Equal("06,07,08,09", string.Join(",", Field<TreeView>(page, "treeView_THCS").Nodes.Cast<TreeNode>().Select(n => n.Name)));
+                    Form_DauDiemChiTiet slots = Slots(page, "THCS", "06", "Toán");
+                    Assert.IsType<Form_DauDiemChiTiet_TrenTieuHoc>(slots);
+                    DataGridViewRow row = Field<DataGridView>(slots, "dataGridView_SoDauDiem").Rows[2];
+                    Assert.Equal("Kiểm tra 1 tiết|Học kỳ I|2|1|3", string.Join("|", row.Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue)));
+                }
             }
-            finally { TestDb.Exec("DELETE FROM HS_MonHocSoDauDiem WHERE FK_KhoiLopID = '01' AND FK_NamHocID = '2015'"); }
+            finally { TestDb.Exec("DELETE FROM HS_MonHocSoDauDiem WHERE FK_KhoiLopID IN ('01', '02', '03', '04', '05', '07', '08', '09') AND FK_NamHocID = '2015'"); }
         }
 
         // ---------------------------------------------------------------- J13 records book
