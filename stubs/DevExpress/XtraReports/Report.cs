@@ -68,7 +68,8 @@ namespace DevExpress.XtraReports.UI
     {
         private readonly XRControl owner;
         internal XRControlCollection(XRControl owner) { this.owner = owner; }
-        public new void Add(XRControl control) { control.Parent = owner; base.Add(control); }
+        // a control has one parent: adding it again (or to another parent) moves it
+        public new void Add(XRControl control) { if (control.Parent != null) control.Parent.Controls.Remove(control); control.Parent = owner; base.Add(control); }
         public void Add(XRTable table) { Add((XRControl)table); }
         public void AddRange(XRControl[] controls) { foreach (XRControl c in controls) Add(c); }
         public new void Remove(XRControl control) { if (base.Remove(control)) control.Parent = null; }

@@ -1,12 +1,13 @@
 // Stands in for the document building of DevExpress.XtraReports (no faithful renderer): it walks the report's bands
 // in print order and, for each data row of the report's DataSource/DataMember, writes the text of every label, check
-// box and table row, reading each XRBinding ("Table.Column") from the current row.
+// box and table row, reading each XRBinding ("Table.Column") and each mail-merge field of a text from the current row.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Globalization;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using DevExpress.XtraPrinting;
 
@@ -133,8 +134,20 @@ namespace DevExpress.XtraReports.UI
                 return (isChecked ? "[x]" : "[ ]") + (string.IsNullOrEmpty(check.Text) ? "" : " " + check.Text);
             }
             XRBinding binding = control.DataBindings.Find(b => b.PropertyName == "Text");
-            if (binding == null) return control.Text ?? "";
+            if (binding == null) return Embedded(control.Text ?? "", context);
             return Format(Resolve(binding, context), binding.FormatString);
+        }
+
+        /// <summary>Mail-merge fields in a text ("[Table.Column]", "[Column]"), read like bindings; a name that is no field stays.</summary>
+        private static string Embedded(string text, Context context)
+        {
+            if (text.IndexOf('[') < 0 || context == null) return text;
+            return Regex.Replace(text, @"\[([A-Za-z_][\w.]*)\]", m =>
+            {
+                object value = Resolve(new XRBinding("Text", null, m.Groups[1].Value), context);
+                if (value == null && context.Row != null && HasField(context.Row, m.Groups[1].Value)) value = Field(context.Row, m.Groups[1].Value);
+                return value == null ? m.Value : Format(value, "");
+            });
         }
 
         private static bool IsTrue(object value)
