@@ -240,7 +240,7 @@ namespace GarreLor.FormUser
 
 			try
 			{
-				var exe = new ProcessStartInfo(string.Format("{0}\\IEVEMIS.exe", Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location)));
+				var exe = new ProcessStartInfo(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "IEVEMIS.exe"));
 				exe.Arguments = string.Format("{0} {1} {2}", sMaNamHoc, sHoTenGV, "AlsaVan_VEMIS");
 				Process.Start(exe);
 			}
