@@ -52,7 +52,7 @@ namespace GarreLor.ClassUtils
         {
             if (ShouldCloseNow)
             {
-                this.Hide();
+                this.Close();
             }
             else
             {

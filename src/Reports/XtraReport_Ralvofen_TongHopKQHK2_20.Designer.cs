@@ -338,10 +338,14 @@ namespace GarreLor.Reports
             List_Hoc_Sinh = new DatabaseForProcessMarks().GetDanhSachHocSinhTrongLop(LopHoc.MaLopHoc,
                 ThongTinThamSo.MaNamHoc);
 
+            database_Ralvofen.XtraReport_Ralvofen_InCaKhoi.AddXtraReport_Ralvofen_InCaKhoiRow(LopHoc.MaLopHoc,
+                "LỚP " + LopHoc.TenLopHoc, "", "", "", "");
+
             for (int i = 0; i < List_Hoc_Sinh.Count; i++)
             {
                 database_Ralvofen.XtraReport_Ralvofen_TongHopKQHK2_20.AddXtraReport_Ralvofen_TongHopKQHK2_20Row(
                     database_Ralvofen.XtraReport_Ralvofen_TongHopKQHK2_20.NewXtraReport_Ralvofen_TongHopKQHK2_20Row());
+                database_Ralvofen.XtraReport_Ralvofen_TongHopKQHK2_20[i].MaLopHoc = LopHoc.MaLopHoc;
 
                 database_Ralvofen.XtraReport_Ralvofen_TongHopKQHK2_20[i].STT = (i + 1).ToString();
                 database_Ralvofen.XtraReport_Ralvofen_TongHopKQHK2_20[i].HoVaTen = List_Hoc_Sinh[i].TenHocSinh;

@@ -159,8 +159,8 @@ namespace GarreLor.Workspace
             // Thoát khỏi Excel
             ExcelApplication.Quit();
             // Thu gom tiến trình Excel
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(ExcelWorkbook);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(ExcelApplication);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(ExcelWorkbook)) System.Runtime.InteropServices.Marshal.ReleaseComObject(ExcelWorkbook);
+            if (System.Runtime.InteropServices.Marshal.IsComObject(ExcelApplication)) System.Runtime.InteropServices.Marshal.ReleaseComObject(ExcelApplication);
         }
         
         /// <summary>
