@@ -1,0 +1,367 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraNavBar;
+using GarreLor.ClassObjects.HeThong;
+using GarreLor.ClassUtils;
+using GarreLor.Database;
+using GarreLor.FormUser;
+using GarreLor.Globals;
+using GarreLor.Module.Module_Note.SoCai;
+using GarreLor.Module.Module_Report;
+using GarreLor.Module.Module_Tools;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using Xunit;
+
+namespace GarreLor.Tests
+{
+    // Jobs J52-J58: the class ledger to Excel, reports and statistics, marks from Excel (IEVEMIS.exe), the
+    // ledger templates, report cards, the mark book to PDF and the quick summary, each through the dialogs,
+    // configs and report classes the ribbon opens, on the sample classes 1A1 and 6A1 with their results.
+    public class LedgersReportsTests
+    {
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        static T Get<T>(object owner, string field) => (T)owner.GetType().GetField(field, Private).GetValue(owner);
+
+        static void Run(object owner, string method, params object[] args) => owner.GetType().GetMethod(method, Private).Invoke(owner, args);
+
+        static readonly string[] TenHocKy = { "", "Học kỳ I", "Học kỳ II", "Cả năm" };
+
+        // The school at a level and semester (the semester is the school's system-parameter row), logged in as
+        // giaovien on FormMain's login page; disposing puts back the semester and the files the program keeps.
+        sealed class Session : IDisposable
+        {
+            readonly Dictionary<string, byte[]> kept = new[] { "System.obj", "Login.obj" }
+                .Select(f => DEFINE.__FOLDER_TEMP + f).ToDictionary(f => f, f => File.Exists(f) ? File.ReadAllBytes(f) : null);
+            public readonly FormMain Main;
+
+            public Session(string maCapHoc, string maHocKy)
+            {
+                TestDb.Exec("UPDATE DiemHocSinh_ThamSoHeThongTruongHocSuDung SET MaHocKy = @p0, TenHocKy = @p1", maHocKy, TenHocKy[int.Parse(maHocKy)]);
+                Class_ThongTinThamSo thamSo = new DatabaseForProcessMarks().UpdateThamSoHeThong();
+                thamSo.MaCapHoc = maCapHoc;
+                new DatabaseTransport().ObjectToFile(thamSo, DEFINE.__FOLDER_TEMP + "System.obj");
+                DEFINE.ThongTinThamSo = GMETHOD.GetSystemInfomations();
+                Main = new FormMain(new string[0]);
+                Get<TextBox>(Main, "textBox_Login_Username").Text = "giaovien";
+                Get<TextBox>(Main, "textBox_Login_Password").Text = "giaovien123";
+                Run(Main, "button_ENTER_Click", null, EventArgs.Empty);
+            }
+
+            public void Dispose()
+            {
+                Main.Dispose();
+                TestDb.Exec("UPDATE DiemHocSinh_ThamSoHeThongTruongHocSuDung SET MaHocKy = '01', TenHocKy = @p0", TenHocKy[1]);
+                foreach (var file in kept)
+                    if (file.Value == null) File.Delete(file.Key); else File.WriteAllBytes(file.Key, file.Value);
+                DEFINE.ThongTinThamSo = GMETHOD.GetSystemInfomations();
+            }
+        }
+
+        // Answers the program's modal dialogs as a user would: in a chooser, picks the wanted item of each
+        // drop-down (grade, class, subject, month, semester) and presses its accept button; in a save-file
+        // dialog, types the wanted file and saves; other dialogs (messages) are closed and recorded.
+        sealed class Chooser : IDisposable
+        {
+            readonly Timer timer = new Timer { Interval = 50 };
+            readonly HashSet<Form> answered = new HashSet<Form>();
+            public readonly List<string> Seen = new List<string>();
+            public string[] Wanted;
+
+            public Chooser(params string[] wanted)
+            {
+                Wanted = wanted;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !(f is WaitLoad)).ToList())
+                    {
+                        List<Control> controls = All(form).ToList();
+                        Seen.Add(form.Text + ": " + string.Join(" ", controls.Select(c => c.Text).Where(t => t != "")));
+                        SimpleButton accept = controls.OfType<SimpleButton>().FirstOrDefault(b => b.DialogResult != DialogResult.Cancel && !b.Text.Contains("Hủy"));
+                        Button save = controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save");
+                        if (accept != null)
+                        {
+                            for (int pass = 0; pass < 3; pass++)
+                                foreach (ComboBoxEdit combo in controls.OfType<ComboBoxEdit>())
+                                {
+                                    object item = combo.Properties.Items.Cast<object>().FirstOrDefault(i => Wanted.Contains(i.ToString()));
+                                    if (item != null && !Equals(combo.SelectedItem, item)) combo.SelectedItem = item;
+                                }
+                            accept.PerformClick();
+                        }
+                        else if (save != null && answered.Add(form))
+                            form.BeginInvoke((Action)(() =>
+                            {
+                                controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = Wanted[0];
+                                save.PerformClick();
+                            }));
+                        else form.DialogResult = DialogResult.OK;
+                    }
+                };
+                timer.Start();
+            }
+
+            static IEnumerable<Control> All(Control control) =>
+                control.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(All(c)));
+
+            public void Dispose() => timer.Dispose();
+        }
+
+        // Results of the sample classes as the summary and conduct screens save them: 6A1 (HS2015005 Võ Quốc Bảo,
+        // HS2015006 Đặng Thu Hà) averages of Toán and Ngữ văn, Thể dục evaluation, term averages, ability,
+        // conduct, title, promotion (also as they stood before re-exam); 1A1 (HS2015001-003) Toán averages and
+        // ranks, Đạo đức evaluations, conduct, title, promotion.
+        static void PutResults()
+        {
+            TestDb.Exec("DELETE FROM HS_DiemTrungBinhMonHocKy WHERE FK_NamHocID = '2015' AND NOT (FK_MonHocID = '01' AND FK_HocKyID = '01' AND FK_HocSinhID IN ('HS2015005','HS2015006'))");
+            TestDb.Exec("INSERT INTO HS_DiemTrungBinhMonHocKy (FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, DiemTrungBinhMon) VALUES " +
+                        "('HS2015005','01','02','2015',8.6),('HS2015005','01','03','2015',8.5),('HS2015006','01','02','2015',6.8),('HS2015006','01','03','2015',6.7)," +
+                        "('HS2015005','07','01','2015',7),('HS2015005','07','02','2015',7.6),('HS2015005','07','03','2015',7.4)," +
+                        "('HS2015006','07','01','2015',5),('HS2015006','07','02','2015',5.6),('HS2015006','07','03','2015',5.4)," +
+                        "('HS2015001','01','01','2015',9),('HS2015001','01','02','2015',10),('HS2015001','01','03','2015',10)," +
+                        "('HS2015002','01','01','2015',7),('HS2015002','01','02','2015',7),('HS2015002','01','03','2015',7)");
+            TestDb.Exec("DELETE FROM HS_DiemTrungBinhMonDanhGiaTrenTieuHoc WHERE FK_NamHocID = '2015'");
+            TestDb.Exec("INSERT INTO HS_DiemTrungBinhMonDanhGiaTrenTieuHoc (FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, FK_DiemDanhGiaTrenTieuHocID) VALUES " +
+                        "('HS2015005','11','01','2015','01'),('HS2015005','11','02','2015','01'),('HS2015005','11','03','2015','01')," +
+                        "('HS2015006','11','01','2015','02'),('HS2015006','11','02','2015','01'),('HS2015006','11','03','2015','01')");
+            TestDb.Exec("DELETE FROM HS_DiemTrungBinhMonDanhGiaTieuHoc WHERE FK_NamHocID = '2015'");
+            TestDb.Exec("INSERT INTO HS_DiemTrungBinhMonDanhGiaTieuHoc (FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, FK_DiemDanhGiaTieuHocID) VALUES " +
+                        "('HS2015001','23','01','2015','1'),('HS2015001','23','02','2015','1'),('HS2015001','23','03','2015','1')," +
+                        "('HS2015002','23','01','2015','2'),('HS2015002','23','02','2015','2'),('HS2015002','23','03','2015','2')," +
+                        "('HS2015003','23','01','2015','3'),('HS2015003','23','02','2015','2'),('HS2015003','23','03','2015','2')");
+            TestDb.Exec("DELETE FROM HS_HocLucMon WHERE FK_NamHocID = '2015'");
+            TestDb.Exec("INSERT INTO HS_HocLucMon (FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, FK_HocLucID) VALUES " +
+                        "('HS2015001','01','01','2015','1'),('HS2015001','01','03','2015','1'),('HS2015002','01','01','2015','2'),('HS2015002','01','03','2015','2')");
+            TestDb.Exec("DELETE FROM HS_DiemTongKetHocKy WHERE FK_NamHocID = '2015'");
+            TestDb.Exec("INSERT INTO HS_DiemTongKetHocKy (FK_HocSinhID, FK_HocKyID, FK_NamHocID, DiemTongKetHocKy) VALUES " +
+                        "('HS2015005','01','2015',7.6),('HS2015005','02','2015',8.1),('HS2015005','03','2015',7.9)," +
+                        "('HS2015006','01','2015',5.7),('HS2015006','02','2015',6.2),('HS2015006','03','2015',6)");
+            foreach (string table in new[] { "HS_HocSinhHocLuc", "HS_HocSinhHocLuc_TruocThiLai" })
+            {
+                TestDb.Exec("DELETE FROM " + table + " WHERE FK_NamHocID = '2015'");
+                TestDb.Exec("INSERT INTO " + table + " (FK_HocSinhID, FK_HocKyID, FK_NamHocID, FK_HocLucID) VALUES " +
+                            "('HS2015005','01','2015','2'),('HS2015005','02','2015','2'),('HS2015005','03','2015','2')," +
+                            "('HS2015006','01','2015','3'),('HS2015006','02','2015','3'),('HS2015006','03','2015','3')");
+            }
+            foreach (string table in new[] { "HS_HocSinhHanhKiem", "HS_HocSinhHanhKiem_TruocRenLuyenLai" })
+            {
+                TestDb.Exec("DELETE FROM " + table + " WHERE FK_NamHocID = '2015'");
+                TestDb.Exec("INSERT INTO " + table + " (FK_HocSinhID, FK_HocKyID, FK_NamHocID, FK_HanhKiemID) VALUES " +
+                            "('HS2015005','01','2015','1'),('HS2015005','02','2015','1'),('HS2015005','03','2015','1')," +
+                            "('HS2015006','01','2015','2'),('HS2015006','02','2015','2'),('HS2015006','03','2015','2')," +
+                            "('HS2015001','01','2015','1'),('HS2015001','03','2015','1'),('HS2015002','01','2015','2'),('HS2015002','03','2015','1')");
+            }
+            TestDb.Exec("DELETE FROM HS_DanhHieuHocSinh WHERE FK_NamHocID = '2015'");
+            TestDb.Exec("INSERT INTO HS_DanhHieuHocSinh (FK_HocSinhID, FK_HocKyID, FK_NamHocID, FK_DanhHieuID) VALUES " +
+                        "('HS2015005','01','2015','2'),('HS2015005','02','2015','2'),('HS2015005','03','2015','2'),('HS2015001','03','2015','1')");
+            foreach (string table in new[] { "HS_XetLenLop", "HS_XetLenLop_TruocThiLai" })
+            {
+                TestDb.Exec("DELETE FROM " + table + " WHERE FK_NamHocID = '2015'");
+                TestDb.Exec("INSERT INTO " + table + " (FK_HocSinhID, FK_NamHocID, FK_XetLenLopID) VALUES " +
+                            "('HS2015005','2015','03'),('HS2015006','2015','03'),('HS2015001','2015','03'),('HS2015002','2015','03')");
+            }
+        }
+
+        // Opens a report screen (Form_Report, Form_XuatSoCai, Form_XuatHocBa) as its Load does, clicks each
+        // item it offers (picking the wanted class, subject ...) and returns the previewed text by caption.
+        static Dictionary<string, string> OpenEach(Form form, string load, string navBar, Chooser chooser)
+        {
+            Run(form, load, form, EventArgs.Empty);
+            var shown = new Dictionary<string, string>();
+            foreach (NavBarItemLink link in Get<NavBarControl>(form, navBar).Groups.SelectMany(g => g.ItemLinks).ToList())
+            {
+                link.PerformClick();
+                shown[link.Item.Caption] = string.Join("\n", Get<DevExpress.XtraPrinting.TextPreviewControl>(Get<Form_ViewReport>(form, "ViewReport"), "printControl").Lines);
+            }
+            return shown;
+        }
+
+        static string Line(string text, string start) => text.Split('\n').FirstOrDefault(l => l.StartsWith(start)) ?? "";
+
+        [Fact]
+        public void ExportSoCai_WritesTheClassLedgerOfTheChosenSubjectsToXls()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "SoCai_1A1.xls");
+            File.Delete(file);
+            using (new Session("01", "01"))
+            using (var host = new Form())
+            using (var control = new Form_Export_SoCai { ThongTinThamSo = DEFINE.ThongTinThamSo, Dock = DockStyle.Fill })
+            {
+                host.Controls.Add(control);
+                host.Show();
+                Get<List<BarCheckItem>>(control, "ListItemCheckLopHoc").Single(i => i.Caption == "1A1").PerformClick();
+                using (new Chooser(file))
+                    Run(control, "barButtonItem_Export_ItemClick", null, null);
+                Assert.True(host.Enabled);
+            }
+            using (var stream = File.OpenRead(file))
+            {
+                ISheet toan = new HSSFWorkbook(stream).GetSheet("Toán");
+                string[] row = Enumerable.Range(0, 8).Select(c => toan.GetRow(5).GetCell(c)?.ToString()).ToArray();
+                Assert.Equal(new[] { "1", "Nguyễn Minh An", "12-03-2009", "HS2015001", "9", "10", "8", "" }, row);
+                Assert.Equal("Lớp : 1A1", toan.GetRow(2).GetCell(0).ToString());
+            }
+        }
+
+        [Fact]
+        public void Reports_EachReportOffered_OpensWithTheComputedValues()
+        {
+            PutResults();
+            var shown = new Dictionary<string, string>();
+            foreach (var (level, hocKy) in new[] { ("01", "01"), ("02", "01"), ("02", "02"), ("02", "03") })
+                using (new Session(level, hocKy))
+                using (var form = new Form_Report())
+                using (var chooser = new Chooser("6", "6A1", "Toán"))
+                    foreach (var report in OpenEach(form, "Form_Report_Load", "navBarControl", chooser))
+                    {
+                        Assert.Contains("[Detail]", report.Value);
+                        shown[hocKy + " " + report.Key] = report.Value;
+                    }
+
+            Assert.Contains("1 | 1A1 | 4 | 1 | 1 | 1 | 0", shown["01 Bảng thống kê chất lượng học kì các môn ít tiết khối 1 - 2 - 3"]);
+            Assert.EndsWith("| 8.2 | G", Line(shown["01 Bảng điểm từng môn Kỳ 1 và 2"], "1 | Võ Quốc Bảo"));
+            Assert.Contains("| 8.2 | 8.5 |", Line(shown["01 Sổ điểm cá nhân đầu năm"], "1 | Võ Quốc Bảo"));
+            Assert.Contains("Giỏi | TL : 25 %", shown["01 Sổ điểm cá nhân đầu năm"]);
+            Assert.Contains(" | 7.6 | K | T | HSTT", shown["01 Tổng hợp kết quả học kì"]);
+            Assert.EndsWith("| 8.6 | 8.5 | G", Line(shown["02 Điểm từng môn kì 2 và cả năm"], "1 | Võ Quốc Bảo | 8.2"));
+            Assert.Contains(" | 6.0 | Tb | K | ", shown["03 Tổng hợp kết quả học kì"]);
+            Assert.Contains("1 | Võ Quốc Bảo | 7.9 | K | T | HSTT", shown["03 Xếp loại danh hiệu và thi đua"]);
+        }
+
+        [Fact]
+        public void ImportExcel_StartsIEVEMISBesideTheProgramWithTheTeacher()
+        {
+            // IEVEMIS.exe is installed beside GarreLor.exe (the test runner may run a shadow copy of it)
+            string beside = Path.Combine(Path.GetDirectoryName(typeof(FormMain).Assembly.Location), "IEVEMIS.exe");
+            if (!File.Exists(beside)) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "IEVEMIS.exe"), beside);
+            using (var session = new Session("02", "01"))
+            using (var dialogs = new Dialogs(DialogResult.OK))
+            {
+                Get<BarItem>(session.Main, "barButtonItem_ImportExcel").PerformClick();
+                string[] args = null;
+                for (int i = 0; i < 100 && args == null; i++, System.Threading.Thread.Sleep(100))
+                    foreach (string dir in Directory.GetDirectories("/proc").Where(d => Regex.IsMatch(d, @"/\d+$")))
+                    {
+                        string[] cmd = File.Exists(dir + "/cmdline") ? File.ReadAllText(dir + "/cmdline").Split('\0') : new string[0];
+                        int exe = Array.FindIndex(cmd, a => a.EndsWith("IEVEMIS.exe"));
+                        if (exe < 0 || cmd[exe] != beside) continue;
+                        args = cmd.Skip(exe + 1).Where(a => a != "").ToArray();
+                        Process.GetProcessById(int.Parse(Path.GetFileName(dir))).Kill();
+                    }
+                File.WriteAllLines("/work/tmp/j18/seen.txt", dialogs.Seen);
+                Assert.Empty(dialogs.Seen);
+                Assert.Equal(new[] { "020", "Nguyễn{Thị{Lan_(giaovien)", "AlsaVan_VEMIS" }, args);
+            }
+        }
+
+        [Fact]
+        public void XuatSoCai_EachTemplate_OpensWithTheComputedValues()
+        {
+            PutResults();
+            var shown = new Dictionary<string, string>();
+            foreach (var (level, wanted) in new[] { ("01", new[] { "1", "1A1", "Đạo đức" }), ("02", new[] { "6", "6A1", "Học kỳ I", "Tháng 10/2015" }) })
+                using (new Session(level, "03"))
+                using (var form = new Form_XuatSoCai())
+                using (var chooser = new Chooser(wanted))
+                    foreach (var report in OpenEach(form, "Form_XuatSoCai_Load", "navBarControl_XuatSoDiem", chooser))
+                        shown[level + " " + report.Key] = report.Value;
+
+            Assert.Equal(24, shown.Count);
+            Assert.All(shown, report => Assert.Contains("[", report.Value));
+            Assert.EndsWith("| Đ | Đ", Line(shown["01 Hạnh kiểm"], "1 |"));
+            Assert.Single(shown["01 Tổng hợp chung"].Split('\n'), l => l.StartsWith("Toán |"));
+            Assert.Contains("Toán | Giỏi: 1 | Khá: 1 | Tb: 0 | Yếu: 0", shown["01 Tổng hợp chung"].Split('\n'));
+            Assert.StartsWith("1 | Võ Quốc Bảo | 8  | 7.5 9  |  | 8.5  |  | 8 | 8.2 |", Line(shown["02 Bảng điểm môn Toán và Vật Lí"], "1 |"));
+            Assert.Contains(" | 7.6 | K | T | HSTT", shown["02 Tổng hợp kết quả học kỳ"]);
+            Assert.Contains("| 6.0 | Tb | K | 2 | Lên lớp |", Line(shown["02 Bảng tổng hợp kết quả cả năm"], "2 | Đặng Thu Hà"));
+            Assert.Contains("- Được lên lớp: 2", shown["02 Tổng hợp chung"]);
+        }
+
+        [Fact]
+        public void XuatHocBa_ReportCardsShowTheYearOfEachPupil()
+        {
+            PutResults();
+            var shown = new Dictionary<string, string>();
+            foreach (var (level, wanted) in new[] { ("01", new[] { "1", "1A1" }), ("02", new[] { "6", "6A1" }) })
+                using (new Session(level, "03"))
+                using (var form = new Form_XuatHocBa())
+                using (var chooser = new Chooser(wanted))
+                    foreach (var report in OpenEach(form, "Form_XuatHocBa_Load", "navBarControl_XuatHocBa", chooser))
+                        shown[level + " " + report.Key] = report.Value;
+
+            Assert.Contains("Họ và tên học sinh | Phạm Ngọc Mai", shown["01 Bìa học bạ"]);
+            Assert.Contains("Nguyễn Minh An | Toán | 9 | G | 10 | G", shown["01 Đánh giá, xếp loại học lực các môn học"]);
+            Assert.Contains("Quá trình học tập | 2015-2016: lớp 6A1; ", shown["02 Sơ yếu lí lịch và quá trình học tập"]);
+            Assert.Contains("Toán | 8.2 | 8.6 | 8.5 |  | ", shown["02 Tổng kết các môn học"]);
+            Assert.Contains("Học lực cả năm | Tb\nTổng số buổi nghỉ học cả năm | 2", shown["02 Kết quả cả năm"]);
+        }
+
+        // Text of a PDF the stand-in writes: glyph strings read back through the font's ToUnicode map.
+        static string PdfText(string file)
+        {
+            string pdf = Encoding.GetEncoding("ISO-8859-1").GetString(File.ReadAllBytes(file));
+            var glyphs = new Dictionary<string, char>();
+            foreach (Match m in Regex.Matches(pdf, @"<([0-9A-F]{4})><([0-9A-F]{4})><([0-9A-F]{4})>"))
+                for (int g = Convert.ToInt32(m.Groups[1].Value, 16), u = Convert.ToInt32(m.Groups[3].Value, 16); g <= Convert.ToInt32(m.Groups[2].Value, 16); g++, u++)
+                    glyphs[g.ToString("X4")] = (char)u;
+            Func<string, string> decode = hex => new string(Enumerable.Range(0, hex.Length / 4).Select(i => glyphs.TryGetValue(hex.Substring(i * 4, 4), out char c) ? c : '?').ToArray());
+            return string.Join("\n", Regex.Matches(pdf, @"(<([0-9A-F\s]+)>|\(([^)]*)\)) Tj").Cast<Match>()
+                .Select(m => m.Groups[3].Success ? m.Groups[3].Value : decode(Regex.Replace(m.Groups[2].Value, @"\s", ""))));
+        }
+
+        [Fact]
+        public void InSoGhiDiem_WritesTheMarkBookOfTheClassToPdf()
+        {
+            PutResults();
+            string file = "C:\\6A1.pdf";
+            File.Delete(file);
+            using (new Session("02", "03"))
+            using (var form = new Form_ChonKhoiLop_ForInSoGhiDiem())
+            {
+                Run(form, "Form_ChonKhoiLop_ForInSoGhiDiem_Load", form, EventArgs.Empty);
+                Get<ComboBoxEdit>(form, "comboBoxEdit_KhoiLop").SelectedItem = "6";
+                Get<ComboBoxEdit>(form, "comboBoxEdit_LopHoc").SelectedItem = "6A1";
+                using (var chooser = new Chooser())
+                    Run(form, "simpleButton_ChapNhan_Click", null, EventArgs.Empty);
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+            }
+            string text = PdfText(file);
+            File.WriteAllText("/work/tmp/j18/pdf.txt", text);
+            Assert.Contains("Lớp | 6A1", text);
+            Assert.Contains("Tháng 10 năm 2015 | Tổng số học sinh của lớp: 4", text);
+            Assert.Contains("PHẦN GHI ĐIỂM HỌC KỲ II", text);
+            Assert.Contains("1 | Võ Quốc Bảo\n8.5 |  |  |  |  | 7.4 |", text);
+            Assert.Contains("K | T |  | Lên lớp |", text);
+        }
+
+        [Fact]
+        public void TongKetNhanh_LoadsTheResultsOfTheTickedClasses()
+        {
+            PutResults();
+            using (new Session("02", "01"))
+            using (var form = new Form_Tool_TongKetNhanh(DEFINE.ThongTinThamSo))
+            {
+                TreeNode lop = Get<TreeView>(form, "treeView").Nodes[0].Nodes["06"].Nodes["06A1"];
+                lop.Checked = true;
+                Run(form, "button_TinhDiem_Click", null, EventArgs.Empty);
+                Database.Database_TongKetHocSinh data = form.Database_TongKetHocSinh;
+                Assert.Equal(4, data.HS_PhanLop.Count(r => r.MaLopHoc == "06A1"));
+                Assert.Equal(new[] { "HS2015005 01 8.2", "HS2015005 07 7", "HS2015006 01 6.4", "HS2015006 07 5" },
+                    data.HS_DiemTrungBinhMonHocKy.Select(r => r.MaHocSinh + " " + r.MaMonHoc + " " + r.DiemTrungBinhMon.ToString(CultureInfo.InvariantCulture)).OrderBy(s => s));
+                Assert.Equal(new[] { "HS2015005 11 01", "HS2015006 11 02" },
+                    data.HS_DiemTrungBinhMonDanhGiaTrenTieuHoc.Select(r => r.MaHocSinh + " " + r.MaMonHoc + " " + r.MaDiemDanhGia).OrderBy(s => s));
+            }
+        }
+    }
+}
