@@ -106,7 +106,7 @@ namespace DevExpress.XtraReports.UI
                     {
                         if (!cell.Visible) continue;
                         List<string> inner = new List<string>();
-                        string text = ControlText(cell, context);
+                        string text = cell.Controls.Count > 0 ? "" : ControlText(cell, context); // a cell holding controls shows them, not its text
                         if (text.Length > 0) inner.Add(text);
                         foreach (XRControl child in cell.Controls) EmitControl(child, context, inner);
                         string joined = string.Join(" ", inner).Replace("\r\n", " ").Replace('\n', ' ');
