@@ -121,7 +121,7 @@ namespace GarreLor.Tests
         // Results of the sample classes as the summary and conduct screens save them: 6A1 (HS2015005 Võ Quốc Bảo,
         // HS2015006 Đặng Thu Hà) averages of Toán and Ngữ văn, Thể dục evaluation, term averages, ability,
         // conduct, title, promotion (also as they stood before re-exam); 1A1 (HS2015001-003) Toán averages and
-        // ranks, Đạo đức evaluations, conduct, title, promotion.
+        // ranks, Đạo đức evaluations and monthly checks, conduct, title, promotion.
         static void PutResults()
         {
             TestDb.Exec("DELETE FROM HS_DiemTrungBinhMonHocKy WHERE FK_NamHocID = '2015' AND NOT (FK_MonHocID = '01' AND FK_HocKyID = '01' AND FK_HocSinhID IN ('HS2015005','HS2015006'))");
@@ -140,6 +140,8 @@ namespace GarreLor.Tests
                         "('HS2015001','23','01','2015','1'),('HS2015001','23','02','2015','1'),('HS2015001','23','03','2015','1')," +
                         "('HS2015002','23','01','2015','2'),('HS2015002','23','02','2015','2'),('HS2015002','23','03','2015','2')," +
                         "('HS2015003','23','01','2015','3'),('HS2015003','23','02','2015','2'),('HS2015003','23','03','2015','2')");
+            TestDb.Exec("DELETE FROM HS_DiemDanhGiaThuongXuyenTieuHoc WHERE FK_NamHocID = '2015'");
+            TestDb.Exec("INSERT INTO HS_DiemDanhGiaThuongXuyenTieuHoc (FK_HocSinhID, FK_MonHocID, FK_NamHocID, ThangHoc, DiemDanhGia) VALUES ('HS2015001','23','2015',1,1),('HS2015001','23','2015',2,1)");
             TestDb.Exec("DELETE FROM HS_HocLucMon WHERE FK_NamHocID = '2015'");
             TestDb.Exec("INSERT INTO HS_HocLucMon (FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, FK_HocLucID) VALUES " +
                         "('HS2015001','01','01','2015','1'),('HS2015001','01','03','2015','1'),('HS2015002','01','01','2015','2'),('HS2015002','01','03','2015','2')");
@@ -280,6 +282,7 @@ namespace GarreLor.Tests
             Assert.Equal(24, shown.Count);
             Assert.All(shown, report => Assert.Contains("[", report.Value));
             Assert.EndsWith("| Đ | Đ", Line(shown["01 Hạnh kiểm"], "1 |"));
+            Assert.Contains("\n1 | [x] | [x] | [ ] | [ ] | [ ] | [ ] | [ ] | [ ] | A+ | A+\n", shown["01 Môn đánh giá lớp 1 và lớp 2"]);
             Assert.Single(shown["01 Tổng hợp chung"].Split('\n'), l => l.StartsWith("Toán |"));
             Assert.Contains("Toán | Giỏi: 1 | Khá: 1 | Tb: 0 | Yếu: 0", shown["01 Tổng hợp chung"].Split('\n'));
             Assert.StartsWith("1 | Võ Quốc Bảo | 8  | 7.5 9  |  | 8.5  |  | 8 | 8.2 |", Line(shown["02 Bảng điểm môn Toán và Vật Lí"], "1 |"));
