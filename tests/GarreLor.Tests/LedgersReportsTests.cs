@@ -121,57 +121,60 @@ namespace GarreLor.Tests
         // Results of the sample classes as the summary and conduct screens save them: 6A1 (HS2015005 Võ Quốc Bảo,
         // HS2015006 Đặng Thu Hà) averages of Toán and Ngữ văn, Thể dục evaluation, term averages, ability,
         // conduct, title, promotion (also as they stood before re-exam); 1A1 (HS2015001-003) Toán averages and
-        // ranks, Đạo đức evaluations and monthly checks, conduct, title, promotion.
-        static void PutResults()
+        // ranks, Đạo đức evaluations and monthly checks, conduct, title, promotion. Disposing takes them away
+        // again (the sample's own two Toán averages of 6A1 stay).
+        sealed class Results : IDisposable
         {
-            TestDb.Exec("DELETE FROM HS_DiemTrungBinhMonHocKy WHERE FK_NamHocID = '2015' AND NOT (FK_MonHocID = '01' AND FK_HocKyID = '01' AND FK_HocSinhID IN ('HS2015005','HS2015006'))");
-            TestDb.Exec("INSERT INTO HS_DiemTrungBinhMonHocKy (FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, DiemTrungBinhMon) VALUES " +
+            const string HocLuc = "('HS2015005','01','2015','2'),('HS2015005','02','2015','2'),('HS2015005','03','2015','2')," +
+                                  "('HS2015006','01','2015','3'),('HS2015006','02','2015','3'),('HS2015006','03','2015','3')";
+            const string HanhKiem = "('HS2015005','01','2015','1'),('HS2015005','02','2015','1'),('HS2015005','03','2015','1')," +
+                                    "('HS2015006','01','2015','2'),('HS2015006','02','2015','2'),('HS2015006','03','2015','2')," +
+                                    "('HS2015001','01','2015','1'),('HS2015001','03','2015','1'),('HS2015002','01','2015','2'),('HS2015002','03','2015','1')";
+            const string LenLop = "('HS2015005','2015','03'),('HS2015006','2015','03'),('HS2015001','2015','03'),('HS2015002','2015','03')";
+
+            static readonly string[][] Rows =
+            {
+                new[] { "HS_DiemTrungBinhMonHocKy", "FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, DiemTrungBinhMon",
                         "('HS2015005','01','02','2015',8.6),('HS2015005','01','03','2015',8.5),('HS2015006','01','02','2015',6.8),('HS2015006','01','03','2015',6.7)," +
                         "('HS2015005','07','01','2015',7),('HS2015005','07','02','2015',7.6),('HS2015005','07','03','2015',7.4)," +
                         "('HS2015006','07','01','2015',5),('HS2015006','07','02','2015',5.6),('HS2015006','07','03','2015',5.4)," +
                         "('HS2015001','01','01','2015',9),('HS2015001','01','02','2015',10),('HS2015001','01','03','2015',10)," +
-                        "('HS2015002','01','01','2015',7),('HS2015002','01','02','2015',7),('HS2015002','01','03','2015',7)");
-            TestDb.Exec("DELETE FROM HS_DiemTrungBinhMonDanhGiaTrenTieuHoc WHERE FK_NamHocID = '2015'");
-            TestDb.Exec("INSERT INTO HS_DiemTrungBinhMonDanhGiaTrenTieuHoc (FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, FK_DiemDanhGiaTrenTieuHocID) VALUES " +
+                        "('HS2015002','01','01','2015',7),('HS2015002','01','02','2015',7),('HS2015002','01','03','2015',7)" },
+                new[] { "HS_DiemTrungBinhMonDanhGiaTrenTieuHoc", "FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, FK_DiemDanhGiaTrenTieuHocID",
                         "('HS2015005','11','01','2015','01'),('HS2015005','11','02','2015','01'),('HS2015005','11','03','2015','01')," +
-                        "('HS2015006','11','01','2015','02'),('HS2015006','11','02','2015','01'),('HS2015006','11','03','2015','01')");
-            TestDb.Exec("DELETE FROM HS_DiemTrungBinhMonDanhGiaTieuHoc WHERE FK_NamHocID = '2015'");
-            TestDb.Exec("INSERT INTO HS_DiemTrungBinhMonDanhGiaTieuHoc (FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, FK_DiemDanhGiaTieuHocID) VALUES " +
+                        "('HS2015006','11','01','2015','02'),('HS2015006','11','02','2015','01'),('HS2015006','11','03','2015','01')" },
+                new[] { "HS_DiemTrungBinhMonDanhGiaTieuHoc", "FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, FK_DiemDanhGiaTieuHocID",
                         "('HS2015001','23','01','2015','1'),('HS2015001','23','02','2015','1'),('HS2015001','23','03','2015','1')," +
                         "('HS2015002','23','01','2015','2'),('HS2015002','23','02','2015','2'),('HS2015002','23','03','2015','2')," +
-                        "('HS2015003','23','01','2015','3'),('HS2015003','23','02','2015','2'),('HS2015003','23','03','2015','2')");
-            TestDb.Exec("DELETE FROM HS_DiemDanhGiaThuongXuyenTieuHoc WHERE FK_NamHocID = '2015'");
-            TestDb.Exec("INSERT INTO HS_DiemDanhGiaThuongXuyenTieuHoc (FK_HocSinhID, FK_MonHocID, FK_NamHocID, ThangHoc, DiemDanhGia) VALUES ('HS2015001','23','2015',1,1),('HS2015001','23','2015',2,1)");
-            TestDb.Exec("DELETE FROM HS_HocLucMon WHERE FK_NamHocID = '2015'");
-            TestDb.Exec("INSERT INTO HS_HocLucMon (FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, FK_HocLucID) VALUES " +
-                        "('HS2015001','01','01','2015','1'),('HS2015001','01','03','2015','1'),('HS2015002','01','01','2015','2'),('HS2015002','01','03','2015','2')");
-            TestDb.Exec("DELETE FROM HS_DiemTongKetHocKy WHERE FK_NamHocID = '2015'");
-            TestDb.Exec("INSERT INTO HS_DiemTongKetHocKy (FK_HocSinhID, FK_HocKyID, FK_NamHocID, DiemTongKetHocKy) VALUES " +
+                        "('HS2015003','23','01','2015','3'),('HS2015003','23','02','2015','2'),('HS2015003','23','03','2015','2')" },
+                new[] { "HS_DiemDanhGiaThuongXuyenTieuHoc", "FK_HocSinhID, FK_MonHocID, FK_NamHocID, ThangHoc, DiemDanhGia",
+                        "('HS2015001','23','2015',1,1),('HS2015001','23','2015',2,1)" },
+                new[] { "HS_HocLucMon", "FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, FK_HocLucID",
+                        "('HS2015001','01','01','2015','1'),('HS2015001','01','03','2015','1'),('HS2015002','01','01','2015','2'),('HS2015002','01','03','2015','2')" },
+                new[] { "HS_DiemTongKetHocKy", "FK_HocSinhID, FK_HocKyID, FK_NamHocID, DiemTongKetHocKy",
                         "('HS2015005','01','2015',7.6),('HS2015005','02','2015',8.1),('HS2015005','03','2015',7.9)," +
-                        "('HS2015006','01','2015',5.7),('HS2015006','02','2015',6.2),('HS2015006','03','2015',6)");
-            foreach (string table in new[] { "HS_HocSinhHocLuc", "HS_HocSinhHocLuc_TruocThiLai" })
+                        "('HS2015006','01','2015',5.7),('HS2015006','02','2015',6.2),('HS2015006','03','2015',6)" },
+                new[] { "HS_HocSinhHocLuc", "FK_HocSinhID, FK_HocKyID, FK_NamHocID, FK_HocLucID", HocLuc },
+                new[] { "HS_HocSinhHocLuc_TruocThiLai", "FK_HocSinhID, FK_HocKyID, FK_NamHocID, FK_HocLucID", HocLuc },
+                new[] { "HS_HocSinhHanhKiem", "FK_HocSinhID, FK_HocKyID, FK_NamHocID, FK_HanhKiemID", HanhKiem },
+                new[] { "HS_HocSinhHanhKiem_TruocRenLuyenLai", "FK_HocSinhID, FK_HocKyID, FK_NamHocID, FK_HanhKiemID", HanhKiem },
+                new[] { "HS_DanhHieuHocSinh", "FK_HocSinhID, FK_HocKyID, FK_NamHocID, FK_DanhHieuID",
+                        "('HS2015005','01','2015','2'),('HS2015005','02','2015','2'),('HS2015005','03','2015','2'),('HS2015001','03','2015','1')" },
+                new[] { "HS_XetLenLop", "FK_HocSinhID, FK_NamHocID, FK_XetLenLopID", LenLop },
+                new[] { "HS_XetLenLop_TruocThiLai", "FK_HocSinhID, FK_NamHocID, FK_XetLenLopID", LenLop }
+            };
+
+            public Results()
             {
-                TestDb.Exec("DELETE FROM " + table + " WHERE FK_NamHocID = '2015'");
-                TestDb.Exec("INSERT INTO " + table + " (FK_HocSinhID, FK_HocKyID, FK_NamHocID, FK_HocLucID) VALUES " +
-                            "('HS2015005','01','2015','2'),('HS2015005','02','2015','2'),('HS2015005','03','2015','2')," +
-                            "('HS2015006','01','2015','3'),('HS2015006','02','2015','3'),('HS2015006','03','2015','3')");
+                Dispose();
+                foreach (string[] t in Rows) TestDb.Exec("INSERT INTO " + t[0] + " (" + t[1] + ") VALUES " + t[2]);
             }
-            foreach (string table in new[] { "HS_HocSinhHanhKiem", "HS_HocSinhHanhKiem_TruocRenLuyenLai" })
+
+            public void Dispose()
             {
-                TestDb.Exec("DELETE FROM " + table + " WHERE FK_NamHocID = '2015'");
-                TestDb.Exec("INSERT INTO " + table + " (FK_HocSinhID, FK_HocKyID, FK_NamHocID, FK_HanhKiemID) VALUES " +
-                            "('HS2015005','01','2015','1'),('HS2015005','02','2015','1'),('HS2015005','03','2015','1')," +
-                            "('HS2015006','01','2015','2'),('HS2015006','02','2015','2'),('HS2015006','03','2015','2')," +
-                            "('HS2015001','01','2015','1'),('HS2015001','03','2015','1'),('HS2015002','01','2015','2'),('HS2015002','03','2015','1')");
-            }
-            TestDb.Exec("DELETE FROM HS_DanhHieuHocSinh WHERE FK_NamHocID = '2015'");
-            TestDb.Exec("INSERT INTO HS_DanhHieuHocSinh (FK_HocSinhID, FK_HocKyID, FK_NamHocID, FK_DanhHieuID) VALUES " +
-                        "('HS2015005','01','2015','2'),('HS2015005','02','2015','2'),('HS2015005','03','2015','2'),('HS2015001','03','2015','1')");
-            foreach (string table in new[] { "HS_XetLenLop", "HS_XetLenLop_TruocThiLai" })
-            {
-                TestDb.Exec("DELETE FROM " + table + " WHERE FK_NamHocID = '2015'");
-                TestDb.Exec("INSERT INTO " + table + " (FK_HocSinhID, FK_NamHocID, FK_XetLenLopID) VALUES " +
-                            "('HS2015005','2015','03'),('HS2015006','2015','03'),('HS2015001','2015','03'),('HS2015002','2015','03')");
+                foreach (string[] t in Rows)
+                    TestDb.Exec("DELETE FROM " + t[0] + " WHERE FK_NamHocID = '2015'" + (t[0] == "HS_DiemTrungBinhMonHocKy"
+                        ? " AND NOT (FK_MonHocID = '01' AND FK_HocKyID = '01' AND FK_HocSinhID IN ('HS2015005','HS2015006'))" : ""));
             }
         }
 
@@ -219,26 +222,35 @@ namespace GarreLor.Tests
         [Fact]
         public void Reports_EachReportOffered_OpensWithTheComputedValues()
         {
-            PutResults();
-            var shown = new Dictionary<string, string>();
-            foreach (var (level, hocKy) in new[] { ("01", "01"), ("02", "01"), ("02", "02"), ("02", "03") })
-                using (new Session(level, hocKy))
-                using (var form = new Form_Report())
-                using (var chooser = new Chooser("6", "6A1", "Toán"))
-                    foreach (var report in OpenEach(form, "Form_Report_Load", "navBarControl", chooser))
-                    {
-                        Assert.Contains("[Detail]", report.Value);
-                        shown[hocKy + " " + report.Key] = report.Value;
-                    }
+            using (new Results())
+            {
+                var shown = new Dictionary<string, string>();
+                foreach (var (level, hocKy) in new[] { ("01", "01"), ("02", "01"), ("02", "02"), ("02", "03") })
+                    using (new Session(level, hocKy))
+                    using (var form = new Form_Report())
+                    using (var chooser = new Chooser("6", "6A1", "Toán"))
+                        foreach (var report in OpenEach(form, "Form_Report_Load", "navBarControl", chooser))
+                        {
+                            Assert.Contains("[Detail]", report.Value);
+                            shown[hocKy + " " + report.Key] = report.Value;
+                        }
 
-            Assert.Contains("1 | 1A1 | 4 | 1 | 1 | 1 | 0", shown["01 Bảng thống kê chất lượng học kì các môn ít tiết khối 1 - 2 - 3"]);
-            Assert.EndsWith("| 8.2 | G", Line(shown["01 Bảng điểm từng môn Kỳ 1 và 2"], "1 | Võ Quốc Bảo"));
-            Assert.Contains("| 8.2 | 8.5 |", Line(shown["01 Sổ điểm cá nhân đầu năm"], "1 | Võ Quốc Bảo"));
-            Assert.Contains("Giỏi | TL : 25 %", shown["01 Sổ điểm cá nhân đầu năm"]);
-            Assert.Contains(" | 7.6 | K | T | HSTT", shown["01 Tổng hợp kết quả học kì"]);
-            Assert.EndsWith("| 8.6 | 8.5 | G", Line(shown["02 Điểm từng môn kì 2 và cả năm"], "1 | Võ Quốc Bảo | 8.2"));
-            Assert.Contains(" | 6.0 | Tb | K | ", shown["03 Tổng hợp kết quả học kì"]);
-            Assert.Contains("1 | Võ Quốc Bảo | 7.9 | K | T | HSTT", shown["03 Xếp loại danh hiệu và thi đua"]);
+                Assert.Contains("1 | 1A1 | 4 | 1 | 1 | 1 | 0", shown["01 Bảng thống kê chất lượng học kì các môn ít tiết khối 1 - 2 - 3"]);
+                Assert.EndsWith("| 8.2 | G", Line(shown["01 Bảng điểm từng môn Kỳ 1 và 2"], "1 | Võ Quốc Bảo"));
+                Assert.Contains("| 8.2 | 8.5 |", Line(shown["01 Sổ điểm cá nhân đầu năm"], "1 | Võ Quốc Bảo"));
+                Assert.Contains("Giỏi | TL : 25 %", shown["01 Sổ điểm cá nhân đầu năm"]);
+                Assert.Contains(" | 7.6 | K | T | HSTT", shown["01 Tổng hợp kết quả học kì"]);
+                Assert.EndsWith("| 8.6 | 8.5 | G", Line(shown["02 Điểm từng môn kì 2 và cả năm"], "1 | Võ Quốc Bảo | 8.2"));
+                Assert.Contains(" | 6.0 | Tb | K | ", shown["03 Tổng hợp kết quả học kì"]);
+                Assert.Contains("1 | Võ Quốc Bảo | 7.9 | K | T | HSTT", shown["03 Xếp loại danh hiệu và thi đua"]);
+            }
+        }
+
+        // The words a process was started with (processes of the machine come and go while it is read).
+        static string[] CommandLine(string proc)
+        {
+            try { return File.ReadAllText(proc + "/cmdline").Split('\0'); }
+            catch (IOException) { return new string[0]; }
         }
 
         [Fact]
@@ -255,13 +267,12 @@ namespace GarreLor.Tests
                 for (int i = 0; i < 100 && args == null; i++, System.Threading.Thread.Sleep(100))
                     foreach (string dir in Directory.GetDirectories("/proc").Where(d => Regex.IsMatch(d, @"/\d+$")))
                     {
-                        string[] cmd = File.Exists(dir + "/cmdline") ? File.ReadAllText(dir + "/cmdline").Split('\0') : new string[0];
+                        string[] cmd = CommandLine(dir);
                         int exe = Array.FindIndex(cmd, a => a.EndsWith("IEVEMIS.exe"));
                         if (exe < 0 || cmd[exe] != beside) continue;
                         args = cmd.Skip(exe + 1).Where(a => a != "").ToArray();
                         Process.GetProcessById(int.Parse(Path.GetFileName(dir))).Kill();
                     }
-                File.WriteAllLines("/work/tmp/j18/seen.txt", dialogs.Seen);
                 Assert.Empty(dialogs.Seen);
                 Assert.Equal(new[] { "020", "Nguyễn{Thị{Lan_(giaovien)", "AlsaVan_VEMIS" }, args);
             }
@@ -270,44 +281,48 @@ namespace GarreLor.Tests
         [Fact]
         public void XuatSoCai_EachTemplate_OpensWithTheComputedValues()
         {
-            PutResults();
-            var shown = new Dictionary<string, string>();
-            foreach (var (level, wanted) in new[] { ("01", new[] { "1", "1A1", "Đạo đức" }), ("02", new[] { "6", "6A1", "Học kỳ I", "Tháng 10/2015" }) })
-                using (new Session(level, "03"))
-                using (var form = new Form_XuatSoCai())
-                using (var chooser = new Chooser(wanted))
-                    foreach (var report in OpenEach(form, "Form_XuatSoCai_Load", "navBarControl_XuatSoDiem", chooser))
-                        shown[level + " " + report.Key] = report.Value;
+            using (new Results())
+            {
+                var shown = new Dictionary<string, string>();
+                foreach (var (level, wanted) in new[] { ("01", new[] { "1", "1A1", "Đạo đức" }), ("02", new[] { "6", "6A1", "Học kỳ I", "Tháng 10/2015" }) })
+                    using (new Session(level, "03"))
+                    using (var form = new Form_XuatSoCai())
+                    using (var chooser = new Chooser(wanted))
+                        foreach (var report in OpenEach(form, "Form_XuatSoCai_Load", "navBarControl_XuatSoDiem", chooser))
+                            shown[level + " " + report.Key] = report.Value;
 
-            Assert.Equal(24, shown.Count);
-            Assert.All(shown, report => Assert.Contains("[", report.Value));
-            Assert.EndsWith("| Đ | Đ", Line(shown["01 Hạnh kiểm"], "1 |"));
-            Assert.Contains("\n1 | [x] | [x] | [ ] | [ ] | [ ] | [ ] | [ ] | [ ] | A+ | A+\n", shown["01 Môn đánh giá lớp 1 và lớp 2"]);
-            Assert.Single(shown["01 Tổng hợp chung"].Split('\n'), l => l.StartsWith("Toán |"));
-            Assert.Contains("Toán | Giỏi: 1 | Khá: 1 | Tb: 0 | Yếu: 0", shown["01 Tổng hợp chung"].Split('\n'));
-            Assert.StartsWith("1 | Võ Quốc Bảo | 8  | 7.5 9  |  | 8.5  |  | 8 | 8.2 |", Line(shown["02 Bảng điểm môn Toán và Vật Lí"], "1 |"));
-            Assert.Contains(" | 7.6 | K | T | HSTT", shown["02 Tổng hợp kết quả học kỳ"]);
-            Assert.Contains("| 6.0 | Tb | K | 2 | Lên lớp |", Line(shown["02 Bảng tổng hợp kết quả cả năm"], "2 | Đặng Thu Hà"));
-            Assert.Contains("- Được lên lớp: 2", shown["02 Tổng hợp chung"]);
+                Assert.Equal(24, shown.Count);
+                Assert.All(shown, report => Assert.Contains("[", report.Value));
+                Assert.EndsWith("| Đ | Đ", Line(shown["01 Hạnh kiểm"], "1 |"));
+                Assert.Contains("\n1 | [x] | [x] | [ ] | [ ] | [ ] | [ ] | [ ] | [ ] | A+ | A+\n", shown["01 Môn đánh giá lớp 1 và lớp 2"]);
+                Assert.Single(shown["01 Tổng hợp chung"].Split('\n'), l => l.StartsWith("Toán |"));
+                Assert.Contains("Toán | Giỏi: 1 | Khá: 1 | Tb: 0 | Yếu: 0", shown["01 Tổng hợp chung"].Split('\n'));
+                Assert.StartsWith("1 | Võ Quốc Bảo | 8  | 7.5 9  |  | 8.5  |  | 8 | 8.2 |", Line(shown["02 Bảng điểm môn Toán và Vật Lí"], "1 |"));
+                Assert.Contains(" | 7.6 | K | T | HSTT", shown["02 Tổng hợp kết quả học kỳ"]);
+                Assert.Contains("| 6.0 | Tb | K | 2 | Lên lớp |", Line(shown["02 Bảng tổng hợp kết quả cả năm"], "2 | Đặng Thu Hà"));
+                Assert.Contains("- Được lên lớp: 2", shown["02 Tổng hợp chung"]);
+            }
         }
 
         [Fact]
         public void XuatHocBa_ReportCardsShowTheYearOfEachPupil()
         {
-            PutResults();
-            var shown = new Dictionary<string, string>();
-            foreach (var (level, wanted) in new[] { ("01", new[] { "1", "1A1" }), ("02", new[] { "6", "6A1" }) })
-                using (new Session(level, "03"))
-                using (var form = new Form_XuatHocBa())
-                using (var chooser = new Chooser(wanted))
-                    foreach (var report in OpenEach(form, "Form_XuatHocBa_Load", "navBarControl_XuatHocBa", chooser))
-                        shown[level + " " + report.Key] = report.Value;
+            using (new Results())
+            {
+                var shown = new Dictionary<string, string>();
+                foreach (var (level, wanted) in new[] { ("01", new[] { "1", "1A1" }), ("02", new[] { "6", "6A1" }) })
+                    using (new Session(level, "03"))
+                    using (var form = new Form_XuatHocBa())
+                    using (var chooser = new Chooser(wanted))
+                        foreach (var report in OpenEach(form, "Form_XuatHocBa_Load", "navBarControl_XuatHocBa", chooser))
+                            shown[level + " " + report.Key] = report.Value;
 
-            Assert.Contains("Họ và tên học sinh | Phạm Ngọc Mai", shown["01 Bìa học bạ"]);
-            Assert.Contains("Nguyễn Minh An | Toán | 9 | G | 10 | G", shown["01 Đánh giá, xếp loại học lực các môn học"]);
-            Assert.Contains("Quá trình học tập | 2015-2016: lớp 6A1; ", shown["02 Sơ yếu lí lịch và quá trình học tập"]);
-            Assert.Contains("Toán | 8.2 | 8.6 | 8.5 |  | ", shown["02 Tổng kết các môn học"]);
-            Assert.Contains("Học lực cả năm | Tb\nTổng số buổi nghỉ học cả năm | 2", shown["02 Kết quả cả năm"]);
+                Assert.Contains("Họ và tên học sinh | Phạm Ngọc Mai", shown["01 Bìa học bạ"]);
+                Assert.Contains("Nguyễn Minh An | Toán | 9 | G | 10 | G", shown["01 Đánh giá, xếp loại học lực các môn học"]);
+                Assert.Contains("Quá trình học tập | 2015-2016: lớp 6A1; ", shown["02 Sơ yếu lí lịch và quá trình học tập"]);
+                Assert.Contains("Toán | 8.2 | 8.6 | 8.5 |  | ", shown["02 Tổng kết các môn học"]);
+                Assert.Contains("Học lực cả năm | Tb\nTổng số buổi nghỉ học cả năm | 2", shown["02 Kết quả cả năm"]);
+            }
         }
 
         // Text of a PDF the stand-in writes: glyph strings read back through the font's ToUnicode map.
@@ -326,44 +341,47 @@ namespace GarreLor.Tests
         [Fact]
         public void InSoGhiDiem_WritesTheMarkBookOfTheClassToPdf()
         {
-            PutResults();
-            string file = "C:\\6A1.pdf";
-            File.Delete(file);
-            using (new Session("02", "03"))
-            using (var form = new Form_ChonKhoiLop_ForInSoGhiDiem())
+            using (new Results())
             {
-                Run(form, "Form_ChonKhoiLop_ForInSoGhiDiem_Load", form, EventArgs.Empty);
-                Get<ComboBoxEdit>(form, "comboBoxEdit_KhoiLop").SelectedItem = "6";
-                Get<ComboBoxEdit>(form, "comboBoxEdit_LopHoc").SelectedItem = "6A1";
-                using (var chooser = new Chooser())
-                    Run(form, "simpleButton_ChapNhan_Click", null, EventArgs.Empty);
-                Assert.Equal(DialogResult.OK, form.DialogResult);
+                string file = "C:\\6A1.pdf";
+                File.Delete(file);
+                using (new Session("02", "03"))
+                using (var form = new Form_ChonKhoiLop_ForInSoGhiDiem())
+                {
+                    Run(form, "Form_ChonKhoiLop_ForInSoGhiDiem_Load", form, EventArgs.Empty);
+                    Get<ComboBoxEdit>(form, "comboBoxEdit_KhoiLop").SelectedItem = "6";
+                    Get<ComboBoxEdit>(form, "comboBoxEdit_LopHoc").SelectedItem = "6A1";
+                    using (var chooser = new Chooser())
+                        Run(form, "simpleButton_ChapNhan_Click", null, EventArgs.Empty);
+                    Assert.Equal(DialogResult.OK, form.DialogResult);
+                }
+                string text = PdfText(file);
+                    Assert.Contains("Lớp | 6A1", text);
+                Assert.Contains("Tháng 10 năm 2015 | Tổng số học sinh của lớp: 4", text);
+                Assert.Contains("PHẦN GHI ĐIỂM HỌC KỲ II", text);
+                Assert.Contains("1 | Võ Quốc Bảo\n8.5 |  |  |  |  | 7.4 |", text);
+                Assert.Contains("K | T |  | Lên lớp |", text);
             }
-            string text = PdfText(file);
-            File.WriteAllText("/work/tmp/j18/pdf.txt", text);
-            Assert.Contains("Lớp | 6A1", text);
-            Assert.Contains("Tháng 10 năm 2015 | Tổng số học sinh của lớp: 4", text);
-            Assert.Contains("PHẦN GHI ĐIỂM HỌC KỲ II", text);
-            Assert.Contains("1 | Võ Quốc Bảo\n8.5 |  |  |  |  | 7.4 |", text);
-            Assert.Contains("K | T |  | Lên lớp |", text);
         }
 
         [Fact]
         public void TongKetNhanh_LoadsTheResultsOfTheTickedClasses()
         {
-            PutResults();
-            using (new Session("02", "01"))
-            using (var form = new Form_Tool_TongKetNhanh(DEFINE.ThongTinThamSo))
+            using (new Results())
             {
-                TreeNode lop = Get<TreeView>(form, "treeView").Nodes[0].Nodes["06"].Nodes["06A1"];
-                lop.Checked = true;
-                Run(form, "button_TinhDiem_Click", null, EventArgs.Empty);
-                Database.Database_TongKetHocSinh data = form.Database_TongKetHocSinh;
-                Assert.Equal(4, data.HS_PhanLop.Count(r => r.MaLopHoc == "06A1"));
-                Assert.Equal(new[] { "HS2015005 01 8.2", "HS2015005 07 7", "HS2015006 01 6.4", "HS2015006 07 5" },
-                    data.HS_DiemTrungBinhMonHocKy.Select(r => r.MaHocSinh + " " + r.MaMonHoc + " " + r.DiemTrungBinhMon.ToString(CultureInfo.InvariantCulture)).OrderBy(s => s));
-                Assert.Equal(new[] { "HS2015005 11 01", "HS2015006 11 02" },
-                    data.HS_DiemTrungBinhMonDanhGiaTrenTieuHoc.Select(r => r.MaHocSinh + " " + r.MaMonHoc + " " + r.MaDiemDanhGia).OrderBy(s => s));
+                using (new Session("02", "01"))
+                using (var form = new Form_Tool_TongKetNhanh(DEFINE.ThongTinThamSo))
+                {
+                    TreeNode lop = Get<TreeView>(form, "treeView").Nodes[0].Nodes["06"].Nodes["06A1"];
+                    lop.Checked = true;
+                    Run(form, "button_TinhDiem_Click", null, EventArgs.Empty);
+                    Database.Database_TongKetHocSinh data = form.Database_TongKetHocSinh;
+                    Assert.Equal(4, data.HS_PhanLop.Count(r => r.MaLopHoc == "06A1"));
+                    Assert.Equal(new[] { "HS2015005 01 8.2", "HS2015005 07 7", "HS2015006 01 6.4", "HS2015006 07 5" },
+                        data.HS_DiemTrungBinhMonHocKy.Select(r => r.MaHocSinh + " " + r.MaMonHoc + " " + r.DiemTrungBinhMon.ToString(CultureInfo.InvariantCulture)).OrderBy(s => s));
+                    Assert.Equal(new[] { "HS2015005 11 01", "HS2015006 11 02" },
+                        data.HS_DiemTrungBinhMonDanhGiaTrenTieuHoc.Select(r => r.MaHocSinh + " " + r.MaMonHoc + " " + r.MaDiemDanhGia).OrderBy(s => s));
+                }
             }
         }
     }
