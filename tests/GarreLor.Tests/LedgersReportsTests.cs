@@ -351,12 +351,12 @@ namespace GarreLor.Tests
                     Run(form, "Form_ChonKhoiLop_ForInSoGhiDiem_Load", form, EventArgs.Empty);
                     Get<ComboBoxEdit>(form, "comboBoxEdit_KhoiLop").SelectedItem = "6";
                     Get<ComboBoxEdit>(form, "comboBoxEdit_LopHoc").SelectedItem = "6A1";
-                    using (var chooser = new Chooser())
+                    using (new Chooser())
                         Run(form, "simpleButton_ChapNhan_Click", null, EventArgs.Empty);
                     Assert.Equal(DialogResult.OK, form.DialogResult);
                 }
                 string text = PdfText(file);
-                    Assert.Contains("Lớp | 6A1", text);
+                Assert.Contains("Lớp | 6A1", text);
                 Assert.Contains("Tháng 10 năm 2015 | Tổng số học sinh của lớp: 4", text);
                 Assert.Contains("PHẦN GHI ĐIỂM HỌC KỲ II", text);
                 Assert.Contains("1 | Võ Quốc Bảo\n8.5 |  |  |  |  | 7.4 |", text);
@@ -368,20 +368,17 @@ namespace GarreLor.Tests
         public void TongKetNhanh_LoadsTheResultsOfTheTickedClasses()
         {
             using (new Results())
+            using (new Session("02", "01"))
+            using (var form = new Form_Tool_TongKetNhanh(DEFINE.ThongTinThamSo))
             {
-                using (new Session("02", "01"))
-                using (var form = new Form_Tool_TongKetNhanh(DEFINE.ThongTinThamSo))
-                {
-                    TreeNode lop = Get<TreeView>(form, "treeView").Nodes[0].Nodes["06"].Nodes["06A1"];
-                    lop.Checked = true;
-                    Run(form, "button_TinhDiem_Click", null, EventArgs.Empty);
-                    Database.Database_TongKetHocSinh data = form.Database_TongKetHocSinh;
-                    Assert.Equal(4, data.HS_PhanLop.Count(r => r.MaLopHoc == "06A1"));
-                    Assert.Equal(new[] { "HS2015005 01 8.2", "HS2015005 07 7", "HS2015006 01 6.4", "HS2015006 07 5" },
-                        data.HS_DiemTrungBinhMonHocKy.Select(r => r.MaHocSinh + " " + r.MaMonHoc + " " + r.DiemTrungBinhMon.ToString(CultureInfo.InvariantCulture)).OrderBy(s => s));
-                    Assert.Equal(new[] { "HS2015005 11 01", "HS2015006 11 02" },
-                        data.HS_DiemTrungBinhMonDanhGiaTrenTieuHoc.Select(r => r.MaHocSinh + " " + r.MaMonHoc + " " + r.MaDiemDanhGia).OrderBy(s => s));
-                }
+                Get<TreeView>(form, "treeView").Nodes[0].Nodes["06"].Nodes["06A1"].Checked = true;
+                Run(form, "button_TinhDiem_Click", null, EventArgs.Empty);
+                Database.Database_TongKetHocSinh data = form.Database_TongKetHocSinh;
+                Assert.Equal(4, data.HS_PhanLop.Count(r => r.MaLopHoc == "06A1"));
+                Assert.Equal(new[] { "HS2015005 01 8.2", "HS2015005 07 7", "HS2015006 01 6.4", "HS2015006 07 5" },
+                    data.HS_DiemTrungBinhMonHocKy.Select(r => r.MaHocSinh + " " + r.MaMonHoc + " " + r.DiemTrungBinhMon.ToString(CultureInfo.InvariantCulture)).OrderBy(s => s));
+                Assert.Equal(new[] { "HS2015005 11 01", "HS2015006 11 02" },
+                    data.HS_DiemTrungBinhMonDanhGiaTrenTieuHoc.Select(r => r.MaHocSinh + " " + r.MaMonHoc + " " + r.MaDiemDanhGia).OrderBy(s => s));
             }
         }
     }
