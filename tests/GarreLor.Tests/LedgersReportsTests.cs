@@ -167,6 +167,7 @@ namespace GarreLor.Tests
             public Results()
             {
                 Dispose();
+                SampleMarks();
                 foreach (string[] t in Rows) TestDb.Exec("INSERT INTO " + t[0] + " (" + t[1] + ") VALUES " + t[2]);
             }
 
@@ -176,6 +177,25 @@ namespace GarreLor.Tests
                     TestDb.Exec("DELETE FROM " + t[0] + " WHERE FK_NamHocID = '2015'" + (t[0] == "HS_DiemTrungBinhMonHocKy"
                         ? " AND NOT (FK_MonHocID = '01' AND FK_HocKyID = '01' AND FK_HocSinhID IN ('HS2015005','HS2015006'))" : ""));
             }
+        }
+
+        // The sample school's Toán marks that these reports show (other tests change them): 6A1 semester I marks,
+        // exams and averages of HS2015005/006, 1A1 regular tests and mid-term I of HS2015001/002.
+        static void SampleMarks()
+        {
+            const string where = " WHERE FK_NamHocID = '2015' AND FK_MonHocID = '01' AND FK_HocSinhID IN ('HS2015001','HS2015002','HS2015005','HS2015006')";
+            foreach (string table in new[] { "HS_BangDiemChiTietHocKy", "HS_DiemThiHocKy", "HS_DiemTrungBinhMonHocKy", "HS_DiemKiemTraThuongXuyenTieuHoc" })
+                TestDb.Exec("DELETE FROM " + table + where);
+            TestDb.Exec("INSERT INTO HS_BangDiemChiTietHocKy (FK_HocSinhID, FK_MonHocID, FK_LoaiDiemID, ThuTuDauDiemNhap, FK_HocKyID, FK_NamHocID, HeSo, DiemSo) VALUES " +
+                        "('HS2015005','01','01',1,'01','2015',1,8),('HS2015005','01','02',1,'01','2015',1,7.5),('HS2015005','01','02',2,'01','2015',1,9)," +
+                        "('HS2015005','01','03',1,'01','2015',2,8.5),('HS2015006','01','01',1,'01','2015',1,6),('HS2015006','01','02',1,'01','2015',1,5.5)," +
+                        "('HS2015006','01','02',2,'01','2015',1,7),('HS2015006','01','03',1,'01','2015',2,6.5)");
+            TestDb.Exec("INSERT INTO HS_DiemThiHocKy (FK_HocSinhID, FK_MonHocID, FK_KyThiID, FK_HocKyID, FK_NamHocID, DiemThi) VALUES " +
+                        "('HS2015005','01','03','01','2015',8),('HS2015006','01','03','01','2015',6.5),('HS2015001','01','01','01','2015',9),('HS2015002','01','01','01','2015',7)");
+            TestDb.Exec("INSERT INTO HS_DiemTrungBinhMonHocKy (FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, DiemTrungBinhMon) VALUES " +
+                        "('HS2015005','01','01','2015',8.2),('HS2015006','01','01','2015',6.4)");
+            TestDb.Exec("INSERT INTO HS_DiemKiemTraThuongXuyenTieuHoc (FK_HocSinhID, FK_MonHocID, FK_NamHocID, LanChoDiem, DiemSo) VALUES " +
+                        "('HS2015001','01','2015',1,9),('HS2015001','01','2015',2,10),('HS2015001','01','2015',3,8),('HS2015002','01','2015',1,7),('HS2015002','01','2015',2,8)");
         }
 
         // Opens a report screen (Form_Report, Form_XuatSoCai, Form_XuatHocBa) as its Load does, clicks each
@@ -199,6 +219,7 @@ namespace GarreLor.Tests
         {
             string file = Path.Combine(Path.GetTempPath(), "SoCai_1A1.xls");
             File.Delete(file);
+            SampleMarks();
             using (new Session("01", "01"))
             using (var host = new Form())
             using (var control = new Form_Export_SoCai { ThongTinThamSo = DEFINE.ThongTinThamSo, Dock = DockStyle.Fill })
