@@ -147,6 +147,12 @@ CREATE TABLE DiemHocSinh_ThamSoHeThongTruongHocSuDung (
   MaNhomCapHoc VARCHAR(2) NOT NULL
 );
 
+-- the oldest program version each application may run against this database (DEFINE_VERSION.CheckCompatibility)
+CREATE TABLE DiemHocSinh_PhienBanUngDung (
+  MaUngDung VARCHAR(10) NOT NULL PRIMARY KEY,
+  PhienBanToiThieu VARCHAR(20) NOT NULL
+);
+
 -- administrative units (province ...) and education units (key = first 5 chars of a school id + '000')
 CREATE TABLE DM_DonViHanhChinh (
   ma VARCHAR(20) NOT NULL PRIMARY KEY,

@@ -7,7 +7,7 @@
 --   DM_DanhHieu row 0 HSG, row 1 HSTT
 --   DM_XetLenLop rows in rule order (DEFINE.__LEN_LOP 0 .. __TL_VA_RLL 4); the ledger reports take
 --   code '03' for "promoted", so the codes run '03'..'07' to keep id order = rule order
--- and the single system-parameter row. Re-running replaces the rows.
+-- and the single system-parameter and program-version rows. Re-running replaces the rows.
 
 USE VEMIS_Student;
 
@@ -178,6 +178,10 @@ DELETE FROM DiemHocSinh_ThamSoHeThongTruongHocSuDung;
 INSERT INTO DiemHocSinh_ThamSoHeThongTruongHocSuDung
   (MaTruongHoc, TenTruongHoc, MaHocKy, TenHocKy, MaNamHoc, TenNamHoc, MaNhomCapHoc) VALUES
 ('79760001','Trường Tiểu học và Trung học cơ sở Nguyễn Du','01','Học kỳ I','2015','2015-2016','6');
+
+-- oldest program version per application (this program is application '3')
+DELETE FROM DiemHocSinh_PhienBanUngDung;
+INSERT INTO DiemHocSinh_PhienBanUngDung (MaUngDung, PhienBanToiThieu) VALUES ('3', '1.2.2.0');
 
 USE VEMIS_Launcher;
 
