@@ -159,11 +159,7 @@ END$$
 DROP PROCEDURE IF EXISTS DiemHocSinh_GetListMonHocTheoKhoi_isTongKet$$
 CREATE PROCEDURE DiemHocSinh_GetListMonHocTheoKhoi_isTongKet(IN p_MaKhoiLop VARCHAR(10))
 BEGIN
-  SELECT m.MonHocID AS MaMonHoc, m.TenMonHoc, mk.CachChoDiem AS ChoDiemBangSo, mk.HocKyHoc, mk.isTongKet
-  FROM DiemHocSinh_DM_MonHocKhoiLop mk
-  JOIN DiemHocSinh_DM_MonHoc m ON m.MonHocID = mk.FK_MonHocID
-  WHERE mk.FK_KhoiLopID = p_MaKhoiLop
-  ORDER BY m.MonHocID;
+  CALL DiemHocSinh_GetListMonHocTheoKhoivaHocKyHoc(p_MaKhoiLop, '03');
 END$$
 
 -- subjects of a grade taught in semester p_MaHocKy ('03' = every subject)

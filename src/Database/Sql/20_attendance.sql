@@ -32,17 +32,13 @@ END$$
 DROP PROCEDURE IF EXISTS DiemHocSinh_GetNghiHocCoPhepCaNam$$
 CREATE PROCEDURE DiemHocSinh_GetNghiHocCoPhepCaNam(IN p_MaHocSinh VARCHAR(30), IN p_MaHocKy VARCHAR(10), IN p_MaNamHoc VARCHAR(10))
 BEGIN
-  SELECT AsInt(COUNT(*)) AS NghiCoPhep
-  FROM HS_NghiHoc
-  WHERE FK_HocSinhID = p_MaHocSinh AND FK_NamHocID = p_MaNamHoc AND CoPhep = 1;
+  CALL DiemHocSinh_GetNghiHocCoPhep(p_MaHocSinh, '03', p_MaNamHoc);
 END$$
 
 DROP PROCEDURE IF EXISTS DiemHocSinh_GetNghiHocKhongPhepCaNam$$
 CREATE PROCEDURE DiemHocSinh_GetNghiHocKhongPhepCaNam(IN p_MaHocSinh VARCHAR(30), IN p_MaHocKy VARCHAR(10), IN p_MaNamHoc VARCHAR(10))
 BEGIN
-  SELECT AsInt(COUNT(*)) AS NghiKhongPhep
-  FROM HS_NghiHoc
-  WHERE FK_HocSinhID = p_MaHocSinh AND FK_NamHocID = p_MaNamHoc AND CoPhep = 0;
+  CALL DiemHocSinh_GetNghiHocKhongPhep(p_MaHocSinh, '03', p_MaNamHoc);
 END$$
 
 -- all absence days of the year (retention review: more than 45 keeps the pupil back)
