@@ -45,8 +45,6 @@ END$$
 
 -- ---------------------------------------------------------------- overall results
 
--- conduct: the primary catalogue for pupils of primary classes, the secondary one for the others
-
 DROP PROCEDURE IF EXISTS DiemHocSinh_BangDiemTongKet_Source_HS_DiemTongKetHocKy_XetLuuBan$$
 CREATE PROCEDURE DiemHocSinh_BangDiemTongKet_Source_HS_DiemTongKetHocKy_XetLuuBan(IN p_MaNamHoc VARCHAR(10))
 BEGIN
@@ -66,6 +64,7 @@ BEGIN
   ORDER BY h.FK_HocSinhID, h.FK_HocKyID;
 END$$
 
+-- conduct: the primary catalogue for pupils of primary classes, the secondary one for the others
 DROP PROCEDURE IF EXISTS DiemHocSinh_BangDiemTongKet_Source_HS_HanhKiem_TieuHoc_XetLuuBan$$
 CREATE PROCEDURE DiemHocSinh_BangDiemTongKet_Source_HS_HanhKiem_TieuHoc_XetLuuBan(IN p_MaNamHoc VARCHAR(10))
 BEGIN
