@@ -152,14 +152,12 @@ namespace GarreLor.ClassUtils
         private DevExpress.XtraEditors.ComboBoxEdit comboBoxEdit_LopHoc;
 
         public GarreLor.ClassObjects.HeThong.Class_LopHoc LopHoc { get; set; }
-        public GarreLor.ClassObjects.HeThong.Class_KhoiLop KhoiLop { get; set; }
         public int Nam { get; set; }
         public int Thang { get; set; }
 
         private GarreLor.ClassObjects.HeThong.Class_ThongTinThamSo ThongTinThamSo = new GarreLor.ClassObjects.HeThong.Class_ThongTinThamSo();
         private System.Collections.Generic.List<GarreLor.ClassObjects.HeThong.Class_LopHoc> List_Lop_Hoc = new System.Collections.Generic.List<GarreLor.ClassObjects.HeThong.Class_LopHoc>();
-        private System.Collections.Generic.List<int> List_Thang = new System.Collections.Generic.List<int>();
-        private System.Collections.Generic.List<int> List_Nam = new System.Collections.Generic.List<int>();
+        private System.Collections.Generic.List<int> List_Thang = new System.Collections.Generic.List<int> { 8, 9, 10, 11, 12, 1, 2, 3, 4, 5 };
         private System.Collections.Generic.List<GarreLor.ClassObjects.HeThong.Class_KhoiLop> List_Khoi_Lop = new System.Collections.Generic.List<GarreLor.ClassObjects.HeThong.Class_KhoiLop>();
         private GarreLor.Database.DatabaseForProcessMarks _DB = new GarreLor.Database.DatabaseForProcessMarks();
     }

@@ -45,25 +45,15 @@ namespace GarreLor.ClassUtils
         /// </summary>
         private void Buil_Thang()
         {
-            int startNamHoc = System.Convert.ToInt32(ThongTinThamSo.TenNamHoc.Substring(0, 4));
-            int endNamHoc = System.Convert.ToInt32(ThongTinThamSo.TenNamHoc.Substring(5, 4));
-            List_Thang.Clear();
-            List_Nam.Clear();
-            comboBoxEdit_Thang.Properties.Items.Clear();
-            for (int thang = 8; thang <= 12; thang++)
+            foreach (int thang in List_Thang)
             {
-                List_Thang.Add(thang);
-                List_Nam.Add(startNamHoc);
+                comboBoxEdit_Thang.Properties.Items.Add(string.Format("Tháng {0}/{1}", thang, NamCuaThang(thang)));
             }
-            for (int thang = 1; thang <= 5; thang++)
-            {
-                List_Thang.Add(thang);
-                List_Nam.Add(endNamHoc);
-            }
-            for (int i = 0; i < List_Thang.Count; i++)
-            {
-                comboBoxEdit_Thang.Properties.Items.Add(string.Format("Tháng {0}/{1}", List_Thang[i], List_Nam[i]));
-            }
+        }
+
+        private int NamCuaThang(int thang)
+        {
+            return System.Convert.ToInt32(ThongTinThamSo.TenNamHoc.Substring(thang >= 8 ? 0 : 5, 4));
         }
 
         private void Form_ChonKhoiLop_Thang_Load(object sender, System.EventArgs e)
@@ -107,10 +97,8 @@ namespace GarreLor.ClassUtils
             else
             {
                 LopHoc = List_Lop_Hoc[comboBoxEdit_LopHoc.Properties.Items.IndexOf(comboBoxEdit_LopHoc.Text)];
-                KhoiLop = List_Khoi_Lop[comboBoxEdit_KhoiLop.Properties.Items.IndexOf(comboBoxEdit_KhoiLop.Text)];
-                int index = comboBoxEdit_Thang.Properties.Items.IndexOf(comboBoxEdit_Thang.Text);
-                Thang = List_Thang[index];
-                Nam = List_Nam[index];
+                Thang = List_Thang[comboBoxEdit_Thang.Properties.Items.IndexOf(comboBoxEdit_Thang.Text)];
+                Nam = NamCuaThang(Thang);
                 DialogResult = System.Windows.Forms.DialogResult.OK;
             }
         }
