@@ -32,11 +32,6 @@ namespace GarreLor.Reports
         public Class_LopHoc LopHoc { get; set; }
         public Class_ThongTinThamSo ThongTinThamSo { get; set; }
 
-        public XtraReport_Ralvofen_DanhHieuVaThiDua_22()
-        {
-            InitializeComponent();
-        }
-
         public XtraReport_Ralvofen_DanhHieuVaThiDua_22(bool Load)
         {
             InitializeComponent();

@@ -16,10 +16,6 @@ namespace GarreLor.Reports
     /// </summary>
     public class XtraReport_XuatSoCai_TieuHoc_MonToan : DevExpress.XtraReports.UI.XtraReport
     {
-        public XtraReport_XuatSoCai_TieuHoc_MonToan()
-        {
-            InitializeComponent();
-        }
         public XtraReport_XuatSoCai_TieuHoc_MonToan(bool Load)
         {
             InitializeComponent();

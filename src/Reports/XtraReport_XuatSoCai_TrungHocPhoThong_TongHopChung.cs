@@ -31,11 +31,6 @@ namespace GarreLor.Reports
         public List<Class_HocSinh> ListHocSinh { get; set; }
         public Class_ThongTinThamSo ThongTinThamSo { get; set; }
 
-        public XtraReport_XuatSoCai_TrungHocPhoThong_TongHopChung()
-        {
-            InitializeComponent();
-        }
-
         public XtraReport_XuatSoCai_TrungHocPhoThong_TongHopChung(bool Load)
         {
             InitializeComponent();
