@@ -315,35 +315,40 @@ namespace GarreLor.Tests
         [Fact]
         public void Tabs_CloseFromTheMenuAndTheButton_DoubleClickTogglesTheRibbon()
         {
-            FormMain form = new FormMain(new string[0]);
-            form.Show();
-            try
+            using (KeepTempFiles())
             {
-                XtraTabControl tabs = Get<XtraTabControl>(form, "tabControl");
-                XtraTabPage version = Get<XtraTabPage>(form, "Page_Version"), home = Get<XtraTabPage>(form, "Page_HomePage");
-                var ribbon = Get<DevExpress.XtraBars.Ribbon.RibbonControl>(form, "ribbonControl_DiemHocSinh");
-                Click(form, "barButtonItem_ThongTinPhienBan");
-                Click(form, "barButtonItem_TrangChu");
-                Assert.Equal(home, tabs.SelectedTabPage);
+                SaveSystemObj("02");
+                File.Delete(DEFINE.__FOLDER_TEMP + "Login.obj");
+                FormMain form = new FormMain(new string[0]);
+                form.Show();
+                try
+                {
+                    XtraTabControl tabs = Get<XtraTabControl>(form, "tabControl");
+                    XtraTabPage version = Get<XtraTabPage>(form, "Page_Version"), home = Get<XtraTabPage>(form, "Page_HomePage");
+                    var ribbon = Get<DevExpress.XtraBars.Ribbon.RibbonControl>(form, "ribbonControl_DiemHocSinh");
+                    Click(form, "barButtonItem_ThongTinPhienBan");
+                    Click(form, "barButtonItem_TrangChu");
+                    Assert.Equal(home, tabs.SelectedTabPage);
 
-                Run(form, "closeAllButThisToolStripMenuItem_Click", null, EventArgs.Empty);
-                Assert.False(version.PageVisible);
-                Assert.True(home.PageVisible);
+                    Run(form, "closeAllButThisToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.False(version.PageVisible);
+                    Assert.True(home.PageVisible);
 
-                Run(form, "tabControl_MouseDoubleClick", tabs, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
-                Assert.False(ribbon.Minimized);
-                Run(form, "closeToolStripMenuItem_Click", null, EventArgs.Empty);
-                Assert.False(home.PageVisible);
-                Assert.False(tabs.Visible);
-                Assert.True(ribbon.Minimized);
+                    Run(form, "tabControl_MouseDoubleClick", tabs, new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0));
+                    Assert.False(ribbon.Minimized);
+                    Run(form, "closeToolStripMenuItem_Click", null, EventArgs.Empty);
+                    Assert.False(home.PageVisible);
+                    Assert.False(tabs.Visible);
+                    Assert.True(ribbon.Minimized);
 
-                Click(form, "barButtonItem_ThongTinPhienBan");
-                Assert.True(tabs.Visible);
-                tabs.PerformCloseButtonClick(version);
-                Assert.False(version.PageVisible);
-                Assert.False(tabs.Visible);
+                    Click(form, "barButtonItem_ThongTinPhienBan");
+                    Assert.True(tabs.Visible);
+                    tabs.PerformCloseButtonClick(version);
+                    Assert.False(version.PageVisible);
+                    Assert.False(tabs.Visible);
+                }
+                finally { form.Close(); }
             }
-            finally { form.Close(); }
         }
 
         [Fact]
