@@ -31,8 +31,8 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     public class BandedGridColumnCollection : GridColumnCollection
     {
         internal BandedGridColumnCollection(BandedGridView view) : base(view) { }
-        public new BandedGridColumn this[int index] { get { return (BandedGridColumn)View.ColumnList[index]; } }
-        public new BandedGridColumn this[string fieldName] { get { return (BandedGridColumn)View.ColumnByFieldName(fieldName); } }
+        public BandedGridColumn this[int index] { get { return (BandedGridColumn)View.ColumnList[index]; } }
+        public BandedGridColumn this[string fieldName] { get { return (BandedGridColumn)View.ColumnByFieldName(fieldName); } }
         public void Add(BandedGridColumn column) { base.Add(column); }
         public void AddRange(BandedGridColumn[] columns) { base.AddRange(columns); }
     }
@@ -44,9 +44,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         internal readonly List<BandedGridColumn> List = new List<BandedGridColumn>();
         internal GridBandColumnCollection(GridBand band) { this.band = band; }
 
-        public int Count { get { return List.Count; } }
-        public BandedGridColumn this[int index] { get { return List[index]; } }
-
         public void Add(BandedGridColumn column)
         {
             if (column.OwnerBand != null) column.OwnerBand.Columns.List.Remove(column);
@@ -55,11 +52,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             BandedGridView view = band.View;
             if (view != null && column.View == null) view.Columns.Add(column);
             band.Changed();
-        }
-
-        public void Remove(BandedGridColumn column)
-        {
-            if (List.Remove(column)) { column.OwnerBand = null; band.Changed(); }
         }
 
         public IEnumerator<BandedGridColumn> GetEnumerator() { return List.GetEnumerator(); }
@@ -78,7 +70,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
         internal BandedGridView View { get { return ownerView ?? (ownerBand == null ? null : ownerBand.View); } }
         internal GridBand OwnerBand { get { return ownerBand; } }
 
-        public int Count { get { return List.Count; } }
         public GridBand this[int index] { get { return List[index]; } }
 
         /// <summary>The band of this collection with that Name (or, failing that, that Caption).</summary>
@@ -100,8 +91,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             Changed();
         }
 
-        public GridBand AddBand(string caption) { GridBand band = new GridBand { Caption = caption }; Add(band); return band; }
-
         public void AddRange(GridBand[] bands) { foreach (GridBand b in bands) Add(b); }
 
         public void Remove(GridBand band) { if (List.Remove(band)) { band.Collection = null; Changed(); } }
@@ -112,8 +101,6 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             List.Insert(Math.Max(0, Math.Min(newIndex, List.Count)), band);
             Changed();
         }
-
-        public int IndexOf(GridBand band) { return List.IndexOf(band); }
 
         private void Changed() { BandedGridView view = View; if (view != null) view.LayoutChanged(); }
 
@@ -206,12 +193,10 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
             foreach (GridBand child in band.Children) CollectColumns(child, result);
         }
 
-        /// <summary>What lies at a point of the grid control (band header, or cell with its band).</summary>
+        /// <summary>What lies at a point of the grid control: the band whose header, or whose column's cell, is there.</summary>
         public ViewInfo.BandedGridHitInfo CalcHitInfo(Point point)
         {
-            ViewInfo.BandedGridHitInfo info = new ViewInfo.BandedGridHitInfo();
-            if (GridControl != null) GridControl.FillHitInfo(point, info);
-            return info;
+            return new ViewInfo.BandedGridHitInfo { Band = GridControl == null ? null : GridControl.BandAt(point) };
         }
     }
 
@@ -219,7 +204,7 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
 
 namespace DevExpress.XtraGrid.Views.BandedGrid.ViewInfo
 {
-    public class BandedGridHitInfo : DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo
+    public class BandedGridHitInfo
     {
         public GridBand Band { get; internal set; }
     }

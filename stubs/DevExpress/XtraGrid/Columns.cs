@@ -56,12 +56,9 @@ namespace DevExpress.XtraGrid.Columns
         public FormatInfo DisplayFormat { get { return displayFormat; } }
         public FormatInfo GroupFormat { get { return groupFormat; } }
 
-        /// <summary>The header text: the caption, or the field name when there is none.</summary>
-        public string GetTextCaption() { return caption.Length > 0 ? caption : fieldName; }
-
         internal void Changed() { if (View != null) View.LayoutChanged(); }
 
-        public override string ToString() { return GetTextCaption(); }
+        public override string ToString() { return caption.Length > 0 ? caption : fieldName; }
     }
 
     public class LayoutViewColumn : GridColumn
@@ -76,13 +73,8 @@ namespace DevExpress.XtraGrid.Columns
         internal GridColumnCollection(ColumnView view) { View = view; }
 
         public int Count { get { return View.ColumnList.Count; } }
-        public GridColumn this[int index] { get { return View.ColumnList[index]; } }
-        public GridColumn this[string fieldName] { get { return View.ColumnByFieldName(fieldName); } }
         public void Add(GridColumn column) { View.AddColumn(column); }
-        public GridColumn AddField(string fieldName) { GridColumn c = new GridColumn { FieldName = fieldName }; Add(c); return c; }
         public void AddRange(GridColumn[] columns) { foreach (GridColumn c in columns) View.AddColumn(c); }
-        public void Remove(GridColumn column) { View.RemoveColumn(column); }
-        public int IndexOf(GridColumn column) { return View.ColumnList.IndexOf(column); }
         public IEnumerator<GridColumn> GetEnumerator() { return View.ColumnList.GetEnumerator(); }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }

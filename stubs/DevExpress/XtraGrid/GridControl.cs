@@ -34,7 +34,6 @@ namespace DevExpress.XtraGrid
         private readonly GridDisplay display;
         private readonly BandHeader header;
         private object dataSource;
-        private string dataMember = "";
         private IList list;
         private BaseView mainView;
         private bool initializing, layoutPending;
@@ -58,12 +57,6 @@ namespace DevExpress.XtraGrid
         {
             get { return dataSource; }
             set { dataSource = value; BindList(); }
-        }
-
-        public string DataMember
-        {
-            get { return dataMember; }
-            set { dataMember = value ?? ""; BindList(); }
         }
 
         public BaseView MainView
@@ -97,7 +90,7 @@ namespace DevExpress.XtraGrid
         {
             IBindingList old = list as IBindingList;
             if (old != null) old.ListChanged -= OnListChanged;
-            list = ResolveList(dataSource, dataMember);
+            list = ResolveList(dataSource);
             IBindingList bindingList = list as IBindingList;
             if (bindingList != null) bindingList.ListChanged += OnListChanged;
             GridView gridView = mainView as GridView;
@@ -107,12 +100,12 @@ namespace DevExpress.XtraGrid
             OnViewLayoutChanged();
         }
 
-        private static IList ResolveList(object source, string member)
+        private static IList ResolveList(object source)
         {
             if (source == null) return null;
             DataSet set = source as DataSet;
-            if (set != null && member.Length == 0) return set.Tables.Count > 0 ? set.Tables[0].DefaultView : null;
-            return ListBindingHelper.GetList(source, member) as IList;
+            if (set != null) return set.Tables.Count > 0 ? set.Tables[0].DefaultView : null;
+            return ListBindingHelper.GetList(source) as IList;
         }
 
         private void OnListChanged(object sender, ListChangedEventArgs e)
@@ -243,25 +236,16 @@ namespace DevExpress.XtraGrid
             if (display.CurrentCell != null && !display.IsCurrentCellInEditMode) display.OpenEditor(true);
         }
 
-        internal void CloseEditor() { if (display.IsHandleCreated && display.IsCurrentCellInEditMode) display.EndEdit(); }
-
         internal void RaiseEditorKeyPress(KeyPressEventArgs e) { EditorKeyPress?.Invoke(this, e); }
 
-        /// <summary>Fills a hit info for a point in this control's client coordinates.</summary>
-        internal void FillHitInfo(Point point, DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo info)
+        /// <summary>The band at a point in this control's client coordinates: its header, or the band of the column there.</summary>
+        internal GridBand BandAt(Point point)
         {
-            DevExpress.XtraGrid.Views.BandedGrid.ViewInfo.BandedGridHitInfo banded = info as DevExpress.XtraGrid.Views.BandedGrid.ViewInfo.BandedGridHitInfo;
-            if (header.Visible && header.Bounds.Contains(point))
-            {
-                if (banded != null) banded.Band = header.BandAt(new Point(point.X - header.Left, point.Y - header.Top));
-                return;
-            }
-            if (!display.Bounds.Contains(point) || !display.IsHandleCreated) return;
+            if (header.Visible && header.Bounds.Contains(point)) return header.BandAt(new Point(point.X - header.Left, point.Y - header.Top));
+            if (!display.Bounds.Contains(point) || !display.IsHandleCreated) return null;
             DataGridView.HitTestInfo hit = display.HitTest(point.X - display.Left, point.Y - display.Top);
-            if (hit.ColumnIndex < 0 || hit.ColumnIndex >= Shown.Count) return;
-            info.Column = Shown[hit.ColumnIndex];
-            info.RowHandle = hit.RowIndex >= 0 ? hit.RowIndex : ColumnView.InvalidRowHandle;
-            if (banded != null && info.Column is BandedGridColumn) banded.Band = ((BandedGridColumn)info.Column).OwnerBand;
+            BandedGridColumn column = hit.ColumnIndex >= 0 && hit.ColumnIndex < Shown.Count ? Shown[hit.ColumnIndex] as BandedGridColumn : null;
+            return column == null ? null : column.OwnerBand;
         }
 
         /// <summary>The grid as lines of text: the captions of the visible columns, then one line per row.</summary>
@@ -432,8 +416,7 @@ namespace DevExpress.XtraGrid
 
             protected override void OnKeyDown(KeyEventArgs e)
             {
-                if (View != null) View.RaiseKeyDown(e);
-                if (!e.Handled && e.KeyCode == Keys.F2 && !IsCurrentCellInEditMode) e.Handled = OpenEditor(true);
+                if (e.KeyCode == Keys.F2 && !IsCurrentCellInEditMode) e.Handled = OpenEditor(true);
                 if (!e.Handled) base.OnKeyDown(e);
             }
 

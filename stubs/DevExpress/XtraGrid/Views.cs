@@ -29,14 +29,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public int RowHandle { get; private set; }
         public object Row { get; private set; }
         public bool Valid { get; set; } = true;
-        public string ErrorText { get; set; } = "";
     }
 
     public class InvalidRowExceptionEventArgs : EventArgs
     {
-        public InvalidRowExceptionEventArgs(int rowHandle, string errorText) { RowHandle = rowHandle; ErrorText = errorText; }
-        public int RowHandle { get; private set; }
-        public string ErrorText { get; set; }
         public ExceptionMode ExceptionMode { get; set; } = ExceptionMode.DisplayError;
     }
 
@@ -44,9 +40,7 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         private readonly List<GridColumn> columns;
         internal GridColumnReadOnlyCollection(List<GridColumn> columns) { this.columns = columns; }
-        public int Count { get { return columns.Count; } }
         public GridColumn this[int index] { get { return columns[index]; } }
-        public int IndexOf(GridColumn column) { return columns.IndexOf(column); }
         public IEnumerator<GridColumn> GetEnumerator() { return columns.GetEnumerator(); }
         IEnumerator IEnumerable.GetEnumerator() { return columns.GetEnumerator(); }
     }
@@ -57,7 +51,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public event EventHandler DoubleClick;
         public event KeyPressEventHandler KeyPress;
-        public event KeyEventHandler KeyDown;
         public event KeyEventHandler KeyUp;
         public event ValidateRowEventHandler ValidateRow;
         public event InvalidRowExceptionEventHandler InvalidRowException;
@@ -79,7 +72,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void RaiseDoubleClick() { DoubleClick?.Invoke(this, EventArgs.Empty); }
         internal void RaiseKeyPress(KeyPressEventArgs e) { KeyPress?.Invoke(this, e); }
-        internal void RaiseKeyDown(KeyEventArgs e) { KeyDown?.Invoke(this, e); }
         internal void RaiseKeyUp(KeyEventArgs e) { KeyUp?.Invoke(this, e); }
 
         /// <summary>Raises ValidateRow and, when the row is not valid, InvalidRowException; true when the row may be left.</summary>
@@ -88,11 +80,11 @@ namespace DevExpress.XtraGrid.Views.Base
             ValidateRowEventArgs e = new ValidateRowEventArgs(rowHandle, row);
             ValidateRow?.Invoke(this, e);
             if (e.Valid) return true;
-            InvalidRowExceptionEventArgs ie = new InvalidRowExceptionEventArgs(rowHandle, e.ErrorText);
+            InvalidRowExceptionEventArgs ie = new InvalidRowExceptionEventArgs();
             InvalidRowException?.Invoke(this, ie);
             if (ie.ExceptionMode == ExceptionMode.Ignore) return true;
             if (ie.ExceptionMode == ExceptionMode.DisplayError && gridControl != null && gridControl.IsHandleCreated)
-                MessageBox.Show(gridControl, ie.ErrorText.Length > 0 ? ie.ErrorText : "Invalid row", "Error");
+                MessageBox.Show(gridControl, "Invalid row", "Error");
             return false;
         }
     }
@@ -135,11 +127,6 @@ namespace DevExpress.XtraGrid.Views.Base
             LayoutChanged();
         }
 
-        internal void RemoveColumn(GridColumn column)
-        {
-            if (ColumnList.Remove(column)) { column.View = null; LayoutChanged(); }
-        }
-
         /// <summary>The shown columns, left to right.</summary>
         public GridColumnReadOnlyCollection VisibleColumns { get { return new GridColumnReadOnlyCollection(GetVisibleColumns()); } }
 
@@ -156,8 +143,6 @@ namespace DevExpress.XtraGrid.Views.Base
 
         /// <summary>The data object (DataRowView, list item) of a row.</summary>
         public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? DataList[rowHandle] : null; }
-
-        public DataRow GetDataRow(int rowHandle) { DataRowView v = GetRow(rowHandle) as DataRowView; return v == null ? GetRow(rowHandle) as DataRow : v.Row; }
 
         public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetRowCellValue(rowHandle, column.FieldName); }
 
@@ -293,13 +278,11 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal void SetFocusFromDisplay(int row, GridColumn column) { focusedRow = row; if (column != null) focusedColumn = column; typedText = null; }
 
-        public bool IsFirstRow { get { return FocusedRowHandle == 0; } }
         public bool IsLastRow { get { int count = RowCount; return count > 0 && FocusedRowHandle == count - 1; } }
 
         public void MoveFirst() { FocusedRowHandle = 0; }
         public void MoveLast() { FocusedRowHandle = RowCount - 1; }
         public void MoveNext() { if (RowCount > 0) FocusedRowHandle = FocusedRowHandle + 1; }
-        public void MovePrev() { if (RowCount > 0) FocusedRowHandle = FocusedRowHandle - 1; }
 
         private string typedText;
 
@@ -326,18 +309,15 @@ namespace DevExpress.XtraGrid.Views.Base
             typedText = text;
         }
 
-        /// <summary>Raises KeyDown and KeyUp for a key on the focused cell, as a user pressing it would.</summary>
+        /// <summary>Raises KeyUp for a key on the focused cell, as a user releasing it would.</summary>
         public void PerformKeyUp(Keys key)
         {
             typedText = null;
-            RaiseKeyDown(new KeyEventArgs(key));
             RaiseKeyUp(new KeyEventArgs(key));
         }
 
         /// <summary>Opens the in-place editor on the focused cell (when the grid is shown).</summary>
         public void ShowEditor() { if (GridControl != null) GridControl.ShowEditorOnFocusedCell(); }
-
-        public void CloseEditor() { if (GridControl != null) GridControl.CloseEditor(); }
 
         /// <summary>Raises ShowingEditor; true when editing may start.</summary>
         internal bool RaiseShowingEditor()
@@ -364,20 +344,8 @@ namespace DevExpress.XtraGrid.Views.Grid.Drawing
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    public class GridHitInfo
-    {
-        public GridColumn Column { get; internal set; }
-        public int RowHandle { get; internal set; } = DevExpress.XtraGrid.Views.Base.ColumnView.InvalidRowHandle;
-        public bool InRowCell { get { return Column != null && RowHandle >= 0; } }
-    }
-
-    /// <summary>A cell of the grid (row handle and column).</summary>
-    public class GridCell
-    {
-        public GridCell(int rowHandle, GridColumn column) { RowHandle = rowHandle; Column = column; }
-        public int RowHandle { get; private set; }
-        public GridColumn Column { get; private set; }
-    }
+    /// <summary>A cell of the grid; the program only names it (in a using alias).</summary>
+    public class GridCell { }
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
