@@ -68,7 +68,6 @@ namespace DevExpress.Utils
         private readonly List<Image> list = new List<Image>();
         internal Size Size = new Size(16, 16);
         public Image this[int index] { get { return list[index]; } }
-        public int Count { get { return list.Count; } }
         public void Add(Image image) { list.Add(image); }
         /// <summary>Names an image the designer's stream put there; the streams here carry none, so a blank one of
         /// the collection's size stands in for it.</summary>

@@ -1,5 +1,5 @@
 // Stands in for DevExpress.XtraEditors (forms, labels, buttons, panels and the editors TextEdit, ComboBoxEdit,
-// CheckEdit, SpinEdit, RadioGroup, PictureEdit): plain WinForms controls that hold their values and raise their events.
+// CheckEdit): plain WinForms controls that hold their values and raise their events.
 using System;
 using System.ComponentModel;
 using System.Drawing;
@@ -88,19 +88,6 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    /// <summary>A panel with a caption over its contents.</summary>
-    public class GroupControl : PanelControl
-    {
-        public GroupControl() { Padding = new Padding(2, 20, 2, 2); }
-        protected override void OnTextChanged(EventArgs e) { base.OnTextChanged(e); Invalidate(); }
-        protected override void OnPaint(PaintEventArgs e)
-        {
-            base.OnPaint(e);
-            e.Graphics.DrawRectangle(SystemPens.ControlDark, 0, 0, Width - 1, Height - 1);
-            TextRenderer.DrawText(e.Graphics, Text, new Font(Font, FontStyle.Bold), new Point(4, 3), ForeColor);
-        }
-    }
-
     /// <summary>Base of the editors: the value lives in an inner WinForms control that fills the editor.</summary>
     public class BaseEdit : BaseControl, ISupportInitialize
     {
@@ -117,11 +104,7 @@ namespace DevExpress.XtraEditors
 
         public RepositoryItem Properties { get { return properties; } }
 
-        public event EventHandler EditValueChanged;
-
         public virtual object EditValue { get; set; }
-
-        protected void OnEditValueChanged() { EditValueChanged?.Invoke(this, EventArgs.Empty); }
 
         /// <summary>Called when the editor's Properties change.</summary>
         protected internal virtual void OnPropertiesChanged() { }
@@ -144,7 +127,7 @@ namespace DevExpress.XtraEditors
         public TextEdit()
         {
             Host(box);
-            box.TextChanged += (s, e) => { base.Text = box.Text; OnEditValueChanged(); };
+            box.TextChanged += (s, e) => base.Text = box.Text;
             box.KeyPress += (s, e) => OnKeyPress(e);
             box.KeyDown += (s, e) => OnKeyDown(e);
             box.KeyUp += (s, e) => OnKeyUp(e);
@@ -233,7 +216,7 @@ namespace DevExpress.XtraEditors
                 if (combo.Text != value) combo.Text = value;
             }
             finally { syncing = false; }
-            if (textChanged) { OnTextChanged(EventArgs.Empty); OnEditValueChanged(); }
+            if (textChanged) OnTextChanged(EventArgs.Empty);
             if (indexChanged) SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
         }
 
@@ -252,29 +235,6 @@ namespace DevExpress.XtraEditors
         protected internal override void OnPropertiesChanged() { combo.Enabled = !Properties.ReadOnly; }
     }
 
-    public class BaseSpinEdit : ButtonEdit { }
-
-    public class SpinEdit : BaseSpinEdit
-    {
-        private readonly NumericUpDown spin = new NumericUpDown { Minimum = decimal.MinValue, Maximum = decimal.MaxValue };
-
-        public SpinEdit()
-        {
-            Controls.Clear();
-            Host(spin);
-            spin.ValueChanged += (s, e) => { OnEditValueChanged(); };
-        }
-
-        protected override RepositoryItem CreateProperties() { return new RepositoryItemSpinEdit(); }
-        public new RepositoryItemSpinEdit Properties { get { return (RepositoryItemSpinEdit)base.Properties; } }
-
-        public decimal Value { get { return spin.Value; } set { spin.Value = value; } }
-        public override object EditValue { get { return spin.Value; } set { spin.Value = value == null || value is DBNull ? 0 : Convert.ToDecimal(value); } }
-        public override string Text { get { return spin.Value.ToString(); } set { decimal d; if (decimal.TryParse(value, out d)) spin.Value = d; } }
-
-        protected internal override void OnPropertiesChanged() { spin.DecimalPlaces = Properties.IsFloatValue ? 2 : 0; }
-    }
-
     public class BaseCheckEdit : BaseEdit
     {
         private readonly CheckBox box = new CheckBox();
@@ -282,10 +242,7 @@ namespace DevExpress.XtraEditors
         public BaseCheckEdit()
         {
             Host(box);
-            box.CheckedChanged += (s, e) => { CheckedChanged?.Invoke(this, e); OnEditValueChanged(); };
         }
-
-        public event EventHandler CheckedChanged;
 
         public bool Checked { get { return box.Checked; } set { box.Checked = value; } }
         public override object EditValue { get { return box.Checked; } set { box.Checked = value is bool && (bool)value; } }
@@ -298,71 +255,5 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateProperties() { return new RepositoryItemCheckEdit(); }
         public new RepositoryItemCheckEdit Properties { get { return (RepositoryItemCheckEdit)base.Properties; } }
         protected internal override void OnPropertiesChanged() { if (Properties.Caption != null) Box.Text = Properties.Caption; }
-    }
-
-    public class RadioGroup : BaseEdit
-    {
-        private readonly FlowLayoutPanel panel = new FlowLayoutPanel();
-        private int selectedIndex = -1;
-
-        public RadioGroup()
-        {
-            Host(panel);
-            Properties.Items.Changed += (s, e) => Rebuild();
-        }
-
-        public event EventHandler SelectedIndexChanged;
-
-        protected override RepositoryItem CreateProperties() { return new RepositoryItemRadioGroup(); }
-        public new RepositoryItemRadioGroup Properties { get { return (RepositoryItemRadioGroup)base.Properties; } }
-
-        public int SelectedIndex
-        {
-            get { return selectedIndex; }
-            set
-            {
-                if (value == selectedIndex) return;
-                selectedIndex = value;
-                for (int i = 0; i < panel.Controls.Count; i++) ((RadioButton)panel.Controls[i]).Checked = i == value;
-                SelectedIndexChanged?.Invoke(this, EventArgs.Empty);
-                OnEditValueChanged();
-            }
-        }
-
-        public override object EditValue
-        {
-            get { return selectedIndex >= 0 && selectedIndex < Properties.Items.Count ? Properties.Items[selectedIndex].Value : null; }
-            set
-            {
-                for (int i = 0; i < Properties.Items.Count; i++)
-                    if (Equals(Properties.Items[i].Value, value)) { SelectedIndex = i; return; }
-                SelectedIndex = -1;
-            }
-        }
-
-        private void Rebuild()
-        {
-            panel.Controls.Clear();
-            for (int i = 0; i < Properties.Items.Count; i++)
-            {
-                int index = i;
-                RadioButton button = new RadioButton { Text = Properties.Items[i].Description, AutoSize = true, Checked = i == selectedIndex };
-                button.CheckedChanged += (s, e) => { if (button.Checked) SelectedIndex = index; };
-                panel.Controls.Add(button);
-            }
-        }
-    }
-
-    public class PictureEdit : BaseEdit
-    {
-        private readonly PictureBox picture = new PictureBox { SizeMode = PictureBoxSizeMode.Zoom };
-
-        public PictureEdit() { Host(picture); }
-
-        protected override RepositoryItem CreateProperties() { return new RepositoryItemPictureEdit(); }
-        public new RepositoryItemPictureEdit Properties { get { return (RepositoryItemPictureEdit)base.Properties; } }
-
-        public Image Image { get { return picture.Image; } set { picture.Image = value; OnEditValueChanged(); } }
-        public override object EditValue { get { return picture.Image; } set { Image = value as Image; } }
     }
 }

@@ -21,8 +21,6 @@ namespace DevExpress.XtraEditors.Controls
         public new int Add(T item) { base.Add(item); OnChanged(); return Count - 1; }
         public new void AddRange(IEnumerable<T> items) { base.AddRange(items); OnChanged(); }
         public new void Clear() { base.Clear(); OnChanged(); }
-        public new void Remove(T item) { base.Remove(item); OnChanged(); }
-        public new void Insert(int index, T item) { base.Insert(index, item); OnChanged(); }
     }
 
     public class ComboBoxItemCollection : NotifyingList<object> { }
@@ -35,7 +33,7 @@ namespace DevExpress.XtraEditors.Controls
         public string Description { get; set; }
     }
 
-    public class RadioGroupItemCollection : NotifyingList<RadioGroupItem> { public void AddRange(RadioGroupItem[] items) { base.AddRange(items); } }
+    public class RadioGroupItemCollection : List<RadioGroupItem> { public void AddRange(RadioGroupItem[] items) { base.AddRange(items); } }
 
     public class EditorButton
     {
@@ -95,8 +93,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemSpinEdit : RepositoryItemBaseSpinEdit
     {
-        private bool isFloatValue = true;
-        public bool IsFloatValue { get { return isFloatValue; } set { isFloatValue = value; Changed(); } }
+        public bool IsFloatValue { get; set; } = true;
     }
 
     public class RepositoryItemCheckEdit : RepositoryItem
