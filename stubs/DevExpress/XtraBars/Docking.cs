@@ -166,9 +166,7 @@ namespace DevExpress.XtraBars.Alerter
 
         public int AutoFormDelay { get; set; } = 7000;
 
-        public void Show(Form owner, string caption, string text) { Show(owner, caption, text, null); }
-
-        public void Show(Form owner, string caption, string text, Image image)
+        public void Show(Form owner, string caption, string text)
         {
             Form alert = new Form
             {

@@ -9,12 +9,7 @@ using System.Windows.Forms;
 
 namespace DevExpress.XtraBars.Ribbon
 {
-    [Flags] public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
-
-    public class RibbonForm : DevExpress.XtraEditors.XtraForm
-    {
-        public RibbonControl Ribbon { get; set; }
-    }
+    public class RibbonForm : DevExpress.XtraEditors.XtraForm { }
 
     public class ApplicationMenu : DevExpress.XtraBars.PopupMenu
     {
@@ -56,7 +51,6 @@ namespace DevExpress.XtraBars.Ribbon
     {
         private readonly RibbonPage page;
         internal RibbonPageGroupCollection(RibbonPage page) { this.page = page; }
-        public new void Add(RibbonPageGroup group) { base.Add(group); page.Attach(); }
         public void AddRange(RibbonPageGroup[] groups) { base.AddRange(groups); page.Attach(); }
     }
 
@@ -88,7 +82,6 @@ namespace DevExpress.XtraBars.Ribbon
     {
         private readonly RibbonControl ribbon;
         internal RibbonPageCollection(RibbonControl ribbon) { this.ribbon = ribbon; }
-        public new void Add(RibbonPage page) { AddRange(new[] { page }); }
         public void AddRange(RibbonPage[] pages)
         {
             base.AddRange(pages);
@@ -127,10 +120,6 @@ namespace DevExpress.XtraBars.Ribbon
         public RibbonBarItems Items { get { return items; } }
         private object applicationButtonDropDownControl;
         public object ApplicationButtonDropDownControl { get { return applicationButtonDropDownControl; } set { applicationButtonDropDownControl = value; Rebuild(); } }
-        public string ApplicationButtonText { get; set; } = "Menu";
-        public int MaxItemId { get; set; }
-        public object Images { get; set; }
-        public object LargeImages { get; set; }
 
         public bool Minimized
         {
@@ -160,7 +149,7 @@ namespace DevExpress.XtraBars.Ribbon
             PopupMenu appMenu = ApplicationButtonDropDownControl as PopupMenu;
             if (appMenu != null && appMenu.ItemLinks.Count > 0)
             {
-                ToolStripMenuItem app = new ToolStripMenuItem(ApplicationButtonText);
+                ToolStripMenuItem app = new ToolStripMenuItem("Menu");
                 appMenu.ItemLinks.Fill(app.DropDownItems, true);
                 menu.Items.Add(app);
             }

@@ -92,7 +92,6 @@ namespace DevExpress.XtraNavBar
         private readonly NavBarControl owner;
         internal NavBarGroupCollection(NavBarControl owner) { this.owner = owner; }
         public void AddRange(NavBarGroup[] groups) { foreach (NavBarGroup g in groups) g.NavBar = owner; base.AddRange(groups); owner.Rebuild(); }
-        public new void Add(NavBarGroup group) { AddRange(new[] { group }); }
     }
 
     public class NavItemCollection : List<NavBarItem>
