@@ -167,7 +167,7 @@ namespace DevExpress.XtraBars.Ribbon
                     RibbonPageGroup g = group;
                     if (group.ShowCaptionButton) header.Click += (s, e) => g.PerformCaptionButtonClick();
                     pageItem.DropDownItems.Add(header);
-                    pageItem.DropDownItems.AddRange(Views(group.ItemLinks, true));
+                    pageItem.DropDownItems.AddRange(group.ItemLinks.Views(true));
                 }
                 menu.Items.Add(pageItem);
             }
@@ -185,22 +185,10 @@ namespace DevExpress.XtraBars.Ribbon
                 {
                     if (!group.Visible) continue;
                     if (tools.Items.Count > 0) tools.Items.Add(new ToolStripSeparator());
-                    tools.Items.AddRange(Views(group.ItemLinks, false));
+                    tools.Items.AddRange(group.ItemLinks.Views(false));
                 }
             }
             FitHeight();
-        }
-
-        private static ToolStripItem[] Views(LinksInfo links, bool inMenu)
-        {
-            List<ToolStripItem> views = new List<ToolStripItem>();
-            foreach (LinkPersistInfo link in links)
-            {
-                if (link.Item == null) continue;
-                if (link.BeginGroup && views.Count > 0) views.Add(new ToolStripSeparator());
-                views.Add(link.Item.CreateView(inMenu));
-            }
-            return views.ToArray();
         }
 
         private void FitHeight()
