@@ -17,13 +17,11 @@ namespace DevExpress.XtraReports.UI
 
     public class StylePriority
     {
-        public bool UseBackColor { get; set; } = true;
         public bool UseBorderColor { get; set; } = true;
         public bool UseBorders { get; set; } = true;
         public bool UseBorderWidth { get; set; } = true;
         public bool UseFont { get; set; } = true;
         public bool UseForeColor { get; set; } = true;
-        public bool UsePadding { get; set; } = true;
         public bool UseTextAlignment { get; set; } = true;
     }
 
@@ -47,7 +45,6 @@ namespace DevExpress.XtraReports.UI
     public class XRBindingCollection : List<XRBinding>
     {
         public void AddRange(XRBinding[] bindings) { base.AddRange(bindings); }
-        public XRBinding this[string propertyName] { get { return Find(b => b.PropertyName == propertyName); } }
     }
 
     public class XRSummary
@@ -99,7 +96,6 @@ namespace DevExpress.XtraReports.UI
         public virtual float WidthF { get { return size.Width; } set { size.Width = value; } }
         public virtual float HeightF { get { return size.Height; } set { size.Height = value; } }
         public int Width { get { return (int)WidthF; } set { WidthF = value; } }
-        public int Height { get { return (int)HeightF; } set { HeightF = value; } }
 
         /// <summary>The report (or detail report band) this control belongs to.</summary>
         public XtraReportBase Report
@@ -113,14 +109,12 @@ namespace DevExpress.XtraReports.UI
 
         public Font Font { get; set; }
         public Color ForeColor { get; set; }
-        public Color BackColor { get; set; }
         public Color BorderColor { get; set; }
         public float BorderWidth { get; set; } = 1;
         public BorderSide Borders { get; set; }
         public PaddingInfo Padding { get; set; }
         public TextAlignment TextAlignment { get; set; } = TextAlignment.TopLeft;
         public StylePriority StylePriority { get { return stylePriority; } }
-        public string StyleName { get; set; }
 
         // a disposed control leaves the band, table or row it is on
         protected override void Dispose(bool disposing)
@@ -143,7 +137,6 @@ namespace DevExpress.XtraReports.UI
     public class XRCheckBox : XRFieldEmbeddableControl
     {
         public bool Checked { get; set; }
-        public System.Windows.Forms.CheckState CheckState { get { return Checked ? System.Windows.Forms.CheckState.Checked : System.Windows.Forms.CheckState.Unchecked; } set { Checked = value == System.Windows.Forms.CheckState.Checked; } }
     }
 
     public class XRTableCell : XRLabel
@@ -222,7 +215,6 @@ namespace DevExpress.XtraReports.UI
         internal BandCollection(XtraReportBase report) { this.report = report; }
         public new void Add(Band band) { band.Parent = report; base.Add(band); }
         public void AddRange(Band[] bands) { foreach (Band b in bands) Add(b); }
-        public Band this[string name] { get { return Find(b => b.Name == name); } }
     }
 
     public class XtraReportBase : Band
@@ -244,7 +236,6 @@ namespace DevExpress.XtraReports.UI
     {
         private readonly PageList pages = new PageList();
         private readonly XRControlStyleSheet styleSheet = new XRControlStyleSheet();
-        private bool documentCreated;
 
         public XtraReport() { }
 
@@ -267,10 +258,9 @@ namespace DevExpress.XtraReports.UI
         {
             pages.Clear();
             foreach (Page page in ReportText.Render(this)) pages.Add(page);
-            documentCreated = true;
         }
 
-        private void EnsureDocument() { if (!documentCreated && pages.Count == 0) CreateDocument(); }
+        private void EnsureDocument() { if (pages.Count == 0) CreateDocument(); }
 
         /// <summary>The document as lines of text, page after page (creates the document first if there is none).</summary>
         public List<string> GetTextLines()
@@ -287,10 +277,5 @@ namespace DevExpress.XtraReports.UI
             EnsureDocument();
             PdfText.Write(path, pages, Landscape);
         }
-
-        /// <summary>Shows the document in a preview window.</summary>
-        public void ShowPreview() { EnsureDocument(); new PreviewForm(GetTextLines(), Name).Show(); }
-
-        public void ShowPreviewDialog() { EnsureDocument(); using (PreviewForm form = new PreviewForm(GetTextLines(), Name)) form.ShowDialog(); }
     }
 }

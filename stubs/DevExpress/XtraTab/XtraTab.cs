@@ -56,16 +56,12 @@ namespace DevExpress.XtraTab
 
         public int Count { get { return pages.Count; } }
         public XtraTabPage this[int index] { get { return pages[index]; } }
-        public int IndexOf(XtraTabPage page) { return pages.IndexOf(page); }
         public bool Contains(XtraTabPage page) { return pages.Contains(page); }
-        public void Add(XtraTabPage page) { AddRange(new[] { page }); }
-        public XtraTabPage Add(string text) { XtraTabPage page = new XtraTabPage { Text = text }; Add(page); return page; }
         public void AddRange(XtraTabPage[] newPages)
         {
             foreach (XtraTabPage page in newPages) { pages.Add(page); owner.PageAdded(page); }
             owner.UpdateHeaders();
         }
-        public void Remove(XtraTabPage page) { if (pages.Remove(page)) owner.PageRemoved(page); }
         public IEnumerator<XtraTabPage> GetEnumerator() { return pages.GetEnumerator(); }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return pages.GetEnumerator(); }
     }
@@ -96,12 +92,6 @@ namespace DevExpress.XtraTab
 
         public XtraTabPageCollection TabPages { get { return pages; } }
 
-        public int SelectedTabPageIndex
-        {
-            get { return selected == null ? -1 : pages.IndexOf(selected); }
-            set { SelectedTabPage = value >= 0 && value < pages.Count ? pages[value] : null; }
-        }
-
         public XtraTabPage SelectedTabPage
         {
             get { return selected; }
@@ -130,14 +120,6 @@ namespace DevExpress.XtraTab
             page.Visible = false;
             body.Controls.Add(page);
             if (selected == null && page.PageVisible) SelectedTabPage = page;
-        }
-
-        internal void PageRemoved(XtraTabPage page)
-        {
-            page.TabControl = null;
-            body.Controls.Remove(page);
-            if (selected == page) SelectFirstVisible();
-            UpdateHeaders();
         }
 
         internal void PageVisibilityChanged(XtraTabPage page)
