@@ -19,7 +19,6 @@ namespace DevExpress.XtraEditors.Controls
         public event EventHandler Changed;
         protected void OnChanged() { Changed?.Invoke(this, EventArgs.Empty); }
         public new int Add(T item) { base.Add(item); OnChanged(); return Count - 1; }
-        public new void AddRange(IEnumerable<T> items) { base.AddRange(items); OnChanged(); }
         public new void Clear() { base.Clear(); OnChanged(); }
     }
 
