@@ -114,8 +114,6 @@ namespace DevExpress.XtraBars.Ribbon
             FitHeight();
         }
 
-        public event EventHandler SelectedPageChanged;
-
         public RibbonPageCollection Pages { get { return pages; } }
         public RibbonBarItems Items { get { return items; } }
         private object applicationButtonDropDownControl;
@@ -135,7 +133,6 @@ namespace DevExpress.XtraBars.Ribbon
                 if (selectedPage == value) return;
                 selectedPage = value;
                 FillTools();
-                SelectedPageChanged?.Invoke(this, EventArgs.Empty);
             }
         }
 

@@ -12,15 +12,6 @@ namespace DevExpress.XtraTab
 
     public interface IXtraTabPage { }
 
-    public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
-
-    public class TabPageChangedEventArgs : EventArgs
-    {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
-        public XtraTabPage PrevPage { get; private set; }
-        public XtraTabPage Page { get; private set; }
-    }
-
     public class XtraTabPage : Panel, IXtraTabPage
     {
         private bool pageVisible = true;
@@ -83,8 +74,6 @@ namespace DevExpress.XtraTab
             Size = new Size(300, 200);
         }
 
-        public event TabPageChangedEventHandler SelectedPageChanged;
-
         /// <summary>Raised when a page's close button is clicked; the event args are a ViewInfo.ClosePageButtonEventArgs.</summary>
         public event EventHandler CloseButtonClick;
 
@@ -99,11 +88,9 @@ namespace DevExpress.XtraTab
             {
                 if (value != null && (!pages.Contains(value) || !value.PageVisible)) return;
                 if (selected == value) return;
-                XtraTabPage previous = selected;
                 selected = value;
                 foreach (XtraTabPage page in pages) page.Visible = page == selected;
                 UpdateHeaders();
-                SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(previous, selected));
             }
         }
 
