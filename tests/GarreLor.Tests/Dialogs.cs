@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -32,5 +33,28 @@ namespace GarreLor.Tests
             control.Controls.Cast<Control>().SelectMany(c => new[] { c.Text }.Concat(Texts(c))).Where(t => !string.IsNullOrEmpty(t));
 
         public void Dispose() => timer.Dispose();
+    }
+
+    // The program's private fields and handlers as the tests reach them, also where a base class declares them.
+    static class Members
+    {
+        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        public static T Field<T>(object o, string name)
+        {
+            for (Type t = o.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, Private);
+                if (f != null) return (T)f.GetValue(o);
+            }
+            throw new MissingFieldException(o.GetType().Name, name);
+        }
+
+        public static void Run(object o, string method, params object[] args)
+        {
+            Type t = o.GetType();
+            while (t.GetMethod(method, Private | BindingFlags.DeclaredOnly) == null) t = t.BaseType;
+            t.GetMethod(method, Private | BindingFlags.DeclaredOnly).Invoke(o, args);
+        }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.BandedGrid;
@@ -13,6 +12,7 @@ using GarreLor.Globals;
 using GarreLor.Module.Module_Note.BangDiemTongKet;
 using GarreLor.Workspace;
 using Xunit;
+using static GarreLor.Tests.Members;
 
 namespace GarreLor.Tests
 {
@@ -95,9 +95,6 @@ namespace GarreLor.Tests
         }
 
         // ---------------------------------------------------------------- driving the summary
-
-        static T Field<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
         // logged-in state as FormMain leaves it: the system parameters with the school level and term chosen,
         // the catalogues loaded; then the summary opened and the class picked from its "Lớp học" menu
@@ -241,8 +238,7 @@ namespace GarreLor.Tests
                 Form_DiemTongKet form = Open("02", "01", "6A1");
                 TreeView tree = Field<TreeView>(Sheet(form), "treeView");
                 tree.Nodes[0].Nodes[3].Checked = false;   // Bùi Khánh Linh not summed up
-                Sheet(form).GetType().GetMethod("treeView_AfterCheck", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(Sheet(form), new object[] { tree, new TreeViewEventArgs(tree.Nodes[0].Nodes[3], TreeViewAction.ByMouse) });
+                Run(Sheet(form), "treeView_AfterCheck", tree, new TreeViewEventArgs(tree.Nodes[0].Nodes[3], TreeViewAction.ByMouse));
                 Click(form, "barButtonItem_TinhDiemTongKet");
                 Assert.Equal(new[] { "8.3", "7.1", "5.8", "" }, Column(form, "DiemTongKet01"));
                 Assert.Equal(new[] { "K", "K", "Tb", "" }, Column(form, "HocLuc01"));
@@ -353,9 +349,9 @@ namespace GarreLor.Tests
                 {
                     if (form is Form_ChonHocSinh)
                     {
-                        var combo = (DevExpress.XtraEditors.ComboBoxEdit)typeof(Form_ChonHocSinh).GetField("comboBoxEdit_ChonHocSinh", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                        var combo = Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "comboBoxEdit_ChonHocSinh");
                         combo.SelectedIndex = combo.Properties.Items.Cast<object>().ToList().FindIndex(i => i.ToString().EndsWith("_" + maHocSinh));
-                        ((DevExpress.XtraEditors.SimpleButton)typeof(Form_ChonHocSinh).GetField("simpleButton_Accep", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+                        Field<DevExpress.XtraEditors.SimpleButton>(form, "simpleButton_Accep").PerformClick();
                         continue;
                     }
                     Seen.Add(string.Join("\n", Texts(form)));

@@ -14,6 +14,7 @@ using GarreLor.Database;
 using GarreLor.FormUser;
 using GarreLor.Globals;
 using Xunit;
+using static GarreLor.Tests.Members;
 
 namespace GarreLor.Tests
 {
@@ -21,15 +22,9 @@ namespace GarreLor.Tests
     // tabs, home page, school page; FormMain driven through its own handlers.
     public class FormMainTests
     {
-        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+        static void Click(FormMain form, string item) => Field<BarItem>(form, item).PerformClick();
 
-        static T Get<T>(FormMain form, string field) => (T)typeof(FormMain).GetField(field, Private).GetValue(form);
-
-        static void Run(FormMain form, string method, params object[] args) => typeof(FormMain).GetMethod(method, Private).Invoke(form, args);
-
-        static void Click(FormMain form, string item) => Get<BarItem>(form, item).PerformClick();
-
-        static string Message(FormMain form) => Get<Label>(form, "label_Message_Login").Text;
+        static string Message(FormMain form) => Field<Label>(form, "label_Message_Login").Text;
 
         // The school parameters as the system-parameter pages save them (System.obj), at the given level.
         static void SaveSystemObj(string maCapHoc)
@@ -52,8 +47,8 @@ namespace GarreLor.Tests
 
         static void LogIn(FormMain form, string username, string password)
         {
-            Get<TextBox>(form, "textBox_Login_Username").Text = username;
-            Get<TextBox>(form, "textBox_Login_Password").Text = password;
+            Field<TextBox>(form, "textBox_Login_Username").Text = username;
+            Field<TextBox>(form, "textBox_Login_Password").Text = password;
             Run(form, "button_ENTER_Click", null, EventArgs.Empty);
         }
 
@@ -91,8 +86,8 @@ namespace GarreLor.Tests
                 {
                     FormMain form = Application.OpenForms.OfType<FormMain>().FirstOrDefault(f => f.Visible && !f.InvokeRequired);
                     if (form == null) return;
-                    loginShown = Get<XtraTabControl>(form, "tabControl").SelectedTabPage == Get<XtraTabPage>(form, "Page_Login");
-                    connectPanelAdded = Get<GroupBox>(form, "groupBox_EVENT").Controls.OfType<ConnectServerVEMIS.ConnectServerVEMIS>().Any();
+                    loginShown = Field<XtraTabControl>(form, "tabControl").SelectedTabPage == Field<XtraTabPage>(form, "Page_Login");
+                    connectPanelAdded = Field<GroupBox>(form, "groupBox_EVENT").Controls.OfType<ConnectServerVEMIS.ConnectServerVEMIS>().Any();
                     Click(form, "barButtonItem_Exit");
                 };
                 Application.Idle += idle;
@@ -118,8 +113,8 @@ namespace GarreLor.Tests
                 FormMain form = new FormMain(new string[0]);
                 using (new Dialogs(DialogResult.Yes))
                     Run(form, "FormMain_Load", form, EventArgs.Empty);
-                Assert.True(Get<XtraTabPage>(form, "Page_ConnectServer").PageVisible);
-                Assert.False(Get<BarItem>(form, "barButtonItem_Login").Enabled);
+                Assert.True(Field<XtraTabPage>(form, "Page_ConnectServer").PageVisible);
+                Assert.False(Field<BarItem>(form, "barButtonItem_Login").Enabled);
             }
 
             using (KeepTempFiles())
@@ -147,10 +142,10 @@ namespace GarreLor.Tests
 
                 Assert.True(chuyen);
                 Assert.True(gdtx);
-                Assert.Equal("Đăng xuất", Get<BarItem>(form, "barButtonItem_Login").Caption);
+                Assert.Equal("Đăng xuất", Field<BarItem>(form, "barButtonItem_Login").Caption);
                 Assert.Equal("Nguyễn Thị Lan_(giaovien)", DEFINE.Account.Teacher);
-                Assert.True(Get<DevExpress.XtraEditors.CheckEdit>(form, "checkEdit_AutomatedLogin").Checked);
-                Assert.True(Get<BarItem>(form, "barButtonItem_NhapDiemChiTiet").Enabled);
+                Assert.True(Field<DevExpress.XtraEditors.CheckEdit>(form, "checkEdit_AutomatedLogin").Checked);
+                Assert.True(Field<BarItem>(form, "barButtonItem_NhapDiemChiTiet").Enabled);
             }
         }
 
@@ -166,9 +161,9 @@ namespace GarreLor.Tests
                 FormMain form = new FormMain(new string[0]);
                 using (new Dialogs(DialogResult.Yes))
                     Click(form, "barButtonItem_ConnectServer");
-                Assert.True(Get<XtraTabPage>(form, "Page_ConnectServer").PageVisible);
+                Assert.True(Field<XtraTabPage>(form, "Page_ConnectServer").PageVisible);
 
-                TextBox[] boxes = Boxes(Get<ConnectServerVEMIS.ConnectServerVEMIS>(form, "Form_connect")).ToArray();
+                TextBox[] boxes = Boxes(Field<ConnectServerVEMIS.ConnectServerVEMIS>(form, "Form_connect")).ToArray();
                 boxes[0].Text = "127.0.0.1,1";
                 boxes[1].Text = saved.InitialCatalog;
                 boxes[2].Text = saved.UserID;
@@ -184,8 +179,8 @@ namespace GarreLor.Tests
                 using (new Dialogs(DialogResult.Yes))
                     Run(form, "button_Connect_Click", null, EventArgs.Empty);
                 Assert.Equal(saved.DataSource, new SqlConnectionStringBuilder(File.ReadAllText(connection)).DataSource);
-                Assert.True(Get<XtraTabPage>(form, "Page_HeThong").PageVisible);
-                Assert.Equal("Trường Tiểu học và Trung học cơ sở Nguyễn Du", Get<Control>(form, "text_TenDonViSuDung").Text);
+                Assert.True(Field<XtraTabPage>(form, "Page_HeThong").PageVisible);
+                Assert.Equal("Trường Tiểu học và Trung học cơ sở Nguyễn Du", Field<Control>(form, "text_TenDonViSuDung").Text);
             }
         }
 
@@ -204,26 +199,26 @@ namespace GarreLor.Tests
                 FormMain form = new FormMain(new string[0]);
                 using (new Dialogs(DialogResult.Yes))
                     Run(form, "FormMain_Load", form, EventArgs.Empty);
-                Assert.True(Get<XtraTabPage>(form, "Page_HeThong").PageVisible);
-                Assert.Equal("79760001", Get<Control>(form, "text_MaDonViSuDung").Text);
-                Assert.Equal("2015-2016", Get<Control>(form, "text_NamHoc").Text);
-                Assert.True(Get<RadioButton>(form, "radioButton_KyI").Checked);
+                Assert.True(Field<XtraTabPage>(form, "Page_HeThong").PageVisible);
+                Assert.Equal("79760001", Field<Control>(form, "text_MaDonViSuDung").Text);
+                Assert.Equal("2015-2016", Field<Control>(form, "text_NamHoc").Text);
+                Assert.True(Field<RadioButton>(form, "radioButton_KyI").Checked);
 
                 Run(form, "button_TiepTheo_ThongTinHeThong_Click", null, EventArgs.Empty);
-                Assert.True(Get<XtraTabPage>(form, "Page_ChonCapTruongSuDung").PageVisible);
-                RadioButton thcs = Get<RadioButton>(form, "radioButton_TruongTHCS");
+                Assert.True(Field<XtraTabPage>(form, "Page_ChonCapTruongSuDung").PageVisible);
+                RadioButton thcs = Field<RadioButton>(form, "radioButton_TruongTHCS");
                 Assert.True(thcs.Enabled);
                 thcs.Checked = true;
                 Run(form, "radioButton_TruongTHCS_Click", null, EventArgs.Empty);
-                Assert.True(Get<Button>(form, "button_HoanThanh_ChonCapTruong").Enabled);
+                Assert.True(Field<Button>(form, "button_HoanThanh_ChonCapTruong").Enabled);
                 Run(form, "button_HoanThanh_ChonCapTruong_Click", null, EventArgs.Empty);
 
                 Class_ThongTinThamSo read = GMETHOD.GetSystemInfomations();
                 Assert.Equal("02", read.MaCapHoc);
                 Assert.Equal("01", read.MaHocKy);
                 Assert.Equal("2015", read.MaNamHoc);
-                Assert.True(Get<XtraTabPage>(form, "Page_Login").PageVisible);
-                Assert.True(Get<BarItem>(form, "barButtonItem_Login").Enabled);
+                Assert.True(Field<XtraTabPage>(form, "Page_Login").PageVisible);
+                Assert.True(Field<BarItem>(form, "barButtonItem_Login").Enabled);
             }
         }
 
@@ -234,28 +229,28 @@ namespace GarreLor.Tests
             {
                 FormMain form = LoginPage("02");
                 LogIn(form, "giaovien", "giaovien123");
-                Assert.Equal("Đăng xuất", Get<BarItem>(form, "barButtonItem_Login").Caption);
-                Assert.False(Get<XtraTabPage>(form, "Page_Login").PageVisible);
-                Assert.True(Get<BarItem>(form, "barButtonItem_NhapDiemChiTiet").Enabled);
-                Assert.True(Get<BarItem>(form, "barButtonItem_DiemTongket").Enabled);
-                Assert.False(Get<BarItem>(form, "barButtonItem_SoDauDiemMonHoc").Enabled);
-                Assert.False(Get<DevExpress.XtraBars.Ribbon.RibbonPage>(form, "ribbonPage_QuyDinh").Visible);
-                Assert.False(Get<BarItem>(form, "barButtonItem_TruongHoc").Enabled);
+                Assert.Equal("Đăng xuất", Field<BarItem>(form, "barButtonItem_Login").Caption);
+                Assert.False(Field<XtraTabPage>(form, "Page_Login").PageVisible);
+                Assert.True(Field<BarItem>(form, "barButtonItem_NhapDiemChiTiet").Enabled);
+                Assert.True(Field<BarItem>(form, "barButtonItem_DiemTongket").Enabled);
+                Assert.False(Field<BarItem>(form, "barButtonItem_SoDauDiemMonHoc").Enabled);
+                Assert.False(Field<DevExpress.XtraBars.Ribbon.RibbonPage>(form, "ribbonPage_QuyDinh").Visible);
+                Assert.False(Field<BarItem>(form, "barButtonItem_TruongHoc").Enabled);
                 Assert.Equal("TKB2015HK1", DEFINE.Account.TimetableID);
                 Assert.Equal(new[] { "01A1", "06A1" }, DEFINE.Account.LopChuNhiem.Select(l => l.MaLopHoc).OrderBy(m => m));
                 Assert.Equal("giaovien", ((List<Class_Account>)new DatabaseTransport().FileToObject(DEFINE.__FOLDER_TEMP + "Login.obj")).Single().Username);
 
                 using (new Dialogs(DialogResult.Yes))
                     Click(form, "barButtonItem_Login");
-                Assert.Equal("Đăng nhập", Get<BarItem>(form, "barButtonItem_Login").Caption);
-                Assert.True(Get<XtraTabPage>(form, "Page_Login").PageVisible);
-                Assert.False(Get<BarItem>(form, "barButtonItem_NhapDiemChiTiet").Enabled);
+                Assert.Equal("Đăng nhập", Field<BarItem>(form, "barButtonItem_Login").Caption);
+                Assert.True(Field<XtraTabPage>(form, "Page_Login").PageVisible);
+                Assert.False(Field<BarItem>(form, "barButtonItem_NhapDiemChiTiet").Enabled);
 
                 LogIn(form, "admin", "admin123");
-                Assert.Equal("Đăng xuất", Get<BarItem>(form, "barButtonItem_Login").Caption);
-                Assert.True(Get<DevExpress.XtraBars.Ribbon.RibbonPage>(form, "ribbonPage_QuyDinh").Visible);
-                Assert.True(Get<BarItem>(form, "barButtonItem_SoDauDiemMonHoc").Enabled);
-                Assert.False(Get<BarItem>(form, "barButtonItem_TruongHoc").Enabled);
+                Assert.Equal("Đăng xuất", Field<BarItem>(form, "barButtonItem_Login").Caption);
+                Assert.True(Field<DevExpress.XtraBars.Ribbon.RibbonPage>(form, "ribbonPage_QuyDinh").Visible);
+                Assert.True(Field<BarItem>(form, "barButtonItem_SoDauDiemMonHoc").Enabled);
+                Assert.False(Field<BarItem>(form, "barButtonItem_TruongHoc").Enabled);
                 Assert.Equal("Trường Tiểu học và Trung học cơ sở Nguyễn Du", form.Text);
             }
         }
@@ -283,8 +278,8 @@ namespace GarreLor.Tests
                     LogIn(form, "Giao.Vien", "giaovien123");
                     Assert.Equal("Tài khoản không được chứa ký tự đặc biệt và viết không dấu", Message(form));
 
-                    Assert.Equal("Đăng nhập", Get<BarItem>(form, "barButtonItem_Login").Caption);
-                    Assert.True(Get<XtraTabPage>(form, "Page_Login").PageVisible);
+                    Assert.Equal("Đăng nhập", Field<BarItem>(form, "barButtonItem_Login").Caption);
+                    Assert.True(Field<XtraTabPage>(form, "Page_Login").PageVisible);
                 }
             }
             finally
@@ -298,8 +293,8 @@ namespace GarreLor.Tests
         {
             FormMain form = new FormMain(new string[0]);
             Click(form, "barButtonItem_ThongTinPhienBan");
-            Assert.Equal(Get<XtraTabPage>(form, "Page_Version"), Get<XtraTabControl>(form, "tabControl").SelectedTabPage);
-            string text = Get<RichTextBox>(form, "richTextBox").Text;
+            Assert.Equal(Field<XtraTabPage>(form, "Page_Version"), Field<XtraTabControl>(form, "tabControl").SelectedTabPage);
+            string text = Field<RichTextBox>(form, "richTextBox").Text;
             Assert.StartsWith("Phiên bản 1.2.2.0", text);
             Assert.Contains("+ Đăng nhập / đăng xuất ở thanh tab", text);
         }
@@ -323,9 +318,9 @@ namespace GarreLor.Tests
                 form.Show();
                 try
                 {
-                    XtraTabControl tabs = Get<XtraTabControl>(form, "tabControl");
-                    XtraTabPage version = Get<XtraTabPage>(form, "Page_Version"), home = Get<XtraTabPage>(form, "Page_HomePage");
-                    var ribbon = Get<DevExpress.XtraBars.Ribbon.RibbonControl>(form, "ribbonControl_DiemHocSinh");
+                    XtraTabControl tabs = Field<XtraTabControl>(form, "tabControl");
+                    XtraTabPage version = Field<XtraTabPage>(form, "Page_Version"), home = Field<XtraTabPage>(form, "Page_HomePage");
+                    var ribbon = Field<DevExpress.XtraBars.Ribbon.RibbonControl>(form, "ribbonControl_DiemHocSinh");
                     Click(form, "barButtonItem_ThongTinPhienBan");
                     Click(form, "barButtonItem_TrangChu");
                     Assert.Equal(home, tabs.SelectedTabPage);
@@ -356,8 +351,8 @@ namespace GarreLor.Tests
         {
             FormMain form = new FormMain(new string[0]);
             Click(form, "barButtonItem_TrangChu");
-            XtraTabPage home = Get<XtraTabPage>(form, "Page_HomePage");
-            Assert.Equal(home, Get<XtraTabControl>(form, "tabControl").SelectedTabPage);
+            XtraTabPage home = Field<XtraTabPage>(form, "Page_HomePage");
+            Assert.Equal(home, Field<XtraTabControl>(form, "tabControl").SelectedTabPage);
             Assert.IsType<Browser>(Assert.Single(home.Controls.Cast<Control>()));
         }
     }

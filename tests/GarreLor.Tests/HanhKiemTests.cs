@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
@@ -13,6 +12,7 @@ using GarreLor.Globals;
 using GarreLor.Module.Module_Note.HanhKiem;
 using GarreLor.Workspace;
 using Xunit;
+using static GarreLor.Tests.Members;
 
 namespace GarreLor.Tests
 {
@@ -29,9 +29,6 @@ namespace GarreLor.Tests
                 foreach (string hs in students)
                     TestDb.Exec("DELETE FROM " + table + " WHERE FK_HocSinhID = @p0 AND FK_NamHocID = '2015'", hs);
         }
-
-        internal static T Field<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
         // logged in with the school level and term chosen, the catalogues loaded; then the conduct sheet opened and
         // the class picked from its "Lớp học" menu

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -22,6 +21,7 @@ using GarreLor.Module.Module_Tools;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using Xunit;
+using static GarreLor.Tests.Members;
 
 namespace GarreLor.Tests
 {
@@ -30,12 +30,6 @@ namespace GarreLor.Tests
     // configs and report classes the ribbon opens, on the sample classes 1A1 and 6A1 with their results.
     public class LedgersReportsTests
     {
-        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-
-        static T Get<T>(object owner, string field) => (T)owner.GetType().GetField(field, Private).GetValue(owner);
-
-        static void Run(object owner, string method, params object[] args) => owner.GetType().GetMethod(method, Private).Invoke(owner, args);
-
         static readonly string[] TenHocKy = { "", "Học kỳ I", "Học kỳ II", "Cả năm" };
 
         // The school at a level and semester (the semester is the school's system-parameter row), logged in as
@@ -54,8 +48,8 @@ namespace GarreLor.Tests
                 new DatabaseTransport().ObjectToFile(thamSo, DEFINE.__FOLDER_TEMP + "System.obj");
                 DEFINE.ThongTinThamSo = GMETHOD.GetSystemInfomations();
                 Main = new FormMain(new string[0]);
-                Get<TextBox>(Main, "textBox_Login_Username").Text = "giaovien";
-                Get<TextBox>(Main, "textBox_Login_Password").Text = "giaovien123";
+                Field<TextBox>(Main, "textBox_Login_Username").Text = "giaovien";
+                Field<TextBox>(Main, "textBox_Login_Password").Text = "giaovien123";
                 Run(Main, "button_ENTER_Click", null, EventArgs.Empty);
             }
 
@@ -204,10 +198,10 @@ namespace GarreLor.Tests
         {
             Run(form, load, form, EventArgs.Empty);
             var shown = new Dictionary<string, string>();
-            foreach (NavBarItemLink link in Get<NavBarControl>(form, navBar).Groups.SelectMany(g => g.ItemLinks).ToList())
+            foreach (NavBarItemLink link in Field<NavBarControl>(form, navBar).Groups.SelectMany(g => g.ItemLinks).ToList())
             {
                 link.PerformClick();
-                shown[link.Item.Caption] = string.Join("\n", Get<DevExpress.XtraPrinting.TextPreviewControl>(Get<Form_ViewReport>(form, "ViewReport"), "printControl").Lines);
+                shown[link.Item.Caption] = string.Join("\n", Field<DevExpress.XtraPrinting.TextPreviewControl>(Field<Form_ViewReport>(form, "ViewReport"), "printControl").Lines);
             }
             return shown;
         }
@@ -226,7 +220,7 @@ namespace GarreLor.Tests
             {
                 host.Controls.Add(control);
                 host.Show();
-                Get<List<BarCheckItem>>(control, "ListItemCheckLopHoc").Single(i => i.Caption == "1A1").PerformClick();
+                Field<List<BarCheckItem>>(control, "ListItemCheckLopHoc").Single(i => i.Caption == "1A1").PerformClick();
                 using (new Chooser(file))
                     Run(control, "barButtonItem_Export_ItemClick", null, null);
                 Assert.True(host.Enabled);
@@ -283,7 +277,7 @@ namespace GarreLor.Tests
             using (var session = new Session("02", "01"))
             using (var dialogs = new Dialogs(DialogResult.OK))
             {
-                Get<BarItem>(session.Main, "barButtonItem_ImportExcel").PerformClick();
+                Field<BarItem>(session.Main, "barButtonItem_ImportExcel").PerformClick();
                 string[] args = null;
                 for (int i = 0; i < 100 && args == null; i++, System.Threading.Thread.Sleep(100))
                     foreach (string dir in Directory.GetDirectories("/proc").Where(d => Regex.IsMatch(d, @"/\d+$")))
@@ -370,8 +364,8 @@ namespace GarreLor.Tests
                 using (var form = new Form_ChonKhoiLop_ForInSoGhiDiem())
                 {
                     Run(form, "Form_ChonKhoiLop_ForInSoGhiDiem_Load", form, EventArgs.Empty);
-                    Get<ComboBoxEdit>(form, "comboBoxEdit_KhoiLop").SelectedItem = "6";
-                    Get<ComboBoxEdit>(form, "comboBoxEdit_LopHoc").SelectedItem = "6A1";
+                    Field<ComboBoxEdit>(form, "comboBoxEdit_KhoiLop").SelectedItem = "6";
+                    Field<ComboBoxEdit>(form, "comboBoxEdit_LopHoc").SelectedItem = "6A1";
                     using (new Chooser())
                         Run(form, "simpleButton_ChapNhan_Click", null, EventArgs.Empty);
                     Assert.Equal(DialogResult.OK, form.DialogResult);
@@ -392,7 +386,7 @@ namespace GarreLor.Tests
             using (new Session("02", "01"))
             using (var form = new Form_Tool_TongKetNhanh(DEFINE.ThongTinThamSo))
             {
-                Get<TreeView>(form, "treeView").Nodes[0].Nodes["06"].Nodes["06A1"].Checked = true;
+                Field<TreeView>(form, "treeView").Nodes[0].Nodes["06"].Nodes["06A1"].Checked = true;
                 Run(form, "button_TinhDiem_Click", null, EventArgs.Empty);
                 Database.Database_TongKetHocSinh data = form.Database_TongKetHocSinh;
                 Assert.Equal(4, data.HS_PhanLop.Count(r => r.MaLopHoc == "06A1"));

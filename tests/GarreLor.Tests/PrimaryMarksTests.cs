@@ -16,6 +16,7 @@ using GarreLor.Module.Module_Note.DauDiemChiTiet;
 using GarreLor.Module.Module_Note.SoCai;
 using GarreLor.Module.Module_Note.TieuHoc;
 using Xunit;
+using static GarreLor.Tests.Members;
 
 namespace GarreLor.Tests
 {
@@ -26,7 +27,6 @@ namespace GarreLor.Tests
     // tests make (4T14: "ordinary" scored subjects such as Khoa học, evaluated ones such as Âm nhạc).
     public class PrimaryMarksTests
     {
-        const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         static readonly string[] Pupils = { "HS2015001", "HS2015002", "HS2015003", "HS2015004" };
         static readonly string[] Grade4 = { "HST14A", "HST14B", "HST14C" };
 
@@ -98,23 +98,6 @@ namespace GarreLor.Tests
         }
 
         // ---------------------------------------------------------------- FormMain, logged in at the primary level
-
-        static T Field<T>(object o, string name)
-        {
-            for (Type t = o.GetType(); t != null; t = t.BaseType)
-            {
-                FieldInfo f = t.GetField(name, Private);
-                if (f != null) return (T)f.GetValue(o);
-            }
-            throw new MissingFieldException(o.GetType().Name, name);
-        }
-
-        static void Run(object o, string method, params object[] args)
-        {
-            Type t = o.GetType();
-            while (t.GetMethod(method, Private | BindingFlags.DeclaredOnly) == null) t = t.BaseType;
-            t.GetMethod(method, Private | BindingFlags.DeclaredOnly).Invoke(o, args);
-        }
 
         // FormMain shown and logged in, the school level (System.obj) primary and the school's current semester (its
         // system parameter row) the given one; puts back System.obj and Login.obj, which the log-in writes, and semester I.

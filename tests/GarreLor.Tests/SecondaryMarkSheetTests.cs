@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
@@ -13,6 +12,7 @@ using GarreLor.Database;
 using GarreLor.Globals;
 using GarreLor.Module.Module_Note.TrenTieuHoc;
 using Xunit;
+using static GarreLor.Tests.Members;
 
 namespace GarreLor.Tests
 {
@@ -70,9 +70,6 @@ namespace GarreLor.Tests
             TestDb.Exec("INSERT INTO HS_DiemTrungBinhMonDanhGiaTrenTieuHoc (FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, FK_DiemDanhGiaTrenTieuHocID) VALUES (@p0, '11', @p1, '2015', @p2)", Students[hs], hk, code);
 
         // ---------------------------------------------------------------- driving the hub
-
-        static T Field<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
         // logged-in state as FormMain leaves it (school level THCS, the term of the system parameters), then the
         // hub opened and class 6A1 and the subject picked from its menus

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
@@ -13,6 +12,7 @@ using GarreLor.Globals;
 using GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe;
 using GarreLor.Workspace;
 using Xunit;
+using static GarreLor.Tests.Members;
 
 namespace GarreLor.Tests
 {
@@ -70,11 +70,6 @@ namespace GarreLor.Tests
             TestDb.Exec("INSERT INTO HS_DiemTrungBinhMonDanhGiaTieuHoc (FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, FK_DiemDanhGiaTieuHocID) VALUES ('HS2015004', '23', '03', '2015', '3')");
         }
 
-        static T Field<T>(object o, string name) => HanhKiemTests.Field<T>(o, name);
-
-        static void Invoke(object form, string handler, params object[] args) =>
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
-
         // logged in at the end of the year ('03') with the school level chosen, the catalogues loaded
         static Class_ThongTinThamSo LogIn(string capHoc)
         {
@@ -118,7 +113,7 @@ namespace GarreLor.Tests
                 view.PerformKeyPress(key);
             ValidateRowEventArgs e = new ValidateRowEventArgs(row, view.GetRow(row));
             if (Field<Database_ThiLaiVaRenLuyenTrongHe>(form, "database_ThiLaiVaRenLuyenTrongHe").HS_KetQuaThiLai[row].CachChoDiem)
-                Invoke(form, "bandedGridView_ValidateRow", view, e);
+                Run(form, "bandedGridView_ValidateRow", view, e);
             return e;
         }
 
