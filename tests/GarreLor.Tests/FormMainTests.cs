@@ -15,6 +15,7 @@ using GarreLor.FormUser;
 using GarreLor.Globals;
 using Xunit;
 using static GarreLor.Tests.Members;
+using static GarreLor.Tests.TestDb;
 
 namespace GarreLor.Tests
 {
@@ -26,15 +27,6 @@ namespace GarreLor.Tests
 
         static string Message(FormMain form) => Field<Label>(form, "label_Message_Login").Text;
 
-        // The school parameters as the system-parameter pages save them (System.obj), at the given level.
-        static void SaveSystemObj(string maCapHoc)
-        {
-            Class_ThongTinThamSo thamSo = new DatabaseForProcessMarks().UpdateThamSoHeThong();
-            thamSo.MaCapHoc = maCapHoc;
-            new DatabaseTransport().ObjectToFile(thamSo, DEFINE.__FOLDER_TEMP + "System.obj");
-            DEFINE.ThongTinThamSo = GMETHOD.GetSystemInfomations();
-        }
-
         // The login page as the start-up check shows it: school parameters saved, no remembered account.
         static FormMain LoginPage(string maCapHoc)
         {
@@ -44,35 +36,6 @@ namespace GarreLor.Tests
             Run(form, "FormMain_Load", form, EventArgs.Empty);
             return form;
         }
-
-        static void LogIn(FormMain form, string username, string password)
-        {
-            Field<TextBox>(form, "textBox_Login_Username").Text = username;
-            Field<TextBox>(form, "textBox_Login_Password").Text = password;
-            Run(form, "button_ENTER_Click", null, EventArgs.Empty);
-        }
-
-        // Puts back the files a test changes (System.obj, Login.obj in the temp folder, connection files).
-        sealed class Keep : IDisposable
-        {
-            readonly Dictionary<string, byte[]> saved = new Dictionary<string, byte[]>();
-
-            public Keep(params string[] files)
-            {
-                foreach (string file in files)
-                    saved[file] = File.Exists(file) ? File.ReadAllBytes(file) : null;
-            }
-
-            public void Dispose()
-            {
-                foreach (var file in saved)
-                    if (file.Value == null) File.Delete(file.Key); else File.WriteAllBytes(file.Key, file.Value);
-                DEFINE.ThongTinThamSo = GMETHOD.GetSystemInfomations();
-            }
-        }
-
-        static Keep KeepTempFiles(params string[] more) =>
-            new Keep(new[] { DEFINE.__FOLDER_TEMP + "System.obj", DEFINE.__FOLDER_TEMP + "Login.obj" }.Concat(more).ToArray());
 
         [Fact]
         public void Start_MainBringsUpTheLoginPage_ExitEndsIt()

@@ -10,9 +10,7 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraNavBar;
-using GarreLor.ClassObjects.HeThong;
 using GarreLor.ClassUtils;
-using GarreLor.Database;
 using GarreLor.FormUser;
 using GarreLor.Globals;
 using GarreLor.Module.Module_Note.SoCai;
@@ -22,6 +20,7 @@ using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using Xunit;
 using static GarreLor.Tests.Members;
+using static GarreLor.Tests.TestDb;
 
 namespace GarreLor.Tests
 {
@@ -30,36 +29,26 @@ namespace GarreLor.Tests
     // configs and report classes the ribbon opens, on the sample classes 1A1 and 6A1 with their results.
     public class LedgersReportsTests
     {
-        static readonly string[] TenHocKy = { "", "Học kỳ I", "Học kỳ II", "Cả năm" };
-
         // The school at a level and semester (the semester is the school's system-parameter row), logged in as
         // giaovien on FormMain's login page; disposing puts back the semester and the files the program keeps.
         sealed class Session : IDisposable
         {
-            readonly Dictionary<string, byte[]> kept = new[] { "System.obj", "Login.obj" }
-                .Select(f => DEFINE.__FOLDER_TEMP + f).ToDictionary(f => f, f => File.Exists(f) ? File.ReadAllBytes(f) : null);
+            readonly Keep kept = KeepTempFiles();
             public readonly FormMain Main;
 
             public Session(string maCapHoc, string maHocKy)
             {
-                TestDb.Exec("UPDATE DiemHocSinh_ThamSoHeThongTruongHocSuDung SET MaHocKy = @p0, TenHocKy = @p1", maHocKy, TenHocKy[int.Parse(maHocKy)]);
-                Class_ThongTinThamSo thamSo = new DatabaseForProcessMarks().UpdateThamSoHeThong();
-                thamSo.MaCapHoc = maCapHoc;
-                new DatabaseTransport().ObjectToFile(thamSo, DEFINE.__FOLDER_TEMP + "System.obj");
-                DEFINE.ThongTinThamSo = GMETHOD.GetSystemInfomations();
+                Semester(maHocKy);
+                SaveSystemObj(maCapHoc);
                 Main = new FormMain(new string[0]);
-                Field<TextBox>(Main, "textBox_Login_Username").Text = "giaovien";
-                Field<TextBox>(Main, "textBox_Login_Password").Text = "giaovien123";
-                Run(Main, "button_ENTER_Click", null, EventArgs.Empty);
+                LogIn(Main, "giaovien", "giaovien123");
             }
 
             public void Dispose()
             {
                 Main.Dispose();
-                TestDb.Exec("UPDATE DiemHocSinh_ThamSoHeThongTruongHocSuDung SET MaHocKy = '01', TenHocKy = @p0", TenHocKy[1]);
-                foreach (var file in kept)
-                    if (file.Value == null) File.Delete(file.Key); else File.WriteAllBytes(file.Key, file.Value);
-                DEFINE.ThongTinThamSo = GMETHOD.GetSystemInfomations();
+                Semester("01");
+                kept.Dispose();
             }
         }
 

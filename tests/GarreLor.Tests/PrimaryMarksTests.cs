@@ -9,7 +9,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraTab;
 using GarreLor.ClassObjects.HeThong;
-using GarreLor.Database;
 using GarreLor.FormUser;
 using GarreLor.Globals;
 using GarreLor.Module.Module_Note.DauDiemChiTiet;
@@ -17,6 +16,7 @@ using GarreLor.Module.Module_Note.SoCai;
 using GarreLor.Module.Module_Note.TieuHoc;
 using Xunit;
 using static GarreLor.Tests.Members;
+using static GarreLor.Tests.TestDb;
 
 namespace GarreLor.Tests
 {
@@ -103,25 +103,17 @@ namespace GarreLor.Tests
         // system parameter row) the given one; puts back System.obj and Login.obj, which the log-in writes, and semester I.
         sealed class Session : IDisposable
         {
-            readonly Dictionary<string, byte[]> saved = new Dictionary<string, byte[]>();
+            readonly Keep saved = KeepTempFiles();
             public readonly FormMain Main;
 
             public Session(string user, string password, string hocKy = "01", string capHoc = "01")
             {
-                foreach (string file in new[] { DEFINE.__FOLDER_TEMP + "System.obj", DEFINE.__FOLDER_TEMP + "Login.obj" })
-                    saved[file] = File.Exists(file) ? File.ReadAllBytes(file) : null;
-                // the school's current semester is the system parameter row's (the sample school's is semester I)
                 Semester(hocKy);
-                Class_ThongTinThamSo thamSo = new DatabaseForProcessMarks().UpdateThamSoHeThong();
-                thamSo.MaCapHoc = capHoc;
-                new DatabaseTransport().ObjectToFile(thamSo, DEFINE.__FOLDER_TEMP + "System.obj");
+                SaveSystemObj(capHoc);
                 File.Delete(DEFINE.__FOLDER_TEMP + "Login.obj");
-                DEFINE.ThongTinThamSo = GMETHOD.GetSystemInfomations();
                 Main = new FormMain(new string[0]);
                 Main.Show();
-                Field<TextBox>(Main, "textBox_Login_Username").Text = user;
-                Field<TextBox>(Main, "textBox_Login_Password").Text = password;
-                Run(Main, "button_ENTER_Click", null, EventArgs.Empty);
+                LogIn(Main, user, password);
             }
 
             public T Page<T>(string button, string page) where T : Control
@@ -130,16 +122,11 @@ namespace GarreLor.Tests
                 return Field<XtraTabPage>(Main, page).Controls.OfType<T>().Single();
             }
 
-            static void Semester(string hocKy) =>
-                TestDb.Exec("UPDATE DiemHocSinh_ThamSoHeThongTruongHocSuDung SET MaHocKy = @p0, TenHocKy = (SELECT TenHocKy FROM DiemHocSinh_DM_HocKy WHERE HocKyID = @p0)", hocKy);
-
             public void Dispose()
             {
                 Main.Dispose();
                 Semester("01");
-                foreach (var file in saved)
-                    if (file.Value == null) File.Delete(file.Key); else File.WriteAllBytes(file.Key, file.Value);
-                DEFINE.ThongTinThamSo = GMETHOD.GetSystemInfomations();
+                saved.Dispose();
             }
         }
 

@@ -1,11 +1,22 @@
+using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using GarreLor.ClassObjects.HeThong;
+using GarreLor.ClassUtils;
+using GarreLor.Database;
+using GarreLor.FormUser;
+using GarreLor.Globals;
+using static GarreLor.Tests.Members;
 
 namespace GarreLor.Tests
 {
     // The tests' own rows go to the sample school's databases (loaded by stubs/services.sh) through the
-    // SQL Server stand-in, with the connection file the program itself reads.
+    // SQL Server stand-in, with the connection file the program itself reads; the school's semester, its
+    // parameters in System.obj and the login go the program's own ways.
     static class TestDb
     {
         public static string Connection(string database = "Student") =>
@@ -38,6 +49,49 @@ namespace GarreLor.Tests
             for (int i = 0; i < values.Length; i++)
                 cmd.Parameters.AddWithValue("@p" + i, values[i]);
             return cmd;
+        }
+
+        // The school's current semester: its system parameter row's (the sample school's is semester I).
+        public static void Semester(string hocKy) =>
+            Exec("UPDATE DiemHocSinh_ThamSoHeThongTruongHocSuDung SET MaHocKy = @p0, TenHocKy = (SELECT TenHocKy FROM DiemHocSinh_DM_HocKy WHERE HocKyID = @p0)", hocKy);
+
+        // The school parameters as the system-parameter pages save them (System.obj), at the given level.
+        public static void SaveSystemObj(string maCapHoc)
+        {
+            Class_ThongTinThamSo thamSo = new DatabaseForProcessMarks().UpdateThamSoHeThong();
+            thamSo.MaCapHoc = maCapHoc;
+            new DatabaseTransport().ObjectToFile(thamSo, DEFINE.__FOLDER_TEMP + "System.obj");
+            DEFINE.ThongTinThamSo = GMETHOD.GetSystemInfomations();
+        }
+
+        public static Keep KeepTempFiles(params string[] more) =>
+            new Keep(new[] { DEFINE.__FOLDER_TEMP + "System.obj", DEFINE.__FOLDER_TEMP + "Login.obj" }.Concat(more).ToArray());
+
+        // FormMain's login page filled in and entered.
+        public static void LogIn(FormMain form, string username, string password)
+        {
+            Field<TextBox>(form, "textBox_Login_Username").Text = username;
+            Field<TextBox>(form, "textBox_Login_Password").Text = password;
+            Run(form, "button_ENTER_Click", null, EventArgs.Empty);
+        }
+    }
+
+    // Puts back the files a test changes (System.obj, Login.obj in the temp folder, connection files).
+    sealed class Keep : IDisposable
+    {
+        readonly Dictionary<string, byte[]> saved = new Dictionary<string, byte[]>();
+
+        public Keep(params string[] files)
+        {
+            foreach (string file in files)
+                saved[file] = File.Exists(file) ? File.ReadAllBytes(file) : null;
+        }
+
+        public void Dispose()
+        {
+            foreach (var file in saved)
+                if (file.Value == null) File.Delete(file.Key); else File.WriteAllBytes(file.Key, file.Value);
+            DEFINE.ThongTinThamSo = GMETHOD.GetSystemInfomations();
         }
     }
 }
