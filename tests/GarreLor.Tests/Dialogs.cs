@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using GarreLor.ClassUtils;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -29,8 +31,42 @@ namespace GarreLor.Tests
             timer.Start();
         }
 
-        static IEnumerable<string> Texts(Control control) =>
+        internal static IEnumerable<string> Texts(Control control) =>
             control.Controls.Cast<Control>().SelectMany(c => new[] { c.Text }.Concat(Texts(c))).Where(t => !string.IsNullOrEmpty(t));
+
+        public void Dispose() => timer.Dispose();
+    }
+
+    // Answers the modal forms of a print: picks a student in Form_ChonHocSinh (by code) and accepts, keeps the
+    // text of every other modal form (the report preview among them: its title, then its controls' texts a line
+    // each) and closes it.
+    sealed class PrintDialogs : IDisposable
+    {
+        readonly Timer timer = new Timer { Interval = 50 };
+        public readonly List<string> Seen = new List<string>();
+
+        public PrintDialogs(string maHocSinh = null)
+        {
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    if (form is Form_ChonHocSinh)
+                    {
+                        var combo = Members.Field<ComboBoxEdit>(form, "comboBoxEdit_ChonHocSinh");
+                        combo.SelectedIndex = combo.Properties.Items.Cast<object>().ToList().FindIndex(i => i.ToString().EndsWith("_" + maHocSinh));
+                        Members.Field<SimpleButton>(form, "simpleButton_Accep").PerformClick();
+                        continue;
+                    }
+                    Seen.Add(form.Text + "\n" + string.Join("\n", Dialogs.Texts(form)));
+                    form.DialogResult = DialogResult.Yes;
+                }
+            };
+            timer.Start();
+        }
+
+        // the preview's lines
+        public List<string> Report => Seen.SelectMany(s => s.Split('\n')).Select(l => l.TrimEnd('\r')).ToList();
 
         public void Dispose() => timer.Dispose();
     }

@@ -1,18 +1,17 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using GarreLor.ClassObjects.HeThong;
-using GarreLor.ClassUtils;
 using GarreLor.Database;
 using GarreLor.Globals;
 using GarreLor.Module.Module_Note.BangDiemTongKet;
 using GarreLor.Workspace;
 using Xunit;
 using static GarreLor.Tests.Members;
+using static GarreLor.Tests.TestDb;
 
 namespace GarreLor.Tests
 {
@@ -128,9 +127,6 @@ namespace GarreLor.Tests
             BandedGridView view = Grid(form);
             return Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, field))).ToArray();
         }
-
-        static string[] Saved(string sql, string[] students) =>
-            students.Select(hs => TestDb.Query(sql, hs).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).FirstOrDefault() ?? "").ToArray();
 
         // ---------------------------------------------------------------- one test per job
 
@@ -332,41 +328,5 @@ namespace GarreLor.Tests
                 Assert.DoesNotContain(report, l => l.Contains("Võ Quốc Bảo"));
             }
         }
-    }
-
-    // Answers the modal forms of the summary's print: picks a student in Form_ChonHocSinh (by code) and accepts,
-    // keeps the text of every other modal form (the report preview among them) and closes it.
-    sealed class PrintDialogs : IDisposable
-    {
-        readonly Timer timer = new Timer { Interval = 50 };
-        public readonly List<string> Seen = new List<string>();
-
-        public PrintDialogs(string maHocSinh)
-        {
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    if (form is Form_ChonHocSinh)
-                    {
-                        var combo = Field<DevExpress.XtraEditors.ComboBoxEdit>(form, "comboBoxEdit_ChonHocSinh");
-                        combo.SelectedIndex = combo.Properties.Items.Cast<object>().ToList().FindIndex(i => i.ToString().EndsWith("_" + maHocSinh));
-                        Field<DevExpress.XtraEditors.SimpleButton>(form, "simpleButton_Accep").PerformClick();
-                        continue;
-                    }
-                    Seen.Add(string.Join("\n", Texts(form)));
-                    form.DialogResult = DialogResult.Yes;
-                }
-            };
-            timer.Start();
-        }
-
-        // the preview's lines
-        public List<string> Report => Seen.SelectMany(s => s.Split('\n')).Select(l => l.TrimEnd('\r')).ToList();
-
-        static IEnumerable<string> Texts(Control control) =>
-            new[] { control.Text }.Concat(control.Controls.Cast<Control>().SelectMany(Texts)).Where(t => !string.IsNullOrEmpty(t));
-
-        public void Dispose() => timer.Dispose();
     }
 }

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
@@ -13,6 +12,7 @@ using GarreLor.Module.Module_Note.HanhKiem;
 using GarreLor.Workspace;
 using Xunit;
 using static GarreLor.Tests.Members;
+using static GarreLor.Tests.TestDb;
 
 namespace GarreLor.Tests
 {
@@ -64,9 +64,6 @@ namespace GarreLor.Tests
             for (int lan = from; lan <= to; lan++)
                 Grid(form).SetRowCellValue(row, "Lan" + lan, true);
         }
-
-        static string[] Saved(string sql, string[] students) =>
-            students.Select(hs => TestDb.Query(sql, hs).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).FirstOrDefault() ?? "").ToArray();
 
         [Fact]
         public void J37_LopHoc_LoadsTheClassConduct()

@@ -4,10 +4,8 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using GarreLor.ClassObjects.HeThong;
-using GarreLor.ClassUtils;
 using GarreLor.Database;
 using GarreLor.Globals;
 using GarreLor.Module.Module_Note.TrenTieuHoc;
@@ -282,39 +280,6 @@ namespace GarreLor.Tests
         }
 
         // ---------------------------------------------------------------- J25-J27 prints
-
-        // Answers the modal forms of a print: the pupil chooser picks the given pupil and accepts; any other form
-        // (the report preview, a message) is read (its title and the text of its controls) and closed.
-        sealed class PrintDialogs : IDisposable
-        {
-            readonly Timer timer = new Timer { Interval = 50 };
-            public readonly List<string> Seen = new List<string>();
-
-            public PrintDialogs(string maHocSinh = null)
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.DialogResult == DialogResult.None).ToList())
-                    {
-                        if (form is Form_ChonHocSinh)
-                        {
-                            ComboBoxEdit combo = Field<ComboBoxEdit>(form, "comboBoxEdit_ChonHocSinh");
-                            combo.SelectedItem = combo.Properties.Items.Cast<object>().First(i => i.ToString().EndsWith(maHocSinh));
-                            Field<SimpleButton>(form, "simpleButton_Accep").PerformClick();
-                            continue;
-                        }
-                        Seen.Add(form.Text + "\n" + string.Join("\n", Texts(form)));
-                        form.DialogResult = DialogResult.OK;
-                    }
-                };
-                timer.Start();
-            }
-
-            static IEnumerable<string> Texts(Control control) =>
-                control.Controls.Cast<Control>().SelectMany(c => new[] { c.Text }.Concat(Texts(c))).Where(t => !string.IsNullOrEmpty(t));
-
-            public void Dispose() => timer.Dispose();
-        }
 
         static string Print(Form_SpreadSheet_DiemChiTiet_TrenTieuHoc hub, string button, string maHocSinh = null)
         {

@@ -51,6 +51,10 @@ namespace GarreLor.Tests
             return cmd;
         }
 
+        // The first value the query (@p0 a student) gives for each student, "" where it gives none.
+        public static string[] Saved(string sql, params string[] students) =>
+            students.Select(hs => Query(sql, hs).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).FirstOrDefault() ?? "").ToArray();
+
         // The school's current semester: its system parameter row's (the sample school's is semester I).
         public static void Semester(string hocKy) =>
             Exec("UPDATE DiemHocSinh_ThamSoHeThongTruongHocSuDung SET MaHocKy = @p0, TenHocKy = (SELECT TenHocKy FROM DiemHocSinh_DM_HocKy WHERE HocKyID = @p0)", hocKy);

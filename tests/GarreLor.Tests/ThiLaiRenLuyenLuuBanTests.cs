@@ -13,6 +13,7 @@ using GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe;
 using GarreLor.Workspace;
 using Xunit;
 using static GarreLor.Tests.Members;
+using static GarreLor.Tests.TestDb;
 
 namespace GarreLor.Tests
 {
@@ -97,9 +98,6 @@ namespace GarreLor.Tests
             BandedGridView view = Field<BandedGridView>(form, "bandedGridView");
             return Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, field))).ToArray();
         }
-
-        static string[] Saved(string sql, params string[] students) =>
-            students.Select(hs => TestDb.Query(sql, hs).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).FirstOrDefault() ?? "").ToArray();
 
         static void Click(object form, string item) => Field<BarItem>(form, item).PerformClick();
 
