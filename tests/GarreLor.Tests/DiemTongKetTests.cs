@@ -1,18 +1,17 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using GarreLor.ClassObjects.HeThong;
-using GarreLor.ClassUtils;
 using GarreLor.Database;
 using GarreLor.Globals;
 using GarreLor.Module.Module_Note.BangDiemTongKet;
 using GarreLor.Workspace;
 using Xunit;
+using static GarreLor.Tests.Members;
+using static GarreLor.Tests.TestDb;
 
 namespace GarreLor.Tests
 {
@@ -96,9 +95,6 @@ namespace GarreLor.Tests
 
         // ---------------------------------------------------------------- driving the summary
 
-        static T Field<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
         // logged-in state as FormMain leaves it: the system parameters with the school level and term chosen,
         // the catalogues loaded; then the summary opened and the class picked from its "Lớp học" menu
         static Form_DiemTongKet Open(string capHoc, string hocKy, string lop)
@@ -131,9 +127,6 @@ namespace GarreLor.Tests
             BandedGridView view = Grid(form);
             return Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, field))).ToArray();
         }
-
-        static string[] Saved(string sql, string[] students) =>
-            students.Select(hs => TestDb.Query(sql, hs).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[0])).FirstOrDefault() ?? "").ToArray();
 
         // ---------------------------------------------------------------- one test per job
 
@@ -241,8 +234,7 @@ namespace GarreLor.Tests
                 Form_DiemTongKet form = Open("02", "01", "6A1");
                 TreeView tree = Field<TreeView>(Sheet(form), "treeView");
                 tree.Nodes[0].Nodes[3].Checked = false;   // Bùi Khánh Linh not summed up
-                Sheet(form).GetType().GetMethod("treeView_AfterCheck", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(Sheet(form), new object[] { tree, new TreeViewEventArgs(tree.Nodes[0].Nodes[3], TreeViewAction.ByMouse) });
+                Run(Sheet(form), "treeView_AfterCheck", tree, new TreeViewEventArgs(tree.Nodes[0].Nodes[3], TreeViewAction.ByMouse));
                 Click(form, "barButtonItem_TinhDiemTongKet");
                 Assert.Equal(new[] { "8.3", "7.1", "5.8", "" }, Column(form, "DiemTongKet01"));
                 Assert.Equal(new[] { "K", "K", "Tb", "" }, Column(form, "HocLuc01"));
@@ -336,41 +328,5 @@ namespace GarreLor.Tests
                 Assert.DoesNotContain(report, l => l.Contains("Võ Quốc Bảo"));
             }
         }
-    }
-
-    // Answers the modal forms of the summary's print: picks a student in Form_ChonHocSinh (by code) and accepts,
-    // keeps the text of every other modal form (the report preview among them) and closes it.
-    sealed class PrintDialogs : IDisposable
-    {
-        readonly Timer timer = new Timer { Interval = 50 };
-        public readonly List<string> Seen = new List<string>();
-
-        public PrintDialogs(string maHocSinh)
-        {
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
-                {
-                    if (form is Form_ChonHocSinh)
-                    {
-                        var combo = (DevExpress.XtraEditors.ComboBoxEdit)typeof(Form_ChonHocSinh).GetField("comboBoxEdit_ChonHocSinh", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-                        combo.SelectedIndex = combo.Properties.Items.Cast<object>().ToList().FindIndex(i => i.ToString().EndsWith("_" + maHocSinh));
-                        ((DevExpress.XtraEditors.SimpleButton)typeof(Form_ChonHocSinh).GetField("simpleButton_Accep", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
-                        continue;
-                    }
-                    Seen.Add(string.Join("\n", Texts(form)));
-                    form.DialogResult = DialogResult.Yes;
-                }
-            };
-            timer.Start();
-        }
-
-        // the preview's lines
-        public List<string> Report => Seen.SelectMany(s => s.Split('\n')).Select(l => l.TrimEnd('\r')).ToList();
-
-        static IEnumerable<string> Texts(Control control) =>
-            new[] { control.Text }.Concat(control.Controls.Cast<Control>().SelectMany(Texts)).Where(t => !string.IsNullOrEmpty(t));
-
-        public void Dispose() => timer.Dispose();
     }
 }

@@ -2,17 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using GarreLor.ClassObjects.HeThong;
-using GarreLor.ClassUtils;
 using GarreLor.Database;
 using GarreLor.Globals;
 using GarreLor.Module.Module_Note.TrenTieuHoc;
 using Xunit;
+using static GarreLor.Tests.Members;
 
 namespace GarreLor.Tests
 {
@@ -70,9 +68,6 @@ namespace GarreLor.Tests
             TestDb.Exec("INSERT INTO HS_DiemTrungBinhMonDanhGiaTrenTieuHoc (FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID, FK_DiemDanhGiaTrenTieuHocID) VALUES (@p0, '11', @p1, '2015', @p2)", Students[hs], hk, code);
 
         // ---------------------------------------------------------------- driving the hub
-
-        static T Field<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
         // logged-in state as FormMain leaves it (school level THCS, the term of the system parameters), then the
         // hub opened and class 6A1 and the subject picked from its menus
@@ -285,39 +280,6 @@ namespace GarreLor.Tests
         }
 
         // ---------------------------------------------------------------- J25-J27 prints
-
-        // Answers the modal forms of a print: the pupil chooser picks the given pupil and accepts; any other form
-        // (the report preview, a message) is read (its title and the text of its controls) and closed.
-        sealed class PrintDialogs : IDisposable
-        {
-            readonly Timer timer = new Timer { Interval = 50 };
-            public readonly List<string> Seen = new List<string>();
-
-            public PrintDialogs(string maHocSinh = null)
-            {
-                timer.Tick += (s, e) =>
-                {
-                    foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.DialogResult == DialogResult.None).ToList())
-                    {
-                        if (form is Form_ChonHocSinh)
-                        {
-                            ComboBoxEdit combo = Field<ComboBoxEdit>(form, "comboBoxEdit_ChonHocSinh");
-                            combo.SelectedItem = combo.Properties.Items.Cast<object>().First(i => i.ToString().EndsWith(maHocSinh));
-                            Field<SimpleButton>(form, "simpleButton_Accep").PerformClick();
-                            continue;
-                        }
-                        Seen.Add(form.Text + "\n" + string.Join("\n", Texts(form)));
-                        form.DialogResult = DialogResult.OK;
-                    }
-                };
-                timer.Start();
-            }
-
-            static IEnumerable<string> Texts(Control control) =>
-                control.Controls.Cast<Control>().SelectMany(c => new[] { c.Text }.Concat(Texts(c))).Where(t => !string.IsNullOrEmpty(t));
-
-            public void Dispose() => timer.Dispose();
-        }
 
         static string Print(Form_SpreadSheet_DiemChiTiet_TrenTieuHoc hub, string button, string maHocSinh = null)
         {
