@@ -148,6 +148,13 @@ namespace Microsoft.Office.Interop.Excel
             double height;
             return RowHeights.TryGetValue(row, out height) ? height : 15;
         }
+
+        // The number format of a cell in the given column: its own, else its column's, else General.
+        internal string NumberFormat(Cell cell, int column)
+        {
+            string format;
+            return cell.NumberFormat ?? (ColumnFormats.TryGetValue(column, out format) ? format : "General");
+        }
     }
 
     public class Worksheet : _Worksheet { }
@@ -223,8 +230,7 @@ namespace Microsoft.Office.Interop.Excel
                     {
                         Cell cell = sheet.Cell(r, c);
                         double number;
-                        string format = cell.NumberFormat ?? (sheet.ColumnFormats.ContainsKey(c) ? sheet.ColumnFormats[c] : "General");
-                        if (value is string && format != "@" && double.TryParse((string)value, NumberStyles.Float, CultureInfo.CurrentCulture, out number))
+                        if (value is string && sheet.NumberFormat(cell, c) != "@" && double.TryParse((string)value, NumberStyles.Float, CultureInfo.CurrentCulture, out number))
                             cell.Value = number;
                         else
                             cell.Value = value;

@@ -35,11 +35,8 @@ namespace Microsoft.Office.Interop.Excel
                 foreach (KeyValuePair<System.Tuple<int, int>, Cell> item in worksheet.CellList)
                 {
                     Cell cell = item.Value;
-                    string format;
-                    if (cell.NumberFormat != null) format = cell.NumberFormat;
-                    else if (!worksheet.ColumnFormats.TryGetValue(item.Key.Item2, out format)) format = "General";
                     ICell target = Row(sheet, item.Key.Item1).CreateCell(item.Key.Item2 - 1);
-                    target.CellStyle = Style(book, styles, fonts, cell, format);
+                    target.CellStyle = Style(book, styles, fonts, cell, worksheet.NumberFormat(cell, item.Key.Item2));
                     if (cell.Value is double)
                         target.SetCellValue((double)cell.Value);
                     else if (cell.Value is bool)
