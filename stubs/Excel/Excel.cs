@@ -342,12 +342,10 @@ namespace Microsoft.Office.Interop.Excel
             return shape;
         }
 
-        // Index: a shape name or a 1-based position.
+        // Index: a shape name (src asks only by name).
         public Shape Item(object Index)
         {
-            if (Index is string)
-                return List.Find(s => s.Name == (string)Index);
-            return List[Convert.ToInt32(Index) - 1];
+            return List.Find(s => s.Name == (string)Index);
         }
     }
 
