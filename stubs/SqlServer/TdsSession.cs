@@ -186,13 +186,13 @@ namespace SqlServerStandIn
                 return false;
             }
 
+            const string program = "Microsoft SQL Server";
             w.Byte(TokenLoginAck);
-            int ackLength = w.Reserve();
+            w.UShort(1 + 4 + 1 + 2 * program.Length + 4);
             w.Byte(1);
             w.Bytes(new byte[] { 0x74, 0x00, 0x00, 0x04 });
-            w.BVarChar("Microsoft SQL Server");
+            w.BVarChar(program);
             w.Bytes(new byte[] { 12, 0, 0x07, 0xD0 });
-            w.Fill(ackLength);
             EnvChange(w, 1, database, "master");
             EnvChange(w, 2, "us_english", "");
             w.Byte(TokenEnvChange);
@@ -472,15 +472,6 @@ namespace SqlServerStandIn
             Long(v.Length);
             if (v.Length > 0) { Int(v.Length); Bytes(v); }
             Int(0);
-        }
-        // a USHORT length to be filled in later
-        public int Reserve() { int at = (int)s.Position; UShort(0); return at; }
-        public void Fill(int at)
-        {
-            long end = s.Position;
-            s.Position = at;
-            UShort((int)(end - at - 2));
-            s.Position = end;
         }
         public byte[] ToArray() => s.ToArray();
     }
