@@ -40,7 +40,7 @@ namespace DevExpress.XtraBars.Ribbon
         public string Name { get; set; }
         public string Text { get { return text; } set { text = value ?? ""; Changed(); } }
         public bool Visible { get { return visible; } set { visible = value; Changed(); } }
-        public bool ShowCaptionButton { get; set; }
+        public bool ShowCaptionButton { get; set; } = true;
         public LinksInfo ItemLinks { get { return itemLinks; } }
 
         internal void PerformCaptionButtonClick() { CaptionButtonClick?.Invoke(this, new RibbonPageGroupEventArgs(this)); }
