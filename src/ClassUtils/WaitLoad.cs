@@ -52,6 +52,7 @@ namespace GarreLor.ClassUtils
         {
             if (ShouldCloseNow)
             {
+                tmrCheckIfNeedToCloseDialog.Stop();
                 this.Close();
             }
             else

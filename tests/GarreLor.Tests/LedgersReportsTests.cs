@@ -87,6 +87,7 @@ namespace GarreLor.Tests
                             form.BeginInvoke((Action)(() =>
                             {
                                 controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = Wanted[0];
+                                save.Focus(); // as a click does: the name box gives up its caret before the dialog closes
                                 save.PerformClick();
                             }));
                         else form.DialogResult = DialogResult.OK;
@@ -200,8 +201,9 @@ namespace GarreLor.Tests
         [Fact]
         public void ExportSoCai_WritesTheClassLedgerOfTheChosenSubjectsToXls()
         {
-            string file = Path.Combine(Path.GetTempPath(), "SoCai_1A1.xls");
-            File.Delete(file);
+            // exported twice from the same tab: the wait dialog comes back for the second
+            string[] files = { Path.Combine(Path.GetTempPath(), "SoCai_1A1.xls"), Path.Combine(Path.GetTempPath(), "SoCai_1A1_2.xls") };
+            foreach (string file in files) File.Delete(file);
             SampleMarks();
             using (new Session("01", "01"))
             using (var host = new Form())
@@ -210,17 +212,19 @@ namespace GarreLor.Tests
                 host.Controls.Add(control);
                 host.Show();
                 Field<List<BarCheckItem>>(control, "ListItemCheckLopHoc").Single(i => i.Caption == "1A1").PerformClick();
-                using (new Chooser(file))
-                    Run(control, "barButtonItem_Export_ItemClick", null, null);
+                foreach (string file in files)
+                    using (new Chooser(file))
+                        Run(control, "barButtonItem_Export_ItemClick", null, null);
                 Assert.True(host.Enabled);
             }
-            using (var stream = File.OpenRead(file))
-            {
-                ISheet toan = new HSSFWorkbook(stream).GetSheet("Toán");
-                string[] row = Enumerable.Range(0, 8).Select(c => toan.GetRow(5).GetCell(c)?.ToString()).ToArray();
-                Assert.Equal(new[] { "1", "Nguyễn Minh An", "12-03-2009", "HS2015001", "9", "10", "8", "" }, row);
-                Assert.Equal("Lớp : 1A1", toan.GetRow(2).GetCell(0).ToString());
-            }
+            foreach (string file in files)
+                using (var stream = File.OpenRead(file))
+                {
+                    ISheet toan = new HSSFWorkbook(stream).GetSheet("Toán");
+                    string[] row = Enumerable.Range(0, 8).Select(c => toan.GetRow(5).GetCell(c)?.ToString()).ToArray();
+                    Assert.Equal(new[] { "1", "Nguyễn Minh An", "12-03-2009", "HS2015001", "9", "10", "8", "" }, row);
+                    Assert.Equal("Lớp : 1A1", toan.GetRow(2).GetCell(0).ToString());
+                }
         }
 
         [Fact]
@@ -247,6 +251,30 @@ namespace GarreLor.Tests
                 Assert.EndsWith("| 8.6 | 8.5 | G", Line(shown["02 Điểm từng môn kì 2 và cả năm"], "1 | Võ Quốc Bảo | 8.2"));
                 Assert.Contains(" | 6.0 | Tb | K | ", shown["03 Tổng hợp kết quả học kì"]);
                 Assert.Contains("1 | Võ Quốc Bảo | 7.9 | K | T | HSTT", shown["03 Xếp loại danh hiệu và thi đua"]);
+            }
+        }
+
+        [Fact]
+        public void Choosers_AcceptWithAFieldEmpty_WarnOfThatField()
+        {
+            using (new Session("02", "01"))
+            using (var dialogs = new Dialogs(DialogResult.OK))
+            using (var lopMon = new Form_ChonLopMon())
+            using (var hocSinh = new Form_ChonKhoiLopHocSinh())
+            {
+                Run(lopMon, "Form_ChonLopMon_Load", lopMon, EventArgs.Empty);
+                Run(hocSinh, "Form_ChonKhoiLopHocSinh_Load", hocSinh, EventArgs.Empty);
+                Field<RadioButton>(hocSinh, "radioButton_InMotHocSinh").Checked = true;
+                foreach (Form form in new Form[] { lopMon, hocSinh })
+                    foreach (string field in new[] { "comboBoxEdit_KhoiLop", "comboBoxEdit_LopHoc", form == lopMon ? "comboBoxEdit_MonHoc" : "comboBoxEdit_HocSinh" })
+                    {
+                        Run(form, "simpleButton_Accep_Click", null, EventArgs.Empty);
+                        Field<ComboBoxEdit>(form, field).SelectedIndex = 0;
+                    }
+                Assert.Equal(new[] { "khối lớp", "lớp học", "môn học", "khối lớp", "lớp học", "học sinh" },
+                    dialogs.Seen.Select(seen => Regex.Match(seen, @"Chưa chọn (\S+ \S+)").Groups[1].Value));
+                Run(lopMon, "simpleButton_Accep_Click", null, EventArgs.Empty);
+                Assert.Equal("Toán", lopMon.MonHoc.TenMonHoc);
             }
         }
 

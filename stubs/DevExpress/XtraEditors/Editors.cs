@@ -154,7 +154,7 @@ namespace DevExpress.XtraEditors
     {
         private readonly ComboBox combo = new ComboBox { DropDownStyle = ComboBoxStyle.DropDown };
         private int selectedIndex = -1;
-        private string text = "";
+        private string text; // null until a value is set, as the library's edit value
         private bool syncing;
 
         public ComboBoxEdit()
@@ -185,13 +185,13 @@ namespace DevExpress.XtraEditors
 
         public object SelectedItem
         {
-            get { return selectedIndex >= 0 ? Properties.Items[selectedIndex] : null; }
+            get { return EditValue; }
             set { SelectedIndex = Properties.Items.IndexOf(value); }
         }
 
         public override string Text
         {
-            get { return text; }
+            get { return text ?? ""; }
             set
             {
                 value = value ?? "";
@@ -229,7 +229,7 @@ namespace DevExpress.XtraEditors
                 foreach (object item in Properties.Items) combo.Items.Add(item);
             }
             finally { syncing = false; }
-            Text = text;
+            if (text != null) Text = text;
         }
 
         protected internal override void OnPropertiesChanged() { combo.Enabled = !Properties.ReadOnly; }
