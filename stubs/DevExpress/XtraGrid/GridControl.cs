@@ -156,8 +156,6 @@ namespace DevExpress.XtraGrid
                     dc.ReadOnly = true; // opened for editing one cell at a time (OpenEditor), so the view decides
                     display.Columns.Add(dc);
                 }
-                for (int i = 0; i < Shown.Count; i++)
-                    if (RootBand(Shown[i]) != null && RootBand(Shown[i]).Fixed == FixedStyle.Left) display.Columns[i].Frozen = true;
                 GridView gridView = view as GridView;
                 display.ColumnHeadersVisible = gridView == null || gridView.OptionsView.ShowColumnHeaders;
                 display.RowHeadersVisible = gridView == null || gridView.OptionsView.ShowIndicator;
@@ -165,14 +163,6 @@ namespace DevExpress.XtraGrid
             }
             finally { display.Syncing = false; }
             RefreshRows();
-        }
-
-        internal static GridBand RootBand(GridColumn column)
-        {
-            BandedGridColumn banded = column as BandedGridColumn;
-            GridBand band = banded == null ? null : banded.OwnerBand;
-            while (band != null && band.ParentBand != null) band = band.ParentBand;
-            return band;
         }
 
         internal static string HeaderText(GridColumn column)
@@ -503,44 +493,37 @@ namespace DevExpress.XtraGrid
                 int start = display.RowHeadersVisible ? display.RowHeadersWidth : 0;
                 int[] x = new int[count], w = new int[count];
                 List<GridBand>[] chains = new List<GridBand>[count];
-                int offset = 0, frozenRight = start;
+                // Mono's DataGridView scrolls by whole columns (none frozen): the first it shows stands at the row headers' edge
+                int first = 0, offset = 0;
+                while (first < count - 1 && display.GetColumnDisplayRectangle(first, false).Width == 0) offset -= display.Columns[first++].Width;
                 for (int i = 0; i < count; i++)
                 {
                     chains[i] = Chain(grid.Shown[i]);
                     w[i] = display.Columns[i].Width;
-                    x[i] = start + offset - (display.Columns[i].Frozen ? 0 : display.HorizontalScrollingOffset);
+                    x[i] = start + offset;
                     offset += w[i];
-                    if (display.Columns[i].Frozen) frozenRight = start + offset;
                 }
                 Graphics g = e.Graphics;
                 g.Clear(SystemColors.Control);
-                for (int pass = 0; pass < 2; pass++)
+                g.SetClip(new Rectangle(start, 0, Math.Max(0, Width - start), Height));
+                for (int level = 0; level < depth; level++)
                 {
-                    // the scrolling bands first, then the frozen ones over them
-                    bool frozenPass = pass == 1;
-                    Region clip = frozenPass ? new Region(ClientRectangle) : new Region(new Rectangle(frozenRight, 0, Math.Max(0, Width - frozenRight), Height));
-                    g.Clip = clip;
-                    for (int level = 0; level < depth; level++)
+                    int i = 0;
+                    while (i < count)
                     {
-                        int i = 0;
-                        while (i < count)
-                        {
-                            if (display.Columns[i].Frozen != frozenPass || chains[i].Count <= level) { i++; continue; }
-                            GridBand band = chains[i][level];
-                            int j = i;
-                            while (j + 1 < count && display.Columns[j + 1].Frozen == frozenPass && chains[j + 1].Count > level && chains[j + 1][level] == band) j++;
-                            bool leaf = level == chains[i].Count - 1;
-                            Rectangle r = new Rectangle(x[i], level * LevelHeight, x[j] + w[j] - x[i], (leaf ? depth - level : 1) * LevelHeight);
-                            Font font = band.AppearanceHeader.Font ?? Font;
-                            g.FillRectangle(SystemBrushes.Control, r);
-                            g.DrawRectangle(SystemPens.ControlDark, r.X, r.Y, r.Width - 1, r.Height - 1);
-                            TextRenderer.DrawText(g, band.Caption, font, r, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis);
-                            painted.Add(new KeyValuePair<Rectangle, GridBand>(r, band));
-                            i = j + 1;
-                        }
+                        if (chains[i].Count <= level) { i++; continue; }
+                        GridBand band = chains[i][level];
+                        int j = i;
+                        while (j + 1 < count && chains[j + 1].Count > level && chains[j + 1][level] == band) j++;
+                        bool leaf = level == chains[i].Count - 1;
+                        Rectangle r = new Rectangle(x[i], level * LevelHeight, x[j] + w[j] - x[i], (leaf ? depth - level : 1) * LevelHeight);
+                        Font font = band.AppearanceHeader.Font ?? Font;
+                        g.FillRectangle(SystemBrushes.Control, r);
+                        g.DrawRectangle(SystemPens.ControlDark, r.X, r.Y, r.Width - 1, r.Height - 1);
+                        TextRenderer.DrawText(g, band.Caption, font, r, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter | TextFormatFlags.WordBreak | TextFormatFlags.EndEllipsis);
+                        painted.Add(new KeyValuePair<Rectangle, GridBand>(r, band));
+                        i = j + 1;
                     }
-                    g.ResetClip();
-                    clip.Dispose();
                 }
             }
         }
