@@ -75,6 +75,7 @@ namespace DevExpress.XtraGrid.Columns
         public int Count { get { return View.ColumnList.Count; } }
         public void Add(GridColumn column) { View.AddColumn(column); }
         public void AddRange(GridColumn[] columns) { foreach (GridColumn c in columns) View.AddColumn(c); }
+        public void Clear() { View.ColumnList.Clear(); View.LayoutChanged(); }
         public IEnumerator<GridColumn> GetEnumerator() { return View.ColumnList.GetEnumerator(); }
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
     }
