@@ -300,6 +300,41 @@ namespace GarreLor.Tests
             }
         }
 
+        // the chosen table of 1A1 in semester I (Bảng tổng kết, Bảng điểm of a subject), read again after a mark is saved
+        [Fact]
+        public void J14_ShowsTheChosenTableAndTheMarksSavedSince()
+        {
+            Clear(Pupils, "01"); Clear(Pupils, "23");
+            Average(Pupils[0], "01", "01", 9); Evaluation(Pupils[1], "23", "01", "2");
+            try
+            {
+                using (Session s = Teacher())
+                {
+                    Form_SoDiemLop book = s.Page<Form_SoDiemLop>("barButtonItem_SoGhiDiem", "Page_SoGhiDiem");
+                    Func<string[]> table = () => Field<DevExpress.XtraGrid.GridControl>(book, "gridControl").GetTextLines().ToArray();
+                    Field<List<BarCheckItem>>(book, "ListItemCheckHocKy").Single(i => i.Name == "01").PerformClick();
+                    Field<List<BarCheckItem>>(book, "ListItemCheckLopHoc").Single(i => i.Caption == "1A1").PerformClick();
+                    Field<BarItem>(book, "barButtonItem_BangTongKet").PerformClick();
+                    Assert.Equal("Họ và tên | Ngày sinh | Toán | Thể dục | Tiếng Việt | Thủ công | Tự nhiên và Xã hội | Đạo đức | Mỹ thuật | Âm nhạc | Trung bình", table()[0]);
+                    Assert.StartsWith("Nguyễn Minh An | 12-03-2009 | 9 |", table()[1]);
+                    Assert.StartsWith("Trần Thị Bảo Anh | 25-07-2009 |  |  |  |  |  | A |", table()[2]);
+
+                    // Toán's end-of-term mark changed and saved in Nhập điểm chi tiết, then Bảng điểm of Toán
+                    Form_SpreadSheet_DiemChiTiet_TieuHoc hub = Open(s, "1A1", "Toán");
+                    Type(Sheet(hub), "CuoiKy01", 0, "7");
+                    Click(hub, "barButtonItem_HocLucMon");
+                    Save(hub);
+                    Assert.Same(book, s.Page<Form_SoDiemLop>("barButtonItem_SoGhiDiem", "Page_SoGhiDiem"));
+                    Field<BarItem>(book, "barButtonItem_BangDiem").PerformClick();
+                    Field<List<BarCheckItem>>(book, "ListItemCheckMonHoc").Single(i => i.Caption == "Toán").PerformClick();
+                    Assert.Equal(new[] { "Họ và tên | Ngày sinh | Toán", "Nguyễn Minh An | 12-03-2009 | 7", "Trần Thị Bảo Anh | 25-07-2009 | ", "Lê Hoàng Nam | 02-11-2009 | ", "Phạm Ngọc Mai | 01-2009 | " }, table());
+                    Field<BarItem>(book, "barButtonItem_BangTongKet").PerformClick();
+                    Assert.StartsWith("Nguyễn Minh An | 12-03-2009 | 7 |", table()[1]);
+                }
+            }
+            finally { Clear(Pupils, "01"); Clear(Pupils, "23"); }
+        }
+
         // ---------------------------------------------------------------- J15 open the hub
 
         [Fact]

@@ -37,9 +37,13 @@ namespace GarreLor.Module.Module_Note.SoCai
             this.barDockControlRight = new DevExpress.XtraBars.BarDockControl();
             this.imageCollection = new DevExpress.Utils.ImageCollection(this.components);
             this.repositoryItemRadioGroup = new DevExpress.XtraEditors.Repository.RepositoryItemRadioGroup();
+            this.gridControl = new DevExpress.XtraGrid.GridControl();
+            this.gridView = new DevExpress.XtraGrid.Views.Grid.GridView();
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.imageCollection)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemRadioGroup)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView)).BeginInit();
             this.SuspendLayout();
             // 
             // barManager
@@ -234,11 +238,30 @@ namespace GarreLor.Module.Module_Note.SoCai
             new DevExpress.XtraEditors.Controls.RadioGroupItem(null, "Xét lên lớp")});
             this.repositoryItemRadioGroup.Name = "repositoryItemRadioGroup";
             // 
+            // gridControl
+            // 
+            this.gridControl.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.gridControl.Location = new System.Drawing.Point(0, 51);
+            this.gridControl.MainView = this.gridView;
+            this.gridControl.MenuManager = this.barManager;
+            this.gridControl.Name = "gridControl";
+            this.gridControl.Size = new System.Drawing.Size(800, 527);
+            this.gridControl.TabIndex = 4;
+            this.gridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+            this.gridView});
+            // 
+            // gridView
+            // 
+            this.gridView.GridControl = this.gridControl;
+            this.gridView.Name = "gridView";
+            this.gridView.OptionsBehavior.Editable = false;
+            // 
             // Form_SoDiemLop
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Transparent;
+            this.Controls.Add(this.gridControl);
             this.Controls.Add(this.barDockControlLeft);
             this.Controls.Add(this.barDockControlRight);
             this.Controls.Add(this.barDockControlBottom);
@@ -249,6 +272,8 @@ namespace GarreLor.Module.Module_Note.SoCai
             ((System.ComponentModel.ISupportInitialize)(this.barManager)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.imageCollection)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.repositoryItemRadioGroup)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridControl)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gridView)).EndInit();
             this.ResumeLayout(false);
         }
 
@@ -272,5 +297,7 @@ namespace GarreLor.Module.Module_Note.SoCai
         private DevExpress.XtraBars.BarButtonItem barButtonItem_DanhHieu;
         private DevExpress.XtraBars.BarButtonItem barButtonItem_XetLenLop;
         private DevExpress.Utils.ImageCollection imageCollection;
+        private DevExpress.XtraGrid.GridControl gridControl;
+        private DevExpress.XtraGrid.Views.Grid.GridView gridView;
     }
 }

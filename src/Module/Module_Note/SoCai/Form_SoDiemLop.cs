@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using GarreLor.ClassObjects.HeThong;
@@ -14,6 +15,7 @@ namespace GarreLor.Module.Module_Note.SoCai
         private static int _INDEX_LOPHOC_ = -1;
         private List<BarCheckItem> ListItemCheckLopHoc = new List<BarCheckItem>();
         private List<BarCheckItem> ListItemCheckHocKy = new List<BarCheckItem>();
+        private List<BarCheckItem> ListItemCheckMonHoc = new List<BarCheckItem>();
 
         private Class_ThongTinThamSo _ThongTinThamSo = new Class_ThongTinThamSo();
         private Class_LopHoc _LopHoc = new Class_LopHoc();
@@ -45,6 +47,8 @@ namespace GarreLor.Module.Module_Note.SoCai
         public Form_SoDiemLop()
         {
             InitializeComponent();
+            // Lớp học, học kỳ chọn ở trang trước không còn trong trang mới
+            _INDEX_HOCKY_ = _INDEX_LOPHOC_ = -1;
             try
             {
                 ThongTinThamSo = GarreLor.Globals.DEFINE.ThongTinThamSo;               
@@ -304,6 +308,7 @@ namespace GarreLor.Module.Module_Note.SoCai
                     LopHoc.MaKhoiLop = LopHoc.MaLopHoc.Substring(0, 2);
                     _LIST_HOC_SINH = DatabaseForProcessMarks.GetDanhSachHocSinhTrongLop(LopHoc.MaLopHoc, ThongTinThamSo.MaNamHoc);
                     _LIST_MON_HOC = DatabaseForProcessMarks.GetListMonHocTheoKhoi(LopHoc.MaKhoiLop);
+                    InitMonHoc();
                 }
                 // Thay đổi lớp học
                 else if (iIndexLopCheck != _INDEX_LOPHOC_ && iIndexHocKy == _INDEX_HOCKY_)
@@ -315,6 +320,7 @@ namespace GarreLor.Module.Module_Note.SoCai
                     LopHoc.MaKhoiLop = LopHoc.MaLopHoc.Substring(0, 2);
                     _LIST_HOC_SINH = DatabaseForProcessMarks.GetDanhSachHocSinhTrongLop(LopHoc.MaLopHoc, ThongTinThamSo.MaNamHoc);
                     _LIST_MON_HOC = DatabaseForProcessMarks.GetListMonHocTheoKhoi(LopHoc.MaKhoiLop);
+                    InitMonHoc();
                 }
                 // Thay đổi học kỳ
                 else if (iIndexLopCheck == _INDEX_LOPHOC_ && iIndexHocKy != _INDEX_HOCKY_)
@@ -336,6 +342,93 @@ namespace GarreLor.Module.Module_Note.SoCai
             else 
             {
             }
+
+            if (iIndexHocKy != -1 && iIndexLopCheck != -1)
+                HienThiBang(DatabaseForProcessMarks);
+        }
+
+        // Khởi tạo môn học của khối lớp
+        private void InitMonHoc()
+        {
+            barSubItem_MonHoc.LinksPersistInfo.Clear();
+            ListItemCheckMonHoc.Clear();
+            for (int i = 0; i < _LIST_MON_HOC.Count; i++)
+            {
+                BarCheckItem barCheckItemMonHoc = new BarCheckItem();
+                ListItemCheckMonHoc.Add(barCheckItemMonHoc);
+                barManager.Items.AddRange(new BarItem[] { barCheckItemMonHoc });
+                barSubItem_MonHoc.LinksPersistInfo.AddRange(new LinkPersistInfo[] { new LinkPersistInfo(barCheckItemMonHoc) });
+                barCheckItemMonHoc.Caption = _LIST_MON_HOC[i].TenMonHoc;
+                barCheckItemMonHoc.Name = _LIST_MON_HOC[i].MaMonHoc;
+                barCheckItemMonHoc.ItemClick += new ItemClickEventHandler(barCheckItem_MonHoc_ItemClick);
+            }
+        }
+
+        private void barCheckItem_MonHoc_ItemClick(object sender, ItemClickEventArgs e)
+        {
+            if (e.Item.Enabled)
+            {
+                for (int i = 0; i < ListItemCheckMonHoc.Count; i++)
+                {
+                    if (ListItemCheckMonHoc[i].Caption.Equals(e.Item.Caption))
+                    {
+                        ListItemCheckMonHoc[i].Checked = true;
+                        ListItemCheckMonHoc[i].Enabled = false;
+                    }
+                    else
+                    {
+                        ListItemCheckMonHoc[i].Enabled = true;
+                        ListItemCheckMonHoc[i].Checked = false;
+                    }
+                }
+                LoadDuLieu();
+            }
+        }
+
+        /// <summary>
+        /// Hiển thị bảng đang chọn của lớp học, học kỳ
+        /// </summary>
+        private void HienThiBang(DatabaseForProcessMarks DatabaseForProcessMarks)
+        {
+            string MaHocKy = ListItemCheckHocKy[_INDEX_HOCKY_].Name;
+            string[] TenCot = { "", "Trung bình", "Học lực", "Hạnh kiểm", "Danh hiệu", "Xét lên lớp" };
+            List<Class_MonHoc> listMonHoc = new List<Class_MonHoc>();
+            for (int i = 0; i < _LIST_MON_HOC.Count; i++)
+                if (_LOAI_BANG == 1 || (_LOAI_BANG == 0 && ListItemCheckMonHoc[i].Checked))
+                    listMonHoc.Add(_LIST_MON_HOC[i]);
+
+            DataTable Bang = new DataTable();
+            Bang.Columns.Add("Họ và tên");
+            Bang.Columns.Add("Ngày sinh");
+            for (int j = 0; j < listMonHoc.Count; j++)
+                Bang.Columns.Add(listMonHoc[j].TenMonHoc);
+            if (_LOAI_BANG != 0)
+                Bang.Columns.Add(TenCot[_LOAI_BANG]);
+
+            for (int i = 0; i < _LIST_HOC_SINH.Count; i++)
+            {
+                string MaHocSinh = _LIST_HOC_SINH[i].MaHocSinh;
+                DataRow Dong = Bang.Rows.Add(_LIST_HOC_SINH[i].TenHocSinh, _LIST_HOC_SINH[i].NgaySinh);
+                for (int j = 0; j < listMonHoc.Count; j++)
+                {
+                    if (listMonHoc[j].CachChoDiem)
+                        Dong[j + 2] = DatabaseForProcessMarks.GetDiemTrungBinhMonHocKy(MaHocSinh, listMonHoc[j].MaMonHoc, MaHocKy, ThongTinThamSo.MaNamHoc);
+                    else
+                        Dong[j + 2] = DatabaseForProcessMarks.GetDiemTrungBinhMonDanhGia_BacTieuHoc(MaHocSinh, listMonHoc[j].MaMonHoc, MaHocKy, ThongTinThamSo.MaNamHoc).TenLoaiDiem;
+                }
+                if (_LOAI_BANG == 1)
+                    Dong[TenCot[1]] = DatabaseForProcessMarks.GetDiemTongKetHocKy(MaHocSinh, MaHocKy, ThongTinThamSo.MaNamHoc);
+                else if (_LOAI_BANG == 2)
+                    Dong[TenCot[2]] = DatabaseForProcessMarks.DiemHocSinh_GetHocSinhHocLucDataTable(MaHocSinh, MaHocKy, ThongTinThamSo.MaNamHoc).GhiChu;
+                else if (_LOAI_BANG == 3)
+                    Dong[TenCot[3]] = DatabaseForProcessMarks.DiemHocSinh_GetHocSinhHanhKiem(MaHocSinh, MaHocKy, ThongTinThamSo.MaNamHoc, ThongTinThamSo.MaCapHoc).GhiChu;
+                else if (_LOAI_BANG == 4)
+                    Dong[TenCot[4]] = DatabaseForProcessMarks.DiemHocSinh_GetDanhHieuHocSinh(MaHocSinh, MaHocKy, ThongTinThamSo.MaNamHoc).GhiChu;
+                else if (_LOAI_BANG == 5)
+                    Dong[TenCot[5]] = DatabaseForProcessMarks.DiemHocSinh_GetXetLenLop(MaHocSinh, ThongTinThamSo.MaNamHoc).TenXetLenLop;
+            }
+            gridView.Columns.Clear();
+            gridControl.DataSource = Bang;
         }
 
         private void Form_SoDiemLop_Load(object sender, EventArgs e)
@@ -382,6 +475,7 @@ namespace GarreLor.Module.Module_Note.SoCai
             barButtonItem_HocLuc.Enabled        = true;
             barButtonItem_XetLenLop.Enabled     = true;
             barSubItem_MonHoc.Enabled           = true;
+            LoadDuLieu();
         }
 
         private void barButtonItem_BangTongKet_ItemClick(object sender, ItemClickEventArgs e)
@@ -394,6 +488,7 @@ namespace GarreLor.Module.Module_Note.SoCai
             barButtonItem_HocLuc.Enabled        = true;
             barButtonItem_XetLenLop.Enabled     = true;
             barSubItem_MonHoc.Enabled           = false;
+            LoadDuLieu();
         }
 
         private void barButtonItem_HocLuc_ItemClick(object sender, ItemClickEventArgs e)
@@ -406,6 +501,7 @@ namespace GarreLor.Module.Module_Note.SoCai
             barButtonItem_HocLuc.Enabled        = false;
             barButtonItem_XetLenLop.Enabled     = true;
             barSubItem_MonHoc.Enabled           = false;
+            LoadDuLieu();
         }
 
         private void barButtonItem_HanhKiem_ItemClick(object sender, ItemClickEventArgs e)
@@ -418,6 +514,7 @@ namespace GarreLor.Module.Module_Note.SoCai
             barButtonItem_HocLuc.Enabled        = true;
             barButtonItem_XetLenLop.Enabled     = true;
             barSubItem_MonHoc.Enabled           = false;
+            LoadDuLieu();
         }
 
         private void barButtonItem_DanhHieu_ItemClick(object sender, ItemClickEventArgs e)
@@ -430,6 +527,7 @@ namespace GarreLor.Module.Module_Note.SoCai
             barButtonItem_HocLuc.Enabled        = true;
             barButtonItem_XetLenLop.Enabled     = true;
             barSubItem_MonHoc.Enabled           = false;            
+            LoadDuLieu();
         }
 
         private void barButtonItem_XetLenLop_ItemClick(object sender, ItemClickEventArgs e)
@@ -442,6 +540,7 @@ namespace GarreLor.Module.Module_Note.SoCai
             barButtonItem_HocLuc.Enabled        = true;
             barButtonItem_XetLenLop.Enabled     = false;
             barSubItem_MonHoc.Enabled           = false;            
+            LoadDuLieu();
         }
 
     }
