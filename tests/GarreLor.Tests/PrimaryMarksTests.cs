@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.BandedGrid;
@@ -279,8 +278,6 @@ namespace GarreLor.Tests
         [Fact]
         public void J14_LoadsTheClassAndSwitchesBetweenItsTables()
         {
-            typeof(Form_SoDiemLop).GetField("_INDEX_HOCKY_", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, -1);
-            typeof(Form_SoDiemLop).GetField("_INDEX_LOPHOC_", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, -1);
             using (Session s = Teacher())
             {
                 Form_SoDiemLop book = s.Page<Form_SoDiemLop>("barButtonItem_SoGhiDiem", "Page_SoGhiDiem");
