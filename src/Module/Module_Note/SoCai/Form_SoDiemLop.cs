@@ -338,13 +338,11 @@ namespace GarreLor.Module.Module_Note.SoCai
                 {
                     return;        
                 }                
+                HienThiBang(DatabaseForProcessMarks);
             }
             else 
             {
             }
-
-            if (iIndexHocKy != -1 && iIndexLopCheck != -1)
-                HienThiBang(DatabaseForProcessMarks);
         }
 
         // Khởi tạo môn học của khối lớp
