@@ -73,7 +73,7 @@ namespace GarreLor.Tests
             using (KeepTempFiles(connection))
             {
                 File.Delete(connection);
-                FormMain form = new FormMain(new string[0]);
+                using FormMain form = new FormMain(new string[0]);
                 using (new Dialogs(DialogResult.Yes))
                     Run(form, "FormMain_Load", form, EventArgs.Empty);
                 Assert.True(Field<XtraTabPage>(form, "Page_ConnectServer").PageVisible);
@@ -88,7 +88,7 @@ namespace GarreLor.Tests
                     new Class_Account { Username = "giaovien", Password = "giaovien123", RememberAccount = true, AutomatedLogin = true }
                 }, DEFINE.__FOLDER_TEMP + "Login.obj");
 
-                FormMain form = new FormMain(new string[0]);
+                using FormMain form = new FormMain(new string[0]);
                 TestDb.Exec("UPDATE DiemHocSinh_DM_Truong SET TruongChuyen = 1, FK_HeThongGiaoDucID = '3' WHERE TruongID = '79760001'");
                 bool chuyen, gdtx;
                 try
@@ -121,7 +121,7 @@ namespace GarreLor.Tests
                 var saved = new SqlConnectionStringBuilder(File.ReadAllText(connection));
                 File.Delete(DEFINE.__FOLDER_TEMP + "System.obj");
                 DEFINE.ThongTinThamSo = null;
-                FormMain form = new FormMain(new string[0]);
+                using FormMain form = new FormMain(new string[0]);
                 using (new Dialogs(DialogResult.Yes))
                     Click(form, "barButtonItem_ConnectServer");
                 Assert.True(Field<XtraTabPage>(form, "Page_ConnectServer").PageVisible);
@@ -159,7 +159,7 @@ namespace GarreLor.Tests
                 DEFINE.ThongTinThamSo = GMETHOD.GetSystemInfomations();
                 Assert.Null(DEFINE.ThongTinThamSo);
 
-                FormMain form = new FormMain(new string[0]);
+                using FormMain form = new FormMain(new string[0]);
                 using (new Dialogs(DialogResult.Yes))
                     Run(form, "FormMain_Load", form, EventArgs.Empty);
                 Assert.True(Field<XtraTabPage>(form, "Page_HeThong").PageVisible);
@@ -190,7 +190,7 @@ namespace GarreLor.Tests
         {
             using (KeepTempFiles())
             {
-                FormMain form = LoginPage("02");
+                using FormMain form = LoginPage("02");
                 LogIn(form, "giaovien", "giaovien123");
                 Assert.Equal("Đăng xuất", Field<BarItem>(form, "barButtonItem_Login").Caption);
                 Assert.False(Field<XtraTabPage>(form, "Page_Login").PageVisible);
@@ -229,7 +229,7 @@ namespace GarreLor.Tests
             {
                 using (KeepTempFiles())
                 {
-                    FormMain form = LoginPage("01");
+                    using FormMain form = LoginPage("01");
                     LogIn(form, "giaovien", "saimatkhau");
                     Assert.Equal("Sai mật khẩu", Message(form));
                     LogIn(form, "khongco", "giaovien123");
@@ -254,7 +254,7 @@ namespace GarreLor.Tests
         [Fact]
         public void Version_ShowsTheChangeLog()
         {
-            FormMain form = new FormMain(new string[0]);
+            using FormMain form = new FormMain(new string[0]);
             Click(form, "barButtonItem_ThongTinPhienBan");
             Assert.Equal(Field<XtraTabPage>(form, "Page_Version"), Field<XtraTabControl>(form, "tabControl").SelectedTabPage);
             string text = Field<RichTextBox>(form, "richTextBox").Text;
@@ -312,7 +312,7 @@ namespace GarreLor.Tests
         [Fact]
         public void HomePage_OpensTheBrowserTab()
         {
-            FormMain form = new FormMain(new string[0]);
+            using FormMain form = new FormMain(new string[0]);
             Click(form, "barButtonItem_TrangChu");
             XtraTabPage home = Field<XtraTabPage>(form, "Page_HomePage");
             Assert.Equal(home, Field<XtraTabControl>(form, "tabControl").SelectedTabPage);

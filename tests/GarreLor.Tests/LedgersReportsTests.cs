@@ -68,32 +68,39 @@ namespace GarreLor.Tests
                 timer.Tick += (s, e) =>
                 {
                     foreach (Form form in Application.OpenForms.Cast<Form>().Where(f => f.Modal && f.Visible && !(f is WaitLoad)).ToList())
-                    {
-                        List<Control> controls = All(form).ToList();
-                        Seen.Add(form.Text + ": " + string.Join(" ", controls.Select(c => c.Text).Where(t => t != "")));
-                        SimpleButton accept = controls.OfType<SimpleButton>().FirstOrDefault(b => b.DialogResult != DialogResult.Cancel && !b.Text.Contains("Hủy"));
-                        Button save = controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save");
-                        if (accept != null)
-                        {
-                            for (int pass = 0; pass < 3; pass++)
-                                foreach (ComboBoxEdit combo in controls.OfType<ComboBoxEdit>())
-                                {
-                                    object item = combo.Properties.Items.Cast<object>().FirstOrDefault(i => Wanted.Contains(i.ToString()));
-                                    if (item != null && !Equals(combo.SelectedItem, item)) combo.SelectedItem = item;
-                                }
-                            accept.PerformClick();
-                        }
-                        else if (save != null && answered.Add(form))
-                            form.BeginInvoke((Action)(() =>
-                            {
-                                controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = Wanted[0];
-                                save.Focus(); // as a click does: the name box gives up its caret before the dialog closes
-                                save.PerformClick();
-                            }));
-                        else form.DialogResult = DialogResult.OK;
-                    }
+                        if (!form.InvokeRequired) Answer(form);
+                        // the export's save dialog runs on the export's thread: answered there, once (libgdiplus and
+                        // Mono's windows are not to be used from two threads at a time)
+                        else if (answered.Add(form)) form.BeginInvoke((Action)(() => Answer(form)));
                 };
                 timer.Start();
+            }
+
+            void Answer(Form form)
+            {
+                List<Control> controls = All(form).ToList();
+                lock (Seen) Seen.Add(form.Text + ": " + string.Join(" ", controls.Select(c => c.Text).Where(t => t != "")));
+                SimpleButton accept = controls.OfType<SimpleButton>().FirstOrDefault(b => b.DialogResult != DialogResult.Cancel && !b.Text.Contains("Hủy"));
+                Button save = controls.OfType<Button>().FirstOrDefault(b => b.Text == "Save");
+                if (accept != null)
+                {
+                    for (int pass = 0; pass < 3; pass++)
+                        foreach (ComboBoxEdit combo in controls.OfType<ComboBoxEdit>())
+                        {
+                            object item = combo.Properties.Items.Cast<object>().FirstOrDefault(i => Wanted.Contains(i.ToString()));
+                            if (item != null && !Equals(combo.SelectedItem, item)) combo.SelectedItem = item;
+                        }
+                    accept.PerformClick();
+                }
+                else if (save != null)
+                    try
+                    {
+                        controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = Wanted[0];
+                        save.Focus(); // as a click does: the name box gives up its caret before the dialog closes
+                        save.PerformClick();
+                    }
+                    catch (Exception ex) { lock (Seen) Seen.Add(ex.Message); form.DialogResult = DialogResult.Cancel; }
+                else form.DialogResult = DialogResult.OK;
             }
 
             static IEnumerable<Control> All(Control control) =>

@@ -301,7 +301,8 @@ namespace GarreLor.Tests
         [Fact]
         public void J14_ShowsTheChosenTableAndTheMarksSavedSince()
         {
-            Clear(Pupils, "01"); Clear(Pupils, "23");
+            // the table shows every subject of grade 1: the results other tests leave of any of them go first
+            foreach (string mon in new[] { "01", "11", "16", "17", "20", "23", "25", "26" }) Clear(Pupils, mon);
             Average(Pupils[0], "01", "01", 9); Evaluation(Pupils[1], "23", "01", "2");
             try
             {

@@ -161,6 +161,9 @@ namespace DevExpress.XtraBars.Alerter
     /// <summary>Shows a short notice (caption and text) in a small window at the bottom right of the screen for a few seconds.</summary>
     public class AlertControl : Component
     {
+        // the notices still shown, with their timers
+        private readonly Dictionary<Form, Timer> shown = new Dictionary<Form, Timer>();
+
         public AlertControl() { }
         public AlertControl(IContainer container) { if (container != null) container.Add(this); }
 
@@ -183,9 +186,20 @@ namespace DevExpress.XtraBars.Alerter
             alert.Location = new Point(area.Right - alert.Width - 8, area.Bottom - alert.Height - 8);
             Timer timer = new Timer { Interval = Math.Max(1, AutoFormDelay) };
             timer.Tick += (s, e) => { timer.Stop(); timer.Dispose(); alert.Close(); };
-            alert.FormClosed += (s, e) => { timer.Dispose(); alert.Dispose(); GiveBackKeyboard(owner); };
+            alert.FormClosed += (s, e) => { shown.Remove(alert); timer.Dispose(); alert.Dispose(); GiveBackKeyboard(owner); };
+            shown.Add(alert, timer);
             if (owner != null && owner.Visible) alert.Show(owner); else alert.Show();
             timer.Start();
+        }
+
+        // The notices still shown go with the control (the form that holds it disposes it), as owned windows go
+        // with their owner: left open, every dialog shown later, on any thread, disables and redraws them.
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+                foreach (KeyValuePair<Form, Timer> notice in new List<KeyValuePair<Form, Timer>>(shown)) { notice.Value.Dispose(); notice.Key.Dispose(); }
+            shown.Clear();
+            base.Dispose(disposing);
         }
 
         // Mono without a window manager can't activate the owner again once the notice is gone, and the
