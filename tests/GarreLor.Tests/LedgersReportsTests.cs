@@ -212,10 +212,14 @@ namespace GarreLor.Tests
             string[] files = { Path.Combine(Path.GetTempPath(), "SoCai_1A1.xls"), Path.Combine(Path.GetTempPath(), "SoCai_1A1_2.xls") };
             foreach (string file in files) File.Delete(file);
             SampleMarks();
-            using (new Session("01", "01"))
+            using (var session = new Session("01", "01"))
             using (var host = new Form())
             using (var control = new Form_Export_SoCai { ThongTinThamSo = DEFINE.ThongTinThamSo, Dock = DockStyle.Fill })
             {
+                // the login's notices are gone, as they are a few seconds after a user logs in: the save dialog, on
+                // the export's thread, disables and redraws every window still open, while this thread draws the
+                // wait dialog, and libgdiplus can't lay out text on two threads at once
+                session.Main.Dispose();
                 host.Controls.Add(control);
                 host.Show();
                 Field<List<BarCheckItem>>(control, "ListItemCheckLopHoc").Single(i => i.Caption == "1A1").PerformClick();
