@@ -2,6 +2,7 @@ using System;
 
 namespace GarreLor.ClassObjects.HeThong
 {
+    [Serializable]
     public class Class_DiemTongKetHocKy
     {
         public Class_DiemTongKetHocKy()
