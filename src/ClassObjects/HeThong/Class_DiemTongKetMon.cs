@@ -1,5 +1,6 @@
 namespace GarreLor.ClassObjects.HeThong
 {
+    [System.Serializable]
     public class Class_DiemTongKetMon : Class_Diem
     {
         #region cac thuoc tinh
