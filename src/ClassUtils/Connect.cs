@@ -41,6 +41,7 @@ namespace GarreLor.ClassUtils
                 if (msb_YesNo.DialogResult == DialogResult.Yes)
                 {
                 }
+                msb_YesNo.Dispose();
             }
             else // Hiện thông báo thất bại kết nối
             {
