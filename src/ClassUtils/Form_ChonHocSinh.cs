@@ -53,7 +53,7 @@ namespace GarreLor.ClassUtils
         }
         private void simpleButton_Accep_Click(object sender, EventArgs e)
         {
-            if (comboBoxEdit_ChonHocSinh.SelectedItem == null || comboBoxEdit_ChonHocSinh.SelectedItem.ToString().Equals(""))
+            if (comboBoxEdit_ChonHocSinh.SelectedItem == null || comboBoxEdit_ChonHocSinh.SelectedItem.ToString().Equals("") || comboBoxEdit_ChonHocSinh.Properties.Items.IndexOf(comboBoxEdit_ChonHocSinh.Text) < 0)
             {
                 using (MessageBoxStyle_Ok msg = new MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn học sinh", "Bạn không được để trống học sinh"))
                 {
