@@ -48,6 +48,7 @@ namespace GarreLor.ClassUtils
         {
             InitializeComponent();
             ThongTinThamSo = DEFINE.ThongTinThamSo;
+            comboBoxEdit_LopHoc.SelectedIndexChanged += (s, e) => Build_HocSinhTheoLop();
         }
 
         /// <summary>
@@ -139,6 +140,24 @@ namespace GarreLor.ClassUtils
         }
 
         /// <summary>
+        /// The build_ hoc sinh theo lop dang chon.
+        /// </summary>
+        private void Build_HocSinhTheoLop()
+        {
+            int chiSoLop = comboBoxEdit_LopHoc.Properties.Items.IndexOf(comboBoxEdit_LopHoc.Text);
+            if (chiSoLop > -1)
+            {
+                Build_HocSinh(List_Lop_Hoc[chiSoLop].MaLopHoc, ThongTinThamSo.MaNamHoc);
+            }
+            else
+            {
+                List_Hoc_Sinh = new List<Class_HocSinh>();
+                comboBoxEdit_HocSinh.Properties.Items.Clear();
+                comboBoxEdit_HocSinh.Text = "";
+            }
+        }
+
+        /// <summary>
         /// The build_ mon hoc.
         /// </summary>
         /// <param name="Khoi">
@@ -171,7 +190,7 @@ namespace GarreLor.ClassUtils
             if (chiSoKhoi > -1)
             {
                 Build_LopHoc(List_Khoi_Lop[chiSoKhoi]);
-                Build_HocSinh(List_Lop_Hoc[chiSoKhoi].MaLopHoc, ThongTinThamSo.MaNamHoc);
+                Build_HocSinhTheoLop();
                 Build_MonHoc(List_Khoi_Lop[chiSoKhoi]);
             }
         }
