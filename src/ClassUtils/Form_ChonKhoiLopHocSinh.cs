@@ -48,7 +48,7 @@ namespace GarreLor.ClassUtils
             {
                 GarreLor.Globals.DEFINE.radioButton_InCaLop = true;
                 GarreLor.Globals.DEFINE.radioButton_InMotHocSinh = false;
-                if (this.comboBoxEdit_KhoiLop.SelectedItem.ToString().Equals(""))
+                if (this.comboBoxEdit_KhoiLop.SelectedItem == null || this.comboBoxEdit_KhoiLop.SelectedItem.ToString().Equals(""))
                 {
                     using (MessageBoxStyle.MessageBoxStyle_Ok messageBoxStyle_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn khối lớp", "Bạn không được để trống khối lớp"))
                     {
