@@ -168,7 +168,7 @@ namespace GarreLor.ClassUtils
 
         private void simpleButton_ChapNhan_Click(object sender, EventArgs e)
         {
-            if (comboBoxEdit_KhoiLop.SelectedItem == null)
+            if (comboBoxEdit_KhoiLop.SelectedItem == null || comboBoxEdit_KhoiLop.Properties.Items.IndexOf(comboBoxEdit_KhoiLop.Text) < 0)
             {
                 using (MessageBoxStyle.MessageBoxStyle_Ok formAdv = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn khối lớp", "Bạn không được để trống khối lớp"))
                 {
@@ -177,7 +177,7 @@ namespace GarreLor.ClassUtils
             }
             else
             {
-                if (comboBoxEdit_LopHoc.SelectedItem == null || comboBoxEdit_LopHoc.SelectedItem.ToString().Equals(""))
+                if (comboBoxEdit_LopHoc.SelectedItem == null || comboBoxEdit_LopHoc.SelectedItem.ToString().Equals("") || comboBoxEdit_LopHoc.Properties.Items.IndexOf(comboBoxEdit_LopHoc.Text) < 0)
                 {
                     using (MessageBoxStyle.MessageBoxStyle_Ok formAdv = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn lớp học", "Bạn không được để trống lớp học"))
                     {
@@ -238,9 +238,14 @@ namespace GarreLor.ClassUtils
                         report.Pages.AddRange(Reports[ilocal].Pages);
                     }
 
-                    string path = "C:\\" + LopHoc.TenLopHoc + ".pdf";
+                    string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), LopHoc.TenLopHoc + ".pdf");
                     report.ExportToPdf(path);
                     StartProcess(path);
+                    report.Dispose();
+                    foreach (XtraReport subReport in Reports)
+                    {
+                        subReport.Dispose();
+                    }
                     #endregion
 
                     DialogResult = System.Windows.Forms.DialogResult.OK;

@@ -386,7 +386,7 @@ namespace GarreLor.Tests
         {
             using (new Results())
             {
-                string file = "C:\\6A1.pdf";
+                string file = Path.Combine(Path.GetTempPath(), "6A1.pdf");
                 File.Delete(file);
                 using (new Session("02", "03"))
                 using (var form = new Form_ChonKhoiLop_ForInSoGhiDiem())
