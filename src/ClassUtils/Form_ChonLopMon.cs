@@ -169,7 +169,7 @@ namespace GarreLor.ClassUtils
                 }
                 return;
             }
-            if (this.comboBoxEdit_LopHoc.SelectedItem.ToString().Equals(""))
+            if (this.comboBoxEdit_LopHoc.SelectedItem.ToString().Equals("") || this.comboBoxEdit_LopHoc.Properties.Items.IndexOf(this.comboBoxEdit_LopHoc.Text) < 0)
             {
                 using (MessageBoxStyle_Ok _FormMeassage = new MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn lớp học", "Bạn không được để trống lớp học"))
                 {
@@ -177,7 +177,7 @@ namespace GarreLor.ClassUtils
                 }
                 return;
             }
-            if (this.comboBoxEdit_MonHoc.SelectedItem.ToString().Equals(""))
+            if (this.comboBoxEdit_MonHoc.SelectedItem.ToString().Equals("") || this.comboBoxEdit_MonHoc.Properties.Items.IndexOf(this.comboBoxEdit_MonHoc.Text) < 0)
             {
                 using (MessageBoxStyle_Ok _FormMeassage = new MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn môn học", "Bạn không được để trống môn học"))
                 {

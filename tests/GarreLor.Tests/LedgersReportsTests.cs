@@ -286,6 +286,10 @@ namespace GarreLor.Tests
                     dialogs.Seen.Select(seen => Regex.Match(seen, @"Chưa chọn (\S+ \S+)").Groups[1].Value));
                 Run(lopMon, "simpleButton_Accep_Click", null, EventArgs.Empty);
                 Assert.Equal("Toán", lopMon.MonHoc.TenMonHoc);
+                // a class typed that is not in the list is warned of as not chosen
+                Field<ComboBoxEdit>(lopMon, "comboBoxEdit_LopHoc").Text = "6A9";
+                Run(lopMon, "simpleButton_Accep_Click", null, EventArgs.Empty);
+                Assert.Contains("Chưa chọn lớp học", dialogs.Seen.Last());
             }
         }
 
