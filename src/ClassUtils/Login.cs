@@ -74,7 +74,7 @@ namespace GarreLor.ClassUtils
             try
             {
                 ListAccountsLogin = (List<Class_Account>)dbtran.FileToObject(DEFINE.__FOLDER_TEMP + "Login.obj");
-                if (!ListAccountsLogin.Equals(null))
+                if (ListAccountsLogin != null)
                 {
                     // Tạo Autocompleted Textbox cho Username
                     foreach (Class_Account _cha in ListAccountsLogin)
@@ -143,9 +143,6 @@ namespace GarreLor.ClassUtils
             _Account.Username = textBox_Login_Username.Text;
             _Account.Password = textBox_Login_Password.Text;
 
-            //Logger2File Write File
-            WriteLogLogin();
-
             if (_Account.Username == "")
             {
                 label_Message_Login.Text = "Chưa nhập tài khoản";
@@ -192,6 +189,9 @@ namespace GarreLor.ClassUtils
                     return;
                 }
                 #endregion
+
+                //Logger2File Write File
+                WriteLogLogin();
 
                 #region "Check Group Account"
                 int _AccountGroupID = _dbForLogin.CheckGroupAccount(_Account);
@@ -252,6 +252,7 @@ namespace GarreLor.ClassUtils
                 {
                     _cha.AutomatedLogin = false;
                     _cha.RememberAccount = false;
+                    _cha.Password = "";
                 }
 
                 for (int i = 0; i < ListAccountsLogin.Count; i++)
@@ -270,7 +271,12 @@ namespace GarreLor.ClassUtils
 
             _Account.AutomatedLogin = checkEdit_AutomatedLogin.Checked;
             _Account.RememberAccount = checkEdit_RememberAccount.Checked;
-            ListAccountsLogin.Add(_Account);
+            Class_Account _Saved = new Class_Account();
+            _Saved.Username = _Account.Username;
+            _Saved.Password = checkEdit_RememberAccount.Checked ? _Account.Password : "";
+            _Saved.AutomatedLogin = checkEdit_AutomatedLogin.Checked;
+            _Saved.RememberAccount = checkEdit_RememberAccount.Checked;
+            ListAccountsLogin.Add(_Saved);
 
             _tran.ObjectToFile(ListAccountsLogin, DEFINE.__FOLDER_TEMP + "Login.obj");
 
