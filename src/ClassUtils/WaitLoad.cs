@@ -30,12 +30,12 @@ namespace GarreLor.ClassUtils
             //
             InitializeComponent();
             imageBMP = DEFINE.IMG_SPIN_WAIT;
+            ShouldCloseNow = false;
         }
         #endregion
         private void WaitLoad_Load(object sender, EventArgs e)
         {
             ImageAnimator.Animate(imageBMP, new EventHandler(this.OnFrameChanged));
-            ShouldCloseNow = false;
             tmrCheckIfNeedToCloseDialog.Start();
         }
         private void OnFrameChanged(object o, EventArgs e)
@@ -53,6 +53,8 @@ namespace GarreLor.ClassUtils
             if (ShouldCloseNow)
             {
                 tmrCheckIfNeedToCloseDialog.Stop();
+                ImageAnimator.StopAnimate(imageBMP, new EventHandler(this.OnFrameChanged));
+                ShouldCloseNow = false;
                 this.Close();
             }
             else
