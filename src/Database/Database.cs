@@ -8,6 +8,7 @@ using MessageBoxStyle;
 using System.Windows.Forms;
 using GarreLor.Workspace;
 using GarreLor.ClassObjects.HeThong;
+using GarreLor.Log4Net;
 
 namespace GarreLor.Database
 {
@@ -57,9 +58,10 @@ namespace GarreLor.Database
             {
                 StringConnect = new StringConnectServerVEMIS("Con_VEMIS_Student.obj").StringConnect;
             }
-            catch
+            catch (Exception e)
             {
                 StringConnect = "";
+                CLogger.Logger_Database.Warn(CLogger.DEBUG[0, 1], e);
             }
             #endregion
         }
@@ -74,7 +76,7 @@ namespace GarreLor.Database
                 Con.ConnectionString = this.StringConnect;
                 return true;
             }
-            catch (SqlException errDatabase)
+            catch (Exception errDatabase)
             {
                 return false;
             }
