@@ -11,6 +11,7 @@ using System;
 using System.Data.SqlClient;
 using GarreLor.ClassObjects.HeThong;
 using GarreLor.Globals;
+using GarreLor.Log4Net;
 
 namespace GarreLor.Database
 {
@@ -32,8 +33,7 @@ namespace GarreLor.Database
             if (this.ConnectDatabase())
             {
                 // Any exception inside, whether from the query or from a bad column value, is
-                // swallowed after disconnecting. Rows added before the failure stay in the table,
-                // and the caller gets no signal.
+                // logged after disconnecting. Rows added before the failure stay in the table.
                 try
                 {
                     // CreateCommand binds the new command to Con, so Com.Connection below is that
@@ -75,7 +75,7 @@ namespace GarreLor.Database
                     // normal and the failing path.
                     this.DisconnectDatabase();
                 }
-                catch { this.DisconnectDatabase(); }
+                catch (Exception ex) { this.DisconnectDatabase(); CLogger.Logger_Process.Error(ex.ToString()); }
             }
         }
 
@@ -117,7 +117,7 @@ namespace GarreLor.Database
 
                     this.DisconnectDatabase();
                 }
-                catch { this.DisconnectDatabase(); }
+                catch (Exception ex) { this.DisconnectDatabase(); CLogger.Logger_Process.Error(ex.ToString()); }
             }
         }
 
@@ -156,7 +156,7 @@ namespace GarreLor.Database
 
                     this.DisconnectDatabase();
                 }
-                catch { this.DisconnectDatabase(); }
+                catch (Exception ex) { this.DisconnectDatabase(); CLogger.Logger_Process.Error(ex.ToString()); }
             }
         }
 
@@ -202,7 +202,7 @@ namespace GarreLor.Database
 
                     this.DisconnectDatabase();
                 }
-                catch { this.DisconnectDatabase(); }
+                catch (Exception ex) { this.DisconnectDatabase(); CLogger.Logger_Process.Error(ex.ToString()); }
             }
         }
 
@@ -240,7 +240,7 @@ namespace GarreLor.Database
 
                     this.DisconnectDatabase();
                 }
-                catch { this.DisconnectDatabase(); }
+                catch (Exception ex) { this.DisconnectDatabase(); CLogger.Logger_Process.Error(ex.ToString()); }
             }
         }
 
@@ -279,7 +279,7 @@ namespace GarreLor.Database
 
                     this.DisconnectDatabase();
                 }
-                catch { this.DisconnectDatabase(); }
+                catch (Exception ex) { this.DisconnectDatabase(); CLogger.Logger_Process.Error(ex.ToString()); }
             }
         }
 
@@ -318,7 +318,7 @@ namespace GarreLor.Database
 
                     this.DisconnectDatabase();
                 }
-                catch { this.DisconnectDatabase(); }
+                catch (Exception ex) { this.DisconnectDatabase(); CLogger.Logger_Process.Error(ex.ToString()); }
             }
         }
 
@@ -357,7 +357,7 @@ namespace GarreLor.Database
 
                     this.DisconnectDatabase();
                 }
-                catch { this.DisconnectDatabase(); }
+                catch (Exception ex) { this.DisconnectDatabase(); CLogger.Logger_Process.Error(ex.ToString()); }
             }
         }
 
@@ -398,7 +398,7 @@ namespace GarreLor.Database
 
                     this.DisconnectDatabase();
                 }
-                catch { this.DisconnectDatabase(); }
+                catch (Exception ex) { this.DisconnectDatabase(); CLogger.Logger_Process.Error(ex.ToString()); }
             }
         }
 
@@ -436,7 +436,7 @@ namespace GarreLor.Database
 
                     this.DisconnectDatabase();
                 }
-                catch { this.DisconnectDatabase(); }
+                catch (Exception ex) { this.DisconnectDatabase(); CLogger.Logger_Process.Error(ex.ToString()); }
             }
         }
 
@@ -473,7 +473,7 @@ namespace GarreLor.Database
 
                     this.DisconnectDatabase();
                 }
-                catch { this.DisconnectDatabase(); }
+                catch (Exception ex) { this.DisconnectDatabase(); CLogger.Logger_Process.Error(ex.ToString()); }
             }
         }
 
@@ -510,7 +510,7 @@ namespace GarreLor.Database
 
                     this.DisconnectDatabase();
                 }
-                catch { this.DisconnectDatabase(); }
+                catch (Exception ex) { this.DisconnectDatabase(); CLogger.Logger_Process.Error(ex.ToString()); }
             }
         }
     }
