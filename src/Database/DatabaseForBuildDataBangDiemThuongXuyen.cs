@@ -38,7 +38,9 @@ namespace GarreLor.Database
                 }
                 catch (Exception ex)
                 {
+                    DisconnectDatabase();
                     CLogger.Logger_Process.Error(ex.ToString());
+                    throw;
                 }
             }
         }
@@ -73,7 +75,9 @@ namespace GarreLor.Database
                 }
                 catch (Exception ex)
                 {
+                    DisconnectDatabase();
                     CLogger.Logger_Process.Error(ex.ToString());
+                    throw;
                 }
             }
         }
@@ -150,6 +154,7 @@ namespace GarreLor.Database
                 {
                     DisconnectDatabase();
                     CLogger.Logger_Process.Error(ex.ToString());
+                    throw;
                 }
             }
         }
@@ -187,6 +192,7 @@ namespace GarreLor.Database
                 {
                     DisconnectDatabase();
                     CLogger.Logger_Process.Error(ex.ToString());
+                    throw;
                 }
             }
         }
@@ -223,6 +229,7 @@ namespace GarreLor.Database
                 {
                     DisconnectDatabase();
                     CLogger.Logger_Process.Error(ex.ToString());
+                    throw;
                 }
             }
         }
@@ -259,7 +266,9 @@ namespace GarreLor.Database
                 }
                 catch (Exception ex)
                 {
+                    DisconnectDatabase();
                     CLogger.Logger_Process.Error(ex.ToString());
+                    throw;
                 }
             }
         }
@@ -292,7 +301,9 @@ namespace GarreLor.Database
                 }
                 catch (Exception ex)
                 {
+                    DisconnectDatabase();
                     CLogger.Logger_Process.Error(ex.ToString());
+                    throw;
                 }
             }
         }
