@@ -65,6 +65,7 @@ namespace GarreLor.Database
                 catch
                 {
                     result = false;
+                    this.DisconnectDatabase();
                 }
             }
             else
