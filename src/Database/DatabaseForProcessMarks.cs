@@ -4677,6 +4677,12 @@ namespace GarreLor.Database
                         Database.SoYeuLyLichHocSinh[Viwer].GioiTinh = Tables["GioiTinh"].ToString();
                         Viwer++;
                     }
+                    //Đóng bảng
+                    Tables.Close();
+                    //Đóng kết nối
+                    Com.Connection.Close();
+                    //Ngắt kết nối tới Database
+                    DisconnectDatabase();
                     return Database;
                 }
                 catch
@@ -5168,6 +5174,12 @@ namespace GarreLor.Database
                         Database.NoiOHienNay = Tables["NoiOHienNay"].ToString();
                         Database.GhiChu = Tables["GhiChu"].ToString();
                     }
+                    //Đóng bảng
+                    Tables.Close();
+                    //Đóng kết nối
+                    Com.Connection.Close();
+                    //Ngắt kết nối tới Database
+                    DisconnectDatabase();
                     return Database;
                 }
                 catch
@@ -5213,6 +5225,12 @@ namespace GarreLor.Database
                     {
                         Database.TenVaNgheNghiepCha = Tables["TenVaNgheNghiep"].ToString();
                     }
+                    //Đóng bảng
+                    Tables.Close();
+                    //Đóng kết nối
+                    Com.Connection.Close();
+                    //Ngắt kết nối tới Database
+                    DisconnectDatabase();
                     return Database;
                 }
                 catch
@@ -5258,6 +5276,12 @@ namespace GarreLor.Database
                     {
                         Database.TenVaNgheNghiepMe = Tables["TenVaNgheNghiep"].ToString();
                     }
+                    //Đóng bảng
+                    Tables.Close();
+                    //Đóng kết nối
+                    Com.Connection.Close();
+                    //Ngắt kết nối tới Database
+                    DisconnectDatabase();
                     return Database;
                 }
                 catch
