@@ -587,11 +587,11 @@ namespace GarreLor.Database
                                         Reader["TenMonHoc"].ToString(),
                                         Reader["MaLopHoc"].ToString(),
                                         Reader["TenLopHoc"].ToString(),
-                                        m_Convert_DanhMuc.ConvertToGhiChu_HocLuc(Reader["TongKetCaNam"].ToString()),
-                                        Reader["DiemThiLai"].ToString(),
-                                        m_Convert_DanhMuc.ConvertToGhiChu_HocLuc(Reader["TongKetCaNam"].ToString()),
-                                        Reader["TongKetLan2"].ToString(),
-                                        true
+                                        m_Convert_DanhMuc.ConvertToGhiChu_DiemDanhGia(Reader["TongKetCaNam"].ToString()),
+                                        m_Convert_DanhMuc.ConvertToGhiChu_DiemDanhGia(Reader["DiemThiLai"].ToString()),
+                                        m_Convert_DanhMuc.ConvertToGhiChu_DiemDanhGia(Reader["TongKetCaNam"].ToString()),
+                                        m_Convert_DanhMuc.ConvertToGhiChu_DiemDanhGia(Reader["TongKetLan2"].ToString()),
+                                        false
                                     );
                             }
                             else
@@ -604,11 +604,11 @@ namespace GarreLor.Database
                                         Reader["TenMonHoc"].ToString(),
                                         Reader["MaLopHoc"].ToString(),
                                         Reader["TenLopHoc"].ToString(),
-                                        m_Convert_DanhMuc.ConvertToGhiChu_HocLuc(Reader["TongKetCaNam"].ToString()),
-                                        Reader["DiemThiLai"].ToString(),
-                                        m_Convert_DanhMuc.ConvertToGhiChu_HocLuc(Reader["TongKetLan1"].ToString()),
-                                        Reader["TongKetLan2"].ToString(),
-                                        true
+                                        m_Convert_DanhMuc.ConvertToGhiChu_DiemDanhGia(Reader["TongKetCaNam"].ToString()),
+                                        m_Convert_DanhMuc.ConvertToGhiChu_DiemDanhGia(Reader["DiemThiLai"].ToString()),
+                                        m_Convert_DanhMuc.ConvertToGhiChu_DiemDanhGia(Reader["TongKetLan1"].ToString()),
+                                        m_Convert_DanhMuc.ConvertToGhiChu_DiemDanhGia(Reader["TongKetLan2"].ToString()),
+                                        false
                                         );
                             }
                         }
@@ -666,9 +666,12 @@ namespace GarreLor.Database
                                 );
                         }
                     }
+                    Com.Connection.Close();
+                    DisconnectDatabase();
                 }
                 catch (Exception ex)
                 {
+                    DisconnectDatabase();
                     using (MessageBoxStyle.MessageBoxStyle_Ok _Frm = new MessageBoxStyle.MessageBoxStyle_Ok("Lỗi", "Lỗi xuất dữ liệu!", ex.ToString()))
                         _Frm.ShowDialog();
                 }
@@ -693,9 +696,12 @@ namespace GarreLor.Database
                            Reader["FK_NamHocID"].ToString(), Reader["FK_HanhKiemID_Lan1"].ToString(), Reader["FK_HanhKiemID_Lan2"].ToString(),
                            "", "", "", 0);
                     }
+                    Com.Connection.Close();
+                    DisconnectDatabase();
                 }
                 catch (Exception ex)
                 {
+                    DisconnectDatabase();
                     using (MessageBoxStyle.MessageBoxStyle_Ok _Frm = new MessageBoxStyle.MessageBoxStyle_Ok("Lỗi", "Lỗi xuất dữ liệu!", ex.ToString()))
                         _Frm.ShowDialog();
                 }
@@ -930,9 +936,12 @@ namespace GarreLor.Database
                     }
                     Com = Con.CreateCommand();
                     Com.CommandText = _Command;
-                    Com.Connection.Open();
-                    Com.ExecuteReader();
-                    Com.Connection.Close();
+                    if (_Command.Length > 0)
+                    {
+                        Com.Connection.Open();
+                        Com.ExecuteReader();
+                        Com.Connection.Close();
+                    }
                     DisconnectDatabase();
                     using (MessageBoxStyle.MessageBoxStyle_Ok _Frm = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", "Quá trình cập nhật thành công ", ""))
                         _Frm.ShowDialog();
@@ -971,9 +980,11 @@ namespace GarreLor.Database
                     Com.Connection.Close();
                     DisconnectDatabase();
                 }
-                catch
+                catch (Exception ex)
                 {
                     DisconnectDatabase();
+                    using (MessageBoxStyle.MessageBoxStyle_Ok _Frm = new MessageBoxStyle.MessageBoxStyle_Ok("Lỗi", "Lỗi xuất dữ liệu!", ex.ToString()))
+                        _Frm.ShowDialog();
                 }
             }
         }
