@@ -282,6 +282,8 @@ namespace GarreLor.Database
                     {
                         mb.ShowDialog();
                     }
+                    Con.Close();
+                    DisconnectDatabase();
                 }
             }
         }
@@ -333,6 +335,8 @@ namespace GarreLor.Database
                     {
                         mb.ShowDialog();
                     }
+                    Con.Close();
+                    DisconnectDatabase();
                 }
             }
         }
