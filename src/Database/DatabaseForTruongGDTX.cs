@@ -1,5 +1,6 @@
 using System;
 using GarreLor.Globals;
+using GarreLor.Log4Net;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 namespace GarreLor.Database
@@ -31,10 +32,11 @@ namespace GarreLor.Database
                     Com.Connection.Close();
                     DisconnectDatabase();
                 }
-                catch
+                catch (Exception ex)
                 {
                     DisconnectDatabase();
                     re = false;
+                    CLogger.Logger_Process.Error(ex.ToString());
                 }
             }
             else
