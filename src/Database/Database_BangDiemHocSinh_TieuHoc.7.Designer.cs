@@ -111,9 +111,9 @@ public partial class Database_BangDiemHocSinh_TieuHoc : global::System.Data.Data
 			base.Columns.Add(this.columnHocLucMon02);
 			this.columnHocLucMon03 = new global::System.Data.DataColumn("HocLucMon03", typeof(string),null,global::System.Data.MappingType.Element);
 			base.Columns.Add(this.columnHocLucMon03);
-			this.columnHocLucMon01.DefaultValue = (object)"\"\"";
-			this.columnHocLucMon02.DefaultValue = (object)"\"\"";
-			this.columnHocLucMon03.DefaultValue = (object)"\"\"";
+			this.columnHocLucMon01.DefaultValue = (object)"";
+			this.columnHocLucMon02.DefaultValue = (object)"";
+			this.columnHocLucMon03.DefaultValue = (object)"";
 		}
 		
 		[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
