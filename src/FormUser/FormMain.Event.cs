@@ -277,8 +277,10 @@ namespace GarreLor.FormUser
         // Chức năng in sổ ghi điểm
         private void barButtonItem1_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var form_select_khoilop = new Form_ChonKhoiLop_ForInSoGhiDiem();
-            form_select_khoilop.ShowDialog();
+            using (var form_select_khoilop = new Form_ChonKhoiLop_ForInSoGhiDiem())
+            {
+                form_select_khoilop.ShowDialog();
+            }
         }
         #endregion
     }
