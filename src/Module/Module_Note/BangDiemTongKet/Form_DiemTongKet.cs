@@ -96,7 +96,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
         {
             DatabaseForProcessMarks db = new DatabaseForProcessMarks();
 
-            using (BarCheckItem barSubItem_NamHoc_Item = new BarCheckItem())
+            BarCheckItem barSubItem_NamHoc_Item = new BarCheckItem();
             {
                 this.barManager.Items.AddRange(new DevExpress.XtraBars.BarItem[] { barSubItem_NamHoc_Item });
                 this.barSubItem_NamHoc.LinksPersistInfo.AddRange(new DevExpress.XtraBars.LinkPersistInfo[] { new LinkPersistInfo(barSubItem_NamHoc_Item) });
@@ -919,6 +919,9 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
             SOURCE.LopHoc = this.LopHoc;
             SOURCE.Build_Source();
 
+            if (_TIEUHOC != null) _TIEUHOC.Dispose();
+            if (_TRUNG_HOC_CO_SO != null) _TRUNG_HOC_CO_SO.Dispose();
+            if (_TRUNG_HOC_PHO_THONG != null) _TRUNG_HOC_PHO_THONG.Dispose();
             _TIEUHOC = new Form_DiemTongKet_TieuHoc();
             _TIEUHOC.Visible = false;
             _TIEUHOC.Dock = DockStyle.Fill;
