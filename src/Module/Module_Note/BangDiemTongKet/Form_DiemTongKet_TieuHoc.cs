@@ -50,6 +50,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
 
 
         int Flag_HocLuc = 0; int Flag_HanhKiem = 1; int Flag_XepLoai = 2; int Flag_XetLenLop = 3; int Flag_Null = -1;
+        private static readonly Font FONT_STRIKEOUT = new Font("Times New Roman", 10f, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
         #endregion
 
         #region KHAI BAO THUOC TINH
@@ -568,17 +569,15 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
                 if (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MienGiam_KhuyenKhich_BoHoc_FormTongKet(new Class_HocSinh { MaHocSinh = Database_BangDiemTongKet.BangDiemTongKet[index].MaHocSinh, TenHocSinh = Database_BangDiemTongKet.BangDiemTongKet[index].TenHocSinh }, new Class_NamHoc { MaNamHoc = ThongTinThamSo.MaNamHoc, TenNamHoc = ThongTinThamSo.TenNamHoc }))
                 {
                     e.Appearance.ForeColor = Color.Gray;
-                    e.Appearance.Font = new Font("Times New Roman", 10f, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));  
+                    e.Appearance.Font = FONT_STRIKEOUT;  
                 }
             }
             try
             {
                 flag_HocSinh = (bool)Database_BangDiemTongKet.BangDiemTongKet_ForChange[e.RowHandle][e.Column.FieldName];
             }
-            catch (Exception ex)
-            {
-                new MessageBoxStyle.MessageBoxStyle_Ok("Lỗi", "Lỗi xử lý", ex.ToString());
-            }
+            catch
+            { flag_HocSinh = false; }
             if (flag_HocSinh == true)
             {
                 e.Appearance.ForeColor = Color.Green;
@@ -672,23 +671,24 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
 
                     
                     int result = Convert_DanhMuc.ConvertToIndexHocLuc(Database_BangDiemTongKet.BangDiemTongKet[index][bandedGridView.FocusedColumn.FieldName].ToString());
+                    string maHocKy = column_name.Substring("HocLuc".Length);
                     if (result == 1)
                     {
-                        Database_BangDiemTongKet.BangDiemTongKet[index]["XepLoai" + ThongTinThamSo.MaHocKy] = Globals.DEFINE.Data.DiemHocSinh_DM_DanhHieuDataTable[0].GhiChu.ToString();
-                        Database_BangDiemTongKet.BangDiemTongKet_ForUpload[index]["XepLoai" + ThongTinThamSo.MaHocKy] = Globals.DEFINE.Data.DiemHocSinh_DM_DanhHieuDataTable[0].DanhHieuID.ToString();
-                        Database_BangDiemTongKet.BangDiemTongKet_ForChange[index]["XepLoai" + ThongTinThamSo.MaHocKy] = true;
+                        Database_BangDiemTongKet.BangDiemTongKet[index]["XepLoai" + maHocKy] = Globals.DEFINE.Data.DiemHocSinh_DM_DanhHieuDataTable[0].GhiChu.ToString();
+                        Database_BangDiemTongKet.BangDiemTongKet_ForUpload[index]["XepLoai" + maHocKy] = Globals.DEFINE.Data.DiemHocSinh_DM_DanhHieuDataTable[0].DanhHieuID.ToString();
+                        Database_BangDiemTongKet.BangDiemTongKet_ForChange[index]["XepLoai" + maHocKy] = true;
                     }
                     else if (result == 2)
                     {
-                        Database_BangDiemTongKet.BangDiemTongKet[index]["XepLoai" + ThongTinThamSo.MaHocKy] = Globals.DEFINE.Data.DiemHocSinh_DM_DanhHieuDataTable[1].GhiChu.ToString();
-                        Database_BangDiemTongKet.BangDiemTongKet_ForUpload[index]["XepLoai" + ThongTinThamSo.MaHocKy] = Globals.DEFINE.Data.DiemHocSinh_DM_DanhHieuDataTable[1].DanhHieuID.ToString();
-                        Database_BangDiemTongKet.BangDiemTongKet_ForChange[index]["XepLoai" + ThongTinThamSo.MaHocKy] = true;
+                        Database_BangDiemTongKet.BangDiemTongKet[index]["XepLoai" + maHocKy] = Globals.DEFINE.Data.DiemHocSinh_DM_DanhHieuDataTable[1].GhiChu.ToString();
+                        Database_BangDiemTongKet.BangDiemTongKet_ForUpload[index]["XepLoai" + maHocKy] = Globals.DEFINE.Data.DiemHocSinh_DM_DanhHieuDataTable[1].DanhHieuID.ToString();
+                        Database_BangDiemTongKet.BangDiemTongKet_ForChange[index]["XepLoai" + maHocKy] = true;
                     }
                     else
                     {
-                        Database_BangDiemTongKet.BangDiemTongKet[index]["XepLoai" + ThongTinThamSo.MaHocKy] = "";
-                        Database_BangDiemTongKet.BangDiemTongKet_ForUpload[index]["XepLoai" + ThongTinThamSo.MaHocKy] = "-1";
-                        Database_BangDiemTongKet.BangDiemTongKet_ForChange[index]["XepLoai" + ThongTinThamSo.MaHocKy] = true;
+                        Database_BangDiemTongKet.BangDiemTongKet[index]["XepLoai" + maHocKy] = "";
+                        Database_BangDiemTongKet.BangDiemTongKet_ForUpload[index]["XepLoai" + maHocKy] = "-1";
+                        Database_BangDiemTongKet.BangDiemTongKet_ForChange[index]["XepLoai" + maHocKy] = true;
                     }
                     
                     e.Handled = false;
