@@ -265,7 +265,7 @@ namespace GarreLor.Tests
                 Click(form, "barButtonItem_CapNhat");
                 Assert.Contains(dialogs.Seen, s => s.Contains("Quá trình cập nhật thành công"));
             }
-            Assert.Equal(new[] { "8.52", "7.06", "5.82", "3.8" },
+            Assert.Equal(new[] { "8.5", "7.1", "5.8", "3.8" },
                 Saved("SELECT DiemTongKetHocKy FROM HS_DiemTongKetHocKy WHERE FK_HocSinhID = @p0 AND FK_HocKyID = '03' AND FK_NamHocID = '2015'", Secondary));
             Assert.Equal(new[] { "1", "2", "3", "4" },
                 Saved("SELECT FK_HocLucID FROM HS_HocSinhHocLuc WHERE FK_HocSinhID = @p0 AND FK_HocKyID = '03' AND FK_NamHocID = '2015'", Secondary));

@@ -1137,8 +1137,8 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
                     #region DIEM TONG KET
                     try
                     {
-                        iTongDiemTongKet = (float)Math.Round(iTongDiemTongKet / iTongHeSoDiem, 1, MidpointRounding.AwayFromZero);
-                        iTongDiemTongKet = iTongDiemTongKet / 1000;
+                        iTongDiemTongKet = (float)Math.Round(iTongDiemTongKet / iTongHeSoDiem / 100, 0, MidpointRounding.AwayFromZero);
+                        iTongDiemTongKet = iTongDiemTongKet / 10;
                         database_BangDiemTongKet.BangDiemTongKet[j]["DiemTongKet" + MaHocKy] = iTongDiemTongKet.ToString("F1");
                         database_BangDiemTongKet.BangDiemTongKet_ForUpload[j]["DiemTongKet" + MaHocKy] = iTongDiemTongKet.ToString();
                         database_BangDiemTongKet.BangDiemTongKet_ForChange[j]["DiemTongKet" + MaHocKy] = true;
