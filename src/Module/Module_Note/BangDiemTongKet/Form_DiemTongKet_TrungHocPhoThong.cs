@@ -242,8 +242,8 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
                 //Them mon khuyen khich
                 try
                 {
-                    Sum_PointWithWeight = (float)(Math.Round((double)((float)Sum_PointWithWeight / Weight), 1, MidpointRounding.AwayFromZero));
-                    Sum_PointWithWeight = Sum_PointWithWeight / 1000.0F;
+                    Sum_PointWithWeight = (float)(Math.Round((double)((float)Sum_PointWithWeight / Weight / 100), 0, MidpointRounding.AwayFromZero));
+                    Sum_PointWithWeight = Sum_PointWithWeight / 10.0F;
 
                     if (MaHocKy.Equals("01") || MaHocKy.Equals("02"))
                     {
@@ -343,7 +343,10 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
                     Database_BangDiemTongKet.BangDiemTongKet_ForChange[i]["DiemTongKet" + MaHocKy] = true;
 
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    using (MessageBoxStyle_Ok _MessageBox = new MessageBoxStyle_Ok("Lỗi", "Lỗi tổng kết điểm học sinh " + str_TenHocSinh, ex.ToString())) _MessageBox.ShowDialog();
+                }
             }
         }
         public void UPLOAD()
