@@ -276,8 +276,14 @@ namespace GarreLor.Module.Module_Note.DauDiemChiTiet
             {
                 InitNvarbar(ThongTinThamSo.MaHocKy, this._ThongTinThamSo.MaNamHoc);
                 DatabaseForProcessMarks database = new DatabaseForProcessMarks();
-                LIST_ALL_MONHOC = database.GetListMonHocDefault(_ThongTinThamSo.MaCapHoc);
-                database.DisconnectDatabase();
+                try
+                {
+                    LIST_ALL_MONHOC = database.GetListMonHocDefault(_ThongTinThamSo.MaCapHoc);
+                }
+                finally
+                {
+                    database.DisconnectDatabase();
+                }
             }
             catch (Exception)
             {
@@ -394,11 +400,12 @@ namespace GarreLor.Module.Module_Note.DauDiemChiTiet
                 }
                 this.navBarGroup_TieuHoc.Visible = true;
             }
+            database.DisconnectDatabase();
         }
 
         private void treeView_THCS_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
-            if (e.Node.Nodes.Count == 0)
+            if (e.Node.Nodes.Count == 0 && e.Node.Parent != null)
             {
                 this.panelControl_Event.Controls.Clear();
                 this.panelControl_Event.Controls.Add(this.TrenTieuHoc);
@@ -414,9 +421,9 @@ namespace GarreLor.Module.Module_Note.DauDiemChiTiet
 
         private void treeView_THPT_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
-            if (e.Node.Nodes.Count == 0)
+            if (e.Node.Nodes.Count == 0 && e.Node.Parent != null)
             {
-                this.panelControl_Event.Controls.Clear();
+                ClearPanelEvent();
                 Form_DauDiemChiTiet_TrenTieuHoc TieuHoc = new Form_DauDiemChiTiet_TrenTieuHoc();
                 this.panelControl_Event.Controls.Add(TieuHoc);
                 TieuHoc.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -429,9 +436,21 @@ namespace GarreLor.Module.Module_Note.DauDiemChiTiet
             }
         }
 
+        private void ClearPanelEvent()
+        {
+            Control[] old = new Control[this.panelControl_Event.Controls.Count];
+            this.panelControl_Event.Controls.CopyTo(old, 0);
+            this.panelControl_Event.Controls.Clear();
+            foreach (Control c in old)
+            {
+                if (c != this.TrenTieuHoc)
+                    c.Dispose();
+            }
+        }
+
         private void treeView_TieuHoc_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
-            if (e.Node.Nodes.Count == 0)
+            if (e.Node.Nodes.Count == 0 && e.Node.Parent != null)
             {
                 this.panelControl_Event.Controls.Clear();
                 Form_DauDiemChiTiet_TieuHoc TieuHoc = new Form_DauDiemChiTiet_TieuHoc();
@@ -498,6 +517,7 @@ namespace GarreLor.Module.Module_Note.DauDiemChiTiet
                                     }
                                 }
                             }
+                            database.DisconnectDatabase();
                         }
                         else if (this.ThongTinThamSo.MaCapHoc == "03")
                         {
@@ -542,6 +562,7 @@ namespace GarreLor.Module.Module_Note.DauDiemChiTiet
                                     }
                                 }
                             }
+                            database.DisconnectDatabase();
                         }
                         using (MessageBoxStyle_YesNo frm_yesno1 = new MessageBoxStyle_YesNo("Thông báo", "Đã thiết lập xong, bạn có thể cập nhật lại sổ điểm.", "Thông báo"))
                         {
@@ -550,6 +571,10 @@ namespace GarreLor.Module.Module_Note.DauDiemChiTiet
                     }
                     catch
                     {
+                        using (MessageBoxStyle_YesNo frm_err = new MessageBoxStyle_YesNo("Thông báo", "Không thể thiết lập số đầu điểm mặc định.", "Thông báo"))
+                        {
+                            frm_err.ShowDialog();
+                        }
                     }
                 }
             }
