@@ -81,9 +81,14 @@ namespace GarreLor.Module.Module_Note.HanhKiem
                     this.DiemHocSinh_DM_HanhKiemTrenTieuHocDataTable = _Database.DiemHocSinh_DM_HanhKiemTrenTieuHocDataTable();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                ThongTinThamSo = new Class_ThongTinThamSo();
+                if (ThongTinThamSo == null)
+                    ThongTinThamSo = new Class_ThongTinThamSo();
+                using (MessageBoxStyle_Ok frm_Ok = new MessageBoxStyle_Ok("Thông báo", ex.Message, ""))
+                {
+                    frm_Ok.ShowDialog();
+                }
             }
         }
         public string MA_HOC_KY_MAC_DINH
@@ -238,9 +243,12 @@ namespace GarreLor.Module.Module_Note.HanhKiem
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    using (MessageBoxStyle_Ok frm_Ok = new MessageBoxStyle_Ok("Thông báo", ex.Message, ""))
+                    {
+                        frm_Ok.ShowDialog();
+                    }
                 }
                 _Database.DisconnectDatabase();
             }
@@ -314,9 +322,12 @@ namespace GarreLor.Module.Module_Note.HanhKiem
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    using (MessageBoxStyle_Ok frm_Ok = new MessageBoxStyle_Ok("Thông báo", ex.Message, ""))
+                    {
+                        frm_Ok.ShowDialog();
+                    }
                 }
                 _Database.DisconnectDatabase();
             }
@@ -390,9 +401,12 @@ namespace GarreLor.Module.Module_Note.HanhKiem
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    using (MessageBoxStyle_Ok frm_Ok = new MessageBoxStyle_Ok("Thông báo", ex.Message, ""))
+                    {
+                        frm_Ok.ShowDialog();
+                    }
                 }
                 _Database.DisconnectDatabase();
             }
@@ -448,6 +462,10 @@ namespace GarreLor.Module.Module_Note.HanhKiem
         {
 
             ////INIT
+            if (_TIEUHOC != null)
+                _TIEUHOC.Dispose();
+            if (_TREN_TIEUHOC != null)
+                _TREN_TIEUHOC.Dispose();
             _TIEUHOC = new Form_HanhKiemTieuHoc();
             _TIEUHOC.Visible = false;
             _TIEUHOC.Dock = DockStyle.Fill;
@@ -695,9 +713,12 @@ namespace GarreLor.Module.Module_Note.HanhKiem
                     _TREN_TIEUHOC.UPLOAD_HanhKiemTruocRenLuyenLai();
                 }
             }
-            catch
+            catch (Exception ex)
             {
-
+                using (MessageBoxStyle_Ok frm_Ok = new MessageBoxStyle_Ok("Thông báo", ex.Message, ""))
+                {
+                    frm_Ok.ShowDialog();
+                }
             }
         }
         private void barButtonItem_HanhKiem_KYI_ItemClick(object sender, ItemClickEventArgs e)
