@@ -144,6 +144,9 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>The data object (DataRowView, list item) of a row.</summary>
         public object GetRow(int rowHandle) { return IsValidRowHandle(rowHandle) ? DataList[rowHandle] : null; }
 
+        /// <summary>The data source index of a row: rows here are never sorted or filtered, so it is the row handle (InvalidRowHandle for no row).</summary>
+        public int GetDataSourceRowIndex(int rowHandle) { return IsValidRowHandle(rowHandle) ? rowHandle : InvalidRowHandle; }
+
         public object GetRowCellValue(int rowHandle, GridColumn column) { return column == null ? null : GetRowCellValue(rowHandle, column.FieldName); }
 
         public object GetRowCellValue(int rowHandle, string fieldName)

@@ -27,6 +27,7 @@ namespace GarreLor.Module.Module_Note.HanhKiem
         public Class_ThongTinThamSo ThongTinThamSo { get; set; }
         public GarreLor.Database.Database_HeThong.DiemHocSinh_DM_HanhKiemTrenTieuHocDataTable DiemHocSinh_DM_HanhKiemTrenTieuHocDataTable { get; set; }
         public Database_HanhKiem Database_HanhKiem { get; set; }
+        private static readonly Font StrikeoutFont = new Font("Times New Roman", 10, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
 
         public Form_HanhKiemTrenTieuHoc()
         {
@@ -118,8 +119,8 @@ namespace GarreLor.Module.Module_Note.HanhKiem
                 var CheckHocSinh = converHocSinhMienGiamKhuyenKhichBoHoc.FindHocSinh_BoHoc_ChuyenTruong
                     (new Class_HocSinh()
                     {
-                        MaHocSinh = Database_HanhKiem.HanhKiemTrenTieuHoc[bandedGridView.FocusedRowHandle].MaHocSinh,
-                        TenHocSinh = Database_HanhKiem.HanhKiemTrenTieuHoc[bandedGridView.FocusedRowHandle].HoVaTen
+                        MaHocSinh = Database_HanhKiem.HanhKiemTrenTieuHoc[bandedGridView.GetDataSourceRowIndex(bandedGridView.FocusedRowHandle)].MaHocSinh,
+                        TenHocSinh = Database_HanhKiem.HanhKiemTrenTieuHoc[bandedGridView.GetDataSourceRowIndex(bandedGridView.FocusedRowHandle)].HoVaTen
                     },
                         new Class_NamHoc()
                         {
@@ -154,12 +155,13 @@ namespace GarreLor.Module.Module_Note.HanhKiem
                         int intV = 0;
                         try
                         {
+                            int dataIndex = bandedGridView.GetDataSourceRowIndex(bandedGridView.FocusedRowHandle);
                             if (e.KeyChar.ToString().Equals("0"))
                             {
                                 intV = Convert.ToInt32(e.KeyChar.ToString());
-                                Database_HanhKiem.HanhKiemTrenTieuHoc[bandedGridView.FocusedRowHandle][bandedGridView.FocusedColumn.FieldName] = "";
-                                Database_HanhKiem.HanhKiemTrenTieuHoc_ForChange[bandedGridView.FocusedRowHandle][bandedGridView.FocusedColumn.FieldName] = true;
-                                Database_HanhKiem.HanhKiemTrenTieuHoc_ForUpload[bandedGridView.FocusedRowHandle][bandedGridView.FocusedColumn.FieldName] = "";
+                                Database_HanhKiem.HanhKiemTrenTieuHoc[dataIndex][bandedGridView.FocusedColumn.FieldName] = "";
+                                Database_HanhKiem.HanhKiemTrenTieuHoc_ForChange[dataIndex][bandedGridView.FocusedColumn.FieldName] = true;
+                                Database_HanhKiem.HanhKiemTrenTieuHoc_ForUpload[dataIndex][bandedGridView.FocusedColumn.FieldName] = "";
                                 if (bandedGridView.IsLastRow)
                                     bandedGridView.MoveFirst();
                                 else bandedGridView.MoveNext();
@@ -168,10 +170,10 @@ namespace GarreLor.Module.Module_Note.HanhKiem
                             else 
                             {
                                 intV = Convert.ToInt32(e.KeyChar.ToString());
-                                Database_HanhKiem.HanhKiemTrenTieuHoc[bandedGridView.FocusedRowHandle][bandedGridView.FocusedColumn.FieldName] =
+                                Database_HanhKiem.HanhKiemTrenTieuHoc[dataIndex][bandedGridView.FocusedColumn.FieldName] =
                                     DiemHocSinh_DM_HanhKiemTrenTieuHocDataTable[intV - 1].GhiChu;
-                                Database_HanhKiem.HanhKiemTrenTieuHoc_ForChange[bandedGridView.FocusedRowHandle][bandedGridView.FocusedColumn.FieldName] = true;
-                                Database_HanhKiem.HanhKiemTrenTieuHoc_ForUpload[bandedGridView.FocusedRowHandle][bandedGridView.FocusedColumn.FieldName] =
+                                Database_HanhKiem.HanhKiemTrenTieuHoc_ForChange[dataIndex][bandedGridView.FocusedColumn.FieldName] = true;
+                                Database_HanhKiem.HanhKiemTrenTieuHoc_ForUpload[dataIndex][bandedGridView.FocusedColumn.FieldName] =
                                     DiemHocSinh_DM_HanhKiemTrenTieuHocDataTable[intV - 1].HanhKiemTrenTieuHocID;
                                 if (bandedGridView.IsLastRow)
                                     bandedGridView.MoveFirst();
@@ -338,7 +340,7 @@ namespace GarreLor.Module.Module_Note.HanhKiem
 
         private void bandedGridView_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
-            int RowHandle = e.RowHandle;
+            int RowHandle = bandedGridView.GetDataSourceRowIndex(e.RowHandle);
             var converHocSinhMienGiamKhuyenKhichBoHoc = Check_HocSinh_MienGiam_KhuyenKhich_BoHoc;
             bool checkHocSinh = converHocSinhMienGiamKhuyenKhichBoHoc.FindHocSinh_BoHoc_ChuyenTruong
                 (new Class_HocSinh()
@@ -354,12 +356,12 @@ namespace GarreLor.Module.Module_Note.HanhKiem
             if (checkHocSinh)
             {
                 e.Appearance.ForeColor = Color.Gray;
-                e.Appearance.Font = new Font("Times New Roman", 10, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
+                e.Appearance.Font = StrikeoutFont;
             }
             bool Modify=false;
             try
             {
-                Modify = (bool)Database_HanhKiem.HanhKiem_CanEditByRules[e.RowHandle][e.Column.FieldName];
+                Modify = (bool)Database_HanhKiem.HanhKiem_CanEditByRules[RowHandle][e.Column.FieldName];
             }
             catch{ Modify = false; }
             if (Modify)
