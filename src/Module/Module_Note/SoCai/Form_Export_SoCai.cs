@@ -356,7 +356,14 @@ namespace GarreLor.Module.Module_Note.SoCai
         }
         private void RunLengthyProcess()
         {
-            this.Func.Invoke();//Chạy một hàm
+            try
+            {
+                this.Invoke(this.Func);//Chạy một hàm trên luồng giao diện
+            }
+            catch (Exception ex)
+            {
+                Log4Net.CLogger.Logger_Process.Error(ex.ToString());
+            }
             FormWaitLoad.ShouldCloseNow = true;//Đóng form wait.
         }
         private void barButtonItem_Export_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
