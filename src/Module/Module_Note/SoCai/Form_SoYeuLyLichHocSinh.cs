@@ -24,9 +24,14 @@ namespace GarreLor.Module.Module_Note.SoCai
                 this.ThongTinThamSo = DEFINE.ThongTinThamSo;
                 InitLopHoc();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                this.ThongTinThamSo = new Class_ThongTinThamSo();
+                using (MessageBoxStyle.MessageBoxStyle_Ok frm_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", ex.Message, ""))
+                {
+                    frm_Ok.ShowDialog();
+                }
+                if (this.ThongTinThamSo == null)
+                    this.ThongTinThamSo = new Class_ThongTinThamSo();
             }
         }
 
@@ -68,8 +73,13 @@ namespace GarreLor.Module.Module_Note.SoCai
                         }
                     }
                 }
-                catch
-                { }
+                catch (Exception ex)
+                {
+                    using (MessageBoxStyle.MessageBoxStyle_Ok frm_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", ex.Message, ""))
+                    {
+                        frm_Ok.ShowDialog();
+                    }
+                }
                 DatabaseForProcessMarks.DisconnectDatabase();
             }
             else if (ThongTinThamSo.MaCapHoc == "02")
@@ -104,8 +114,13 @@ namespace GarreLor.Module.Module_Note.SoCai
                         }
                     }
                 }
-                catch
-                { }
+                catch (Exception ex)
+                {
+                    using (MessageBoxStyle.MessageBoxStyle_Ok frm_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", ex.Message, ""))
+                    {
+                        frm_Ok.ShowDialog();
+                    }
+                }
                 DatabaseForProcessMarks.DisconnectDatabase();
             }
             else if (ThongTinThamSo.MaCapHoc == "03")
@@ -139,8 +154,13 @@ namespace GarreLor.Module.Module_Note.SoCai
                         }
                     }
                 }
-                catch
-                { }
+                catch (Exception ex)
+                {
+                    using (MessageBoxStyle.MessageBoxStyle_Ok frm_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", ex.Message, ""))
+                    {
+                        frm_Ok.ShowDialog();
+                    }
+                }
                 DatabaseForProcessMarks.DisconnectDatabase();
             }
         }
@@ -217,6 +237,7 @@ namespace GarreLor.Module.Module_Note.SoCai
             }
 
             this.panelControl.Controls.Clear();
+            this.Form_SoYeuLyLichHocSinh_Module_New.Dispose();
             this.Form_SoYeuLyLichHocSinh_Module_New = new Form_SoYeuLyLichHocSinh_Module_New();
             this.Form_SoYeuLyLichHocSinh_Module_New.Database_SoYeuLyLichHocSinh = this.Database_SoYeuLyLichHocSinh;
             this.Form_SoYeuLyLichHocSinh_Module_New.Dock = DockStyle.Fill;
