@@ -156,8 +156,8 @@ namespace GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe {
                     try {
                         if (e.KeyChar.ToString().Equals("0")) {
                             value = Convert.ToInt32(e.KeyChar.ToString());
-                            database_ThiLaiVaRenLuyenTrongHe.HS_RenLuyenLaiTrongHe[bandedGridView.FocusedRowHandle].HanhKiemLan2 = "";
-                            database_ThiLaiVaRenLuyenTrongHe.DiemHocSinh_DanhSachHocSinhRenLuyenLai[database_ThiLaiVaRenLuyenTrongHe.HS_RenLuyenLaiTrongHe[bandedGridView.FocusedRowHandle].Index].HanhKiemLan2 = "";
+                            database_ThiLaiVaRenLuyenTrongHe.HS_RenLuyenLaiTrongHe[bandedGridView.GetDataSourceRowIndex(bandedGridView.FocusedRowHandle)].HanhKiemLan2 = "";
+                            database_ThiLaiVaRenLuyenTrongHe.DiemHocSinh_DanhSachHocSinhRenLuyenLai[database_ThiLaiVaRenLuyenTrongHe.HS_RenLuyenLaiTrongHe[bandedGridView.GetDataSourceRowIndex(bandedGridView.FocusedRowHandle)].Index].HanhKiemLan2 = "";
                             if (bandedGridView.IsLastRow == true)
                                 bandedGridView.MoveFirst();
                             else
@@ -165,8 +165,8 @@ namespace GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe {
                             e.Handled = true;
                         } else {
                             value = Convert.ToInt32(e.KeyChar.ToString());
-                            database_ThiLaiVaRenLuyenTrongHe.HS_RenLuyenLaiTrongHe[bandedGridView.FocusedRowHandle].HanhKiemLan2 = DiemHocSinh_DM_HanhKiemTrenTieuHocDataTable[value - 1].GhiChu;
-                            database_ThiLaiVaRenLuyenTrongHe.DiemHocSinh_DanhSachHocSinhRenLuyenLai[database_ThiLaiVaRenLuyenTrongHe.HS_RenLuyenLaiTrongHe[bandedGridView.FocusedRowHandle].Index].HanhKiemLan2= DiemHocSinh_DM_HanhKiemTrenTieuHocDataTable[value - 1].HanhKiemTrenTieuHocID;
+                            database_ThiLaiVaRenLuyenTrongHe.HS_RenLuyenLaiTrongHe[bandedGridView.GetDataSourceRowIndex(bandedGridView.FocusedRowHandle)].HanhKiemLan2 = DiemHocSinh_DM_HanhKiemTrenTieuHocDataTable[value - 1].GhiChu;
+                            database_ThiLaiVaRenLuyenTrongHe.DiemHocSinh_DanhSachHocSinhRenLuyenLai[database_ThiLaiVaRenLuyenTrongHe.HS_RenLuyenLaiTrongHe[bandedGridView.GetDataSourceRowIndex(bandedGridView.FocusedRowHandle)].Index].HanhKiemLan2= DiemHocSinh_DM_HanhKiemTrenTieuHocDataTable[value - 1].HanhKiemTrenTieuHocID;
                             if (bandedGridView.IsLastRow == true)
                                 bandedGridView.MoveFirst();
                             else
@@ -189,8 +189,8 @@ namespace GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe {
                     try {
                         if (e.KeyChar.ToString().Equals("0")) {
                             value = Convert.ToInt32(e.KeyChar.ToString());
-                            database_ThiLaiVaRenLuyenTrongHe.HS_RenLuyenLaiTrongHe[bandedGridView.FocusedRowHandle].HanhKiemLan2 = "";
-                            database_ThiLaiVaRenLuyenTrongHe.DiemHocSinh_DanhSachHocSinhRenLuyenLai[database_ThiLaiVaRenLuyenTrongHe.HS_RenLuyenLaiTrongHe[bandedGridView.FocusedRowHandle].Index].HanhKiemLan2 = "";
+                            database_ThiLaiVaRenLuyenTrongHe.HS_RenLuyenLaiTrongHe[bandedGridView.GetDataSourceRowIndex(bandedGridView.FocusedRowHandle)].HanhKiemLan2 = "";
+                            database_ThiLaiVaRenLuyenTrongHe.DiemHocSinh_DanhSachHocSinhRenLuyenLai[database_ThiLaiVaRenLuyenTrongHe.HS_RenLuyenLaiTrongHe[bandedGridView.GetDataSourceRowIndex(bandedGridView.FocusedRowHandle)].Index].HanhKiemLan2 = "";
                             if (bandedGridView.IsLastRow == true)
                                 bandedGridView.MoveFirst();
                             else
@@ -198,8 +198,8 @@ namespace GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe {
                             e.Handled = true;
                         } else {
                             value = Convert.ToInt32(e.KeyChar.ToString());
-                            database_ThiLaiVaRenLuyenTrongHe.HS_RenLuyenLaiTrongHe[bandedGridView.FocusedRowHandle].HanhKiemLan2 = DiemHocSinh_DM_HanhKiemTieuHocDataTable[value - 1].GhiChu;
-                            database_ThiLaiVaRenLuyenTrongHe.DiemHocSinh_DanhSachHocSinhRenLuyenLai[database_ThiLaiVaRenLuyenTrongHe.HS_RenLuyenLaiTrongHe[bandedGridView.FocusedRowHandle].Index].HanhKiemLan2 = DiemHocSinh_DM_HanhKiemTieuHocDataTable[value - 1].HanhKiemTieuHocID;
+                            database_ThiLaiVaRenLuyenTrongHe.HS_RenLuyenLaiTrongHe[bandedGridView.GetDataSourceRowIndex(bandedGridView.FocusedRowHandle)].HanhKiemLan2 = DiemHocSinh_DM_HanhKiemTieuHocDataTable[value - 1].GhiChu;
+                            database_ThiLaiVaRenLuyenTrongHe.DiemHocSinh_DanhSachHocSinhRenLuyenLai[database_ThiLaiVaRenLuyenTrongHe.HS_RenLuyenLaiTrongHe[bandedGridView.GetDataSourceRowIndex(bandedGridView.FocusedRowHandle)].Index].HanhKiemLan2 = DiemHocSinh_DM_HanhKiemTieuHocDataTable[value - 1].HanhKiemTieuHocID;
                             if (bandedGridView.IsLastRow == true)
                                 bandedGridView.MoveFirst();
                             else
