@@ -263,6 +263,21 @@ namespace GarreLor.Tests
             Assert.Equal(new[] { "Rèn luyện trong hè", "Thi lại" }, Column(form, "XetLenLop"));
         }
 
+        // primary: 1A1's review lists Mai; a rank key in her row changes nothing
+        [Fact]
+        public void J48_XetLuuBan_PrimaryTakesNoRankKey()
+        {
+            SeedPrimary();
+            LogIn("01");
+            Form_XetLuuBan form = new Form_XetLuuBan();
+            Tick(form, "1A1");
+            BandedGridView view = Field<BandedGridView>(form, "bandedGridView");
+            view.FocusedColumn = view.Columns["HocLuc03"];
+            view.PerformKeyPress('2');
+            Assert.Equal(new[] { "Phạm Ngọc Mai" }, Column(form, "TenHocSinh"));
+            Assert.Equal(new[] { "" }, Column(form, "HocLuc03"));
+        }
+
         [Fact]
         public void J49_XetLuuBan_SumsUpRanksAndDecides()
         {

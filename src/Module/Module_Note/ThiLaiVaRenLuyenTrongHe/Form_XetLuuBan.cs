@@ -637,7 +637,7 @@ namespace GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe
             String s = ""; Int32 tmp;
             for (Int32 i = 0; i < LIST_HOC_SINH_REVIEW.Count; i++)
             {
-                if (i == bandedGridView.FocusedRowHandle)
+                if (i == bandedGridView.FocusedRowHandle && _DanhMucTrenTieuHoc != null)
                 {
                     tmp = _DanhMucTrenTieuHoc.ConvertToIndexHocLuc(LIST_HOC_SINH_REVIEW[i].Edit_HocLuc.ToString());
                     if (tmp == 1)
