@@ -64,6 +64,7 @@ namespace GarreLor.Module.Module_Note.TieuHoc
             for (int dem = 0; dem < Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonToan.Rows.Count; dem++)
             {
                 int _DiemTrungBinh = 0;
+                int _DataIndex = bandedGridView.GetDataSourceRowIndex(dem);
                 try
                 {
                     _DiemTrungBinh = Convert.ToInt32((bandedGridView.GetRowCellValue(dem, "TongKet" + MaHocKy)).ToString());
@@ -75,22 +76,22 @@ namespace GarreLor.Module.Module_Note.TieuHoc
                     {
                         if (_DiemTrungBinh == 9 || _DiemTrungBinh == 10)
                         {
-                            Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonToan_ForUpload[dem]["HocLucMon" + MaHocKy] = DiemHocSinh_DM_HocLucDataTable[0].HocLucID;
+                            Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonToan_ForUpload[_DataIndex]["HocLucMon" + MaHocKy] = DiemHocSinh_DM_HocLucDataTable[0].HocLucID;
                             bandedGridView.SetRowCellValue(dem, "HocLucMon" + MaHocKy, DiemHocSinh_DM_HocLucDataTable[0].GhiChu);
                         }
                         else if (_DiemTrungBinh == 7 || _DiemTrungBinh == 8)
                         {
-                            Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonToan_ForUpload[dem]["HocLucMon" + MaHocKy] = DiemHocSinh_DM_HocLucDataTable[1].HocLucID;
+                            Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonToan_ForUpload[_DataIndex]["HocLucMon" + MaHocKy] = DiemHocSinh_DM_HocLucDataTable[1].HocLucID;
                             bandedGridView.SetRowCellValue(dem, "HocLucMon" + MaHocKy, DiemHocSinh_DM_HocLucDataTable[1].GhiChu);
                         }
                         else if (_DiemTrungBinh == 5 || _DiemTrungBinh == 6)
                         {
-                            Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonToan_ForUpload[dem]["HocLucMon" + MaHocKy] = DiemHocSinh_DM_HocLucDataTable[2].HocLucID;
+                            Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonToan_ForUpload[_DataIndex]["HocLucMon" + MaHocKy] = DiemHocSinh_DM_HocLucDataTable[2].HocLucID;
                             bandedGridView.SetRowCellValue(dem, "HocLucMon" + MaHocKy, DiemHocSinh_DM_HocLucDataTable[2].GhiChu);
                         }
                         else if (_DiemTrungBinh < 5)
                         {
-                            Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonToan_ForUpload[dem]["HocLucMon" + MaHocKy] = DiemHocSinh_DM_HocLucDataTable[3].HocLucID;
+                            Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonToan_ForUpload[_DataIndex]["HocLucMon" + MaHocKy] = DiemHocSinh_DM_HocLucDataTable[3].HocLucID;
                             bandedGridView.SetRowCellValue(dem, "HocLucMon" + MaHocKy, DiemHocSinh_DM_HocLucDataTable[3].GhiChu);
                         }
                     }
@@ -205,6 +206,7 @@ namespace GarreLor.Module.Module_Note.TieuHoc
 
         private static string _NUMBER = "";
         private static string _FIELDNAME = "";
+        private static readonly Font _StrikeoutFont = new Font("Times New Roman", 10F, FontStyle.Strikeout, GraphicsUnit.Point, 0);
         private void gridControl_EditorKeyPress(object sender, KeyPressEventArgs e)
         {
             string _TEXT_RETURN = "0123456789";
@@ -250,7 +252,7 @@ namespace GarreLor.Module.Module_Note.TieuHoc
                 else if (_NUMBER.Length == 0 && e.KeyChar.ToString() != "0" && e.KeyChar.ToString() == "1")
                 {
                     bandedGridView_KeyPress(gridControl.FocusedView, e);
-                    _NUMBER = _NUMBER + e.KeyChar.ToString();
+                    _NUMBER = e.KeyChar.ToString();
                 }
                 else if (_NUMBER.Length == 1 && e.KeyChar.ToString() == "0")
                 {
@@ -431,7 +433,7 @@ namespace GarreLor.Module.Module_Note.TieuHoc
                 _NamHoc))
             {
                 e.Appearance.ForeColor = Color.Gray;
-                e.Appearance.Font = new Font("Times New Roman", 10F, FontStyle.Strikeout, GraphicsUnit.Point, 0);
+                e.Appearance.Font = _StrikeoutFont;
             }
         }
 
