@@ -86,8 +86,9 @@ namespace GarreLor.Module.Module_Note.TieuHoc
                 InitBarLopHoc(ThongTinThamSo.MaNamHoc);              
                 InitMonHocKhoiLop();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                GarreLor.Log4Net.CLogger.Logger_UserInterface.Error(ex.ToString());
                 ThongTinThamSo = new Class_ThongTinThamSo();
             }      
         }        
@@ -438,6 +439,11 @@ namespace GarreLor.Module.Module_Note.TieuHoc
                         MonHoc.HocKyHoc = DiemHocSinh_DM_MonHocKhoiLopDataTable[i].HocKyHoc;
                     }
                 }
+                _Form_MonBinhThuong.Dispose();
+                _Form_MonDanhGia.Dispose();
+                _Form_MonTiengViet.Dispose();
+                _Form_MonToan.Dispose();
+                _Form_DanhGia_Lop_1_2.Dispose();
                 _Form_MonBinhThuong = new Form_SpreadSheet_DiemChiTietMonBinhThuong_TieuHoc();
                 _Form_MonDanhGia = new Form_SpreadSheet_DiemDanhGiaMon_TieuHoc();
                 _Form_MonTiengViet = new Form_SpreadSheet_DiemChiTietMonTiengViet_TieuHoc();
