@@ -67,6 +67,7 @@ namespace GarreLor.Module.Module_Note.TieuHoc
         private DatabaseForProcessMarks _DB = new DatabaseForProcessMarks();
         private List<Class_HocSinh> ListHocSinh = new List<Class_HocSinh>();
         private IContainer components = null;
+        private Font strikeoutFont = new Font("Times New Roman", 10, FontStyle.Strikeout);
 
         public Class_HocKy HOC_KY_MAC_DINH { get; set; }
         public Class_MonHoc MonHoc { get; set; }
@@ -509,7 +510,7 @@ namespace GarreLor.Module.Module_Note.TieuHoc
                                                                           this.MonHoc, this.HOC_KY_MAC_DINH, new Class_NamHoc { MaNamHoc = this.ThongTinThamSo.MaNamHoc, TenNamHoc = this.ThongTinThamSo.TenNamHoc }))
             {
                 e.Appearance.ForeColor = Color.Gray;
-                e.Appearance.Font = new Font("Times New Roman", 10, FontStyle.Strikeout);
+                e.Appearance.Font = this.strikeoutFont;
             }
         }
 
@@ -530,6 +531,10 @@ namespace GarreLor.Module.Module_Note.TieuHoc
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
+            }
+            if (disposing)
+            {
+                this.strikeoutFont.Dispose();
             }
             base.Dispose(disposing);
         }
