@@ -53,6 +53,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             }
             catch (Exception)
             {
+                Log4Net.CLogger.Logger_UserInterface.Error(Log4Net.CLogger.ERROR[1, 1]);
                 ThongTinThamSo = new Class_ThongTinThamSo();
             }
             KieuNhapDiem = true;
@@ -241,6 +242,8 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             }
 
 
+            _Form_MonDanhGia.Dispose();
+            _Form_MonTinhDiem.Dispose();
             _Form_MonDanhGia = new Form_SpreadSheet_MonDanhGia_TrenTieuHoc();
             _Form_MonTinhDiem = new Form_SpreadSheet_MonTinhDiem_TrenTieuHoc();
 
