@@ -511,10 +511,10 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                             // The letter ratings "G", "K" and "Tb" become "Đ".
                                             DiemHK1 = "Đ";
                                         }
-                                        else
+                                        else if (!DiemHK1.Equals(""))
                                         {
-                                            // Any other text, an empty cell included, becomes
-                                            // "CĐ".
+                                            // Any other non-empty text becomes "CĐ"; an empty
+                                            // cell stays empty.
                                             DiemHK1 = "CĐ";
                                         }
                                     }
