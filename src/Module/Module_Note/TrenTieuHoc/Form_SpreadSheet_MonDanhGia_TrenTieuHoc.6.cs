@@ -317,8 +317,10 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             }
             catch
             {
-                var form = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", "Thao tác không đúng, có thể bạn chưa chọn lớp học", "");
-                form.ShowDialog();
+                using (var form = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", "Thao tác không đúng, có thể bạn chưa chọn lớp học", ""))
+                {
+                    form.ShowDialog();
+                }
             }
         }
 
