@@ -388,13 +388,14 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
 
         private void bandedGridView_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
-            int rowHandle = e.RowHandle;
+            int dataIndex = ((GridView)sender).GetDataSourceRowIndex(e.RowHandle);
+            if (dataIndex < 0) return;
             string fieldName = e.Column.FieldName;
 
             if (!fieldName.Equals("MaHocSinh") && !fieldName.Equals("STT") && !fieldName.Equals("TenHocSinh") &&
                 !fieldName.Equals("NgaySinh") && !fieldName.Equals("XT"))
             {
-                if ((bool)database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Change[rowHandle][fieldName])
+                if ((bool)database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Change[dataIndex][fieldName])
                 {
                     e.Appearance.ForeColor = Color.Green;
                     e.Appearance.Font = new Font("Times New Roman", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
@@ -402,7 +403,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
 
                 try
                 {
-                    if ((bool)database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Change[rowHandle][fieldName])
+                    if ((bool)database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Change[dataIndex][fieldName])
                     {
                         e.Appearance.ForeColor = Color.Green;
                         e.Appearance.Font = new Font("Times New Roman", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
@@ -423,7 +424,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             }
 
             if (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MienGiam_KhuyenKhich_BoHoc(
-                new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[rowHandle].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[rowHandle].TenHocSinh },
+                new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[dataIndex].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[dataIndex].TenHocSinh },
                     MonHoc, HOC_KY_MAC_DINH, new Class_NamHoc { MaNamHoc = ThongTinThamSo.MaNamHoc, TenNamHoc = ThongTinThamSo.TenNamHoc }))
             {
                 e.Appearance.ForeColor = Color.Gray;
@@ -437,7 +438,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                 if (!CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(this.LopHoc, this.MonHoc, this.HOC_KY_MAC_DINH))
                 {
                     mauXam = CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(
-                        new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[rowHandle].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[rowHandle].TenHocSinh }, this.MonHoc, this.HOC_KY_MAC_DINH);
+                        new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[dataIndex].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[dataIndex].TenHocSinh }, this.MonHoc, this.HOC_KY_MAC_DINH);
                 }
                 else mauXam = true;
             }
