@@ -109,7 +109,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         //kiem tra trong server
                         //delete
-                        databaseClass.InsertDiemChiTietHocHocKyMonDanhGiaBacTrenTieuHoc(this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[i].MaHocSinh, this.MonHoc.MaMonHoc, "03", j, Diem1TietKyI, "01", this.ThongTinThamSo.MaNamHoc, 2);
+                        databaseClass.InsertDiemChiTietHocHocKyMonDanhGiaBacTrenTieuHoc(this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[i].MaHocSinh, this.MonHoc.MaMonHoc, "03", j, "", "01", this.ThongTinThamSo.MaNamHoc, 2);
 
                         this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_CheckInServer[i]["1TietKyI" + j.ToString()] = false;
                         this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Upload[i]["1TietKyI" + j.ToString()] = "";
@@ -135,7 +135,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         //kiem tra trong server
                         //delete
-                        databaseClass.InsertDiemChiTietHocHocKyMonDanhGiaBacTrenTieuHoc(this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[i].MaHocSinh, this.MonHoc.MaMonHoc, "07", j, ThucHanhHeSo2KyI, "01", this.ThongTinThamSo.MaNamHoc, 2);
+                        databaseClass.InsertDiemChiTietHocHocKyMonDanhGiaBacTrenTieuHoc(this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[i].MaHocSinh, this.MonHoc.MaMonHoc, "07", j, "", "01", this.ThongTinThamSo.MaNamHoc, 2);
 
                         this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_CheckInServer[i]["ThucHanhHeSo2KyI" + j.ToString()] = false;
                         this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Upload[i]["ThucHanhHeSo2KyI" + j.ToString()] = "";
@@ -246,7 +246,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         //kiem tra trong server
                         //delete
-                        databaseClass.InsertDiemChiTietHocHocKyMonDanhGiaBacTrenTieuHoc(this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[i].MaHocSinh, this.MonHoc.MaMonHoc, "03", j, Diem1TietKyI, "02", this.ThongTinThamSo.MaNamHoc, 2);
+                        databaseClass.InsertDiemChiTietHocHocKyMonDanhGiaBacTrenTieuHoc(this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[i].MaHocSinh, this.MonHoc.MaMonHoc, "03", j, "", "02", this.ThongTinThamSo.MaNamHoc, 2);
 
                         this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_CheckInServer[i]["1TietKyII" + j.ToString()] = false;
                         this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Upload[i]["1TietKyII" + j.ToString()] = "";
@@ -272,7 +272,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         //kiem tra trong server
                         //delete
-                        databaseClass.InsertDiemChiTietHocHocKyMonDanhGiaBacTrenTieuHoc(this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[i].MaHocSinh, this.MonHoc.MaMonHoc, "07", j, ThucHanhHeSo2KyII, "02", this.ThongTinThamSo.MaNamHoc, 2);
+                        databaseClass.InsertDiemChiTietHocHocKyMonDanhGiaBacTrenTieuHoc(this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[i].MaHocSinh, this.MonHoc.MaMonHoc, "07", j, "", "02", this.ThongTinThamSo.MaNamHoc, 2);
 
                         this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_CheckInServer[i]["ThucHanhHeSo2KyII" + j.ToString()] = false;
                         this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Upload[i]["ThucHanhHeSo2KyII" + j.ToString()] = "";
