@@ -178,8 +178,8 @@ namespace GarreLor.Tests
 
         // Semester II open (Vật lí is taught all year): semester II = (oral + 15' + 2 x one-period + 3 x exam) / weights,
         // half up to one decimal; year = (semester I + 2 x semester II) / 3. Bảo 58 / 8 = 7.25 -> 7.3, year (6 + 14.6) / 3
-        // = 6.87 -> 6.9; Hà 60 / 8 = 7.5, year 7.7; Khang lacks the one-period mark: listed, no semester II, the year
-        // takes semester I alone; Linh is unticked in the pupil list: no averages.
+        // = 6.87 -> 6.9; Hà 60 / 8 = 7.5, year 7.7; Khang lacks the one-period mark: listed, his earlier semester II
+        // average cleared, the year takes semester I alone; Linh is unticked in the pupil list: no averages.
         [Fact]
         public void ComputesSemesterAndYearAverages()
         {
@@ -188,7 +188,7 @@ namespace GarreLor.Tests
             {
                 Marks(0, "02", "02", 7, 7, 7, 8, 7); Average(0, "02", "01", 6);
                 Marks(1, "02", "02", 8, 7, 6, 9, 7); Average(1, "02", "01", 8);
-                Mark(2, "02", "02", "01", 1, 9); Mark(2, "02", "02", "02", 1, 9); Mark(2, "02", "02", "02", 2, 9); Exam(2, "02", "02", 9); Average(2, "02", "01", 5);
+                Mark(2, "02", "02", "01", 1, 9); Mark(2, "02", "02", "02", 1, 9); Mark(2, "02", "02", "02", 2, 9); Exam(2, "02", "02", 9); Average(2, "02", "01", 5); Average(2, "02", "02", 8);
                 Marks(3, "02", "02", 9, 9, 9, 9, 9); Average(3, "02", "01", 9);
 
                 var hub = Open("02", "Vật lí");

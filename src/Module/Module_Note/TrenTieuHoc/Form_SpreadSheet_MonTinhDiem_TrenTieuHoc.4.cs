@@ -184,6 +184,8 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                         if (DemMieng < MiengMIN || Dem15Phut < Diem15PhutMIN || DemThucHanhHeSo1 < ThucHanhHeSo1MIN || Dem1Tiet < Diem1TietMIN || DemThucHanhHeSo2 < ThucHanhHeSo2MIN || DemThiHocKy < 1)
                         {
                             ListHocSinh_ThieuDiem.Add(new ClassObjects.HeThong.Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[i].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[i].TenHocSinh + " - " + ThieuDiem });
+                            database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[i]["TongKet" + MaHocKy] = "";
+                            database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Change[i]["TongKet" + MaHocKy] = true;
                         }
                         else
                         {
