@@ -205,6 +205,35 @@ namespace GarreLor.Tests
             finally { Clear("02"); }
         }
 
+        // Ngoại ngữ 2 (97, taught all year) is summed up only for those who take it, as the single-term sheets do: a
+        // student who takes it the whole year (Bảo), or the whole class once it takes it the whole year (Hà too).
+        [Fact]
+        public void ComputesTheYearOfTheEncouragedSubjectForThoseWhoTakeIt()
+        {
+            Clear("97");
+            try
+            {
+                Marks(0, "97", "02", 7, 7, 7, 8, 7); Average(0, "97", "01", 6);
+                Marks(1, "97", "02", 8, 7, 6, 9, 7); Average(1, "97", "01", 8);
+                TestDb.Exec("INSERT INTO HS_HocSinhMonKhuyenKhich (FK_HocSinhID, FK_MonHocID, FK_HocKyID, FK_NamHocID) VALUES (@p0, '97', '03', '2015')", Students[0]);
+                Func<string[]> year = () =>
+                {
+                    var hub = Open("02", "Ngoại ngữ 2");
+                    using (var d = new Dialogs(DialogResult.OK)) Click(hub, "barButtonItem_TongKetMon");
+                    return Column(Numeric(hub), "TongKet03");
+                };
+                Assert.Equal(new[] { "6.9", "", "", "" }, year());
+                TestDb.Exec("INSERT INTO HS_LopHocMonKhuyenKhich (FK_LopHocID, FK_MonHocID, FK_HocKyID, FK_NamHocID) VALUES ('06A1', '97', '03', '2015')");
+                Assert.Equal(new[] { "6.9", "7.7", "", "" }, year());
+            }
+            finally
+            {
+                Clear("97");
+                TestDb.Exec("DELETE FROM HS_HocSinhMonKhuyenKhich WHERE FK_MonHocID = '97'");
+                TestDb.Exec("DELETE FROM HS_LopHocMonKhuyenKhich WHERE FK_MonHocID = '97'");
+            }
+        }
+
         // Thể dục (TT58, semester II open): a semester is Đ when the exam is Đ and at least 65 % of all its evaluations
         // are Đ, else CĐ; the year follows semester II when both semesters have a result, and stays empty otherwise.
         // Bảo 4 / 5 Đ -> Đ (year after CĐ: Đ); Hà 3 / 5 -> CĐ (year after Đ: CĐ); Khang all Đ but the exam CĐ -> CĐ,

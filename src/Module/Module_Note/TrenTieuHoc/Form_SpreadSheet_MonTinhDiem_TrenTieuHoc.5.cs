@@ -196,7 +196,8 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                 }
                                 else
                                 {
-                                    monMienKhung = false;
+                                    monMienKhung = CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[monTinhDiemIndex].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[monTinhDiemIndex].TenHocSinh }, MonHoc, new Class_HocKy { MaHocKy = "01" })
+                                        && CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[monTinhDiemIndex].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[monTinhDiemIndex].TenHocSinh }, MonHoc, new Class_HocKy { MaHocKy = "02" });
                                 }
                             }
                             else
@@ -223,6 +224,8 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                 int app_tongheso = 1;
                                 if (TongKet01.Equals("") && TongKet02.Equals(""))
                                 {
+                                    database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[monTinhDiemIndex].TongKet03 = "";
+                                    database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Change[monTinhDiemIndex].TongKet03 = true;
                                     continue;
                                 }
                                 else if (!TongKet01.Equals("") && TongKet02.Equals(""))
@@ -303,7 +306,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                         app_tongheso = 3;
                                     }
                                 }
-                                app_result_f = (float)Math.Round((float)(app_result_f / app_tongheso), 1, MidpointRounding.AwayFromZero);
+                                app_result_f = (float)Math.Round((float)(app_result_f / app_tongheso) / 100, 0, MidpointRounding.AwayFromZero) * 100;
                                 app_result_f /= 1000;
 
                                 database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[monTinhDiemIndex].TongKet03 = app_result_f.ToString("F1");
