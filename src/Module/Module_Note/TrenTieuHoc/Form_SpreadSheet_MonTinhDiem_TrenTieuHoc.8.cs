@@ -19,6 +19,8 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
 {
     public partial class Form_SpreadSheet_MonTinhDiem_TrenTieuHoc : System.Windows.Forms.UserControl
     {
+        private static readonly Font _FontDiemThayDoi = new Font("Times New Roman", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+        private static readonly Font _FontDiemGachBo = new Font("Times New Roman", 10F, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
         /// <summary>
         /// Xay dung du lieu diem chi tiet mon cho mot hoc sinh
         /// </summary>
@@ -269,17 +271,17 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             #region  Doi mau chu cho khac mau tren lai, mau dam neu co su thay doi cua diem
             if (!column.Equals("MaHocSinh") && !column.Equals("STT") && !column.Equals("TenHocSinh") && !column.Equals("NgaySinh") && !column.Equals("XT"))
             {
-                if ((bool)database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Change[row][column])
+                if (database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Change[row][column] is bool && (bool)database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Change[row][column])
                 {
                     e.Appearance.ForeColor = Color.Green;
-                    e.Appearance.Font = new Font("Times New Roman", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+                    e.Appearance.Font = _FontDiemThayDoi;
                 }
                 try
                 {
                     if ((bool)database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Change[row][column])
                     {
                         e.Appearance.ForeColor = Color.Green;
-                        e.Appearance.Font = new Font("Times New Roman", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+                        e.Appearance.Font = _FontDiemThayDoi;
                     }
                 }
                 catch (Exception ex)
@@ -306,7 +308,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             if (MienGiam.FindHocSinh_MienGiam_KhuyenKhich_BoHoc(HocSinh, MonHoc, HocKy, NamHoc))
             {
                 e.Appearance.ForeColor = Color.Gray;
-                e.Appearance.Font = new Font("Times New Roman", 10F, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
+                e.Appearance.Font = _FontDiemGachBo;
 
             }
             #endregion
@@ -338,7 +340,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             if (!Add)
             {
                 e.Appearance.ForeColor = Color.Gray;
-                e.Appearance.Font = new Font("Times New Roman", 10F, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
+                e.Appearance.Font = _FontDiemGachBo;
             }
 
             #endregion
