@@ -168,6 +168,9 @@ namespace DevExpress.XtraGrid.Views.Base
             return unbound.TryGetValue(rowHandle + "\u0001" + fieldName, out value) ? value : null;
         }
 
+        /// <summary>A cell's value by the row's data source index.</summary>
+        public object GetListSourceRowCellValue(int listSourceRowIndex, string fieldName) { return GetRowCellValue(listSourceRowIndex, fieldName); }
+
         /// <summary>The value of a cell as the grid shows it.</summary>
         public string GetRowCellDisplayText(int rowHandle, GridColumn column)
         {

@@ -32,7 +32,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     num <= this.MiengKyIMAX;
                     num ++)
                 {
-                    Value = bandedGridView.GetRowCellValue(index_Row, "MiengKyI" + num.ToString()).ToString();
+                    Value = bandedGridView.GetListSourceRowCellValue(index_Row, "MiengKyI" + num.ToString()).ToString();
 
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[index_Row]["MiengKyI" + num.ToString()] = Value;
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Upload[index_Row]["MiengKyI" + num.ToString()] = Value;
@@ -56,7 +56,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     num <= this.Diem15PhutKyIMAX;
                     num ++)
                 {
-                    Value = bandedGridView.GetRowCellValue(index_Row, "15PhutKyI" + num.ToString()).ToString();
+                    Value = bandedGridView.GetListSourceRowCellValue(index_Row, "15PhutKyI" + num.ToString()).ToString();
 
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[index_Row]["15PhutKyI" + num.ToString()] = Value;
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Upload[index_Row]["15PhutKyI" + num.ToString()] = Value;
@@ -80,7 +80,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     num <= this.ThucHanhHeSo1KyIMAX;
                     num ++)
                 {
-                    Value = bandedGridView.GetRowCellValue(index_Row, "ThucHanhHeSo1KyI" + num.ToString()).ToString();
+                    Value = bandedGridView.GetListSourceRowCellValue(index_Row, "ThucHanhHeSo1KyI" + num.ToString()).ToString();
 
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[index_Row]["ThucHanhHeSo1KyI" + num.ToString()] = Value;
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Upload[index_Row]["ThucHanhHeSo1KyI" + num.ToString()] = Value;
@@ -104,7 +104,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     num <= this.Diem1TietKyIMAX;
                     num ++)
                 {
-                    Value = bandedGridView.GetRowCellValue(index_Row, "1TietKyI" + num.ToString()).ToString();
+                    Value = bandedGridView.GetListSourceRowCellValue(index_Row, "1TietKyI" + num.ToString()).ToString();
 
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[index_Row]["1TietKyI" + num.ToString()] = Value;
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Upload[index_Row]["1TietKyI" + num.ToString()] = Value;
@@ -128,7 +128,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     num <= this.ThucHanhHeSo2KyIMAX;
                     num ++)
                 {
-                    Value = bandedGridView.GetRowCellValue(index_Row, "ThucHanhHeSo2KyI" + num.ToString()).ToString();
+                    Value = bandedGridView.GetListSourceRowCellValue(index_Row, "ThucHanhHeSo2KyI" + num.ToString()).ToString();
 
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[index_Row]["ThucHanhHeSo2KyI" + num.ToString()] = Value;
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Upload[index_Row]["ThucHanhHeSo2KyI" + num.ToString()] = Value;
@@ -152,7 +152,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     num <= this.MiengKyIIMAX;
                     num ++)
                 {
-                    Value = bandedGridView.GetRowCellValue(index_Row, "MiengKyII" + num.ToString()).ToString();
+                    Value = bandedGridView.GetListSourceRowCellValue(index_Row, "MiengKyII" + num.ToString()).ToString();
 
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[index_Row]["MiengKyII" + num.ToString()] = Value;
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Upload[index_Row]["MiengKyII" + num.ToString()] = Value;
@@ -176,7 +176,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     num <= this.Diem15PhutKyIIMAX;
                     num ++)
                 {
-                    Value = bandedGridView.GetRowCellValue(index_Row, "15PhutKyII" + num.ToString()).ToString();
+                    Value = bandedGridView.GetListSourceRowCellValue(index_Row, "15PhutKyII" + num.ToString()).ToString();
 
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[index_Row]["15PhutKyII" + num.ToString()] = Value;
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Upload[index_Row]["15PhutKyII" + num.ToString()] = Value;
@@ -200,7 +200,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     num <= this.ThucHanhHeSo1KyIIMAX;
                     num ++)
                 {
-                    Value = (bandedGridView.GetRowCellValue(index_Row, "ThucHanhHeSo1KyII" + num.ToString())).ToString();
+                    Value = (bandedGridView.GetListSourceRowCellValue(index_Row, "ThucHanhHeSo1KyII" + num.ToString())).ToString();
 
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[index_Row]["ThucHanhHeSo1KyII" + num.ToString()] = Value;
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Upload[index_Row]["ThucHanhHeSo1KyII" + num.ToString()] = Value;
@@ -224,7 +224,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     num <= this.Diem1TietKyIIMAX;
                     num ++)
                 {
-                    Value = bandedGridView.GetRowCellValue(index_Row, "1TietKyII" + num.ToString()).ToString();
+                    Value = bandedGridView.GetListSourceRowCellValue(index_Row, "1TietKyII" + num.ToString()).ToString();
 
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[index_Row]["1TietKyII" + num.ToString()] = Value;
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Upload[index_Row]["1TietKyII" + num.ToString()] = Value;
@@ -248,7 +248,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     num <= this.ThucHanhHeSo2KyIIMAX;
                     num ++)
                 {
-                    Value = bandedGridView.GetRowCellValue(index_Row, "ThucHanhHeSo2KyII" + num.ToString()).ToString();
+                    Value = bandedGridView.GetListSourceRowCellValue(index_Row, "ThucHanhHeSo2KyII" + num.ToString()).ToString();
 
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[index_Row]["ThucHanhHeSo2KyII" + num.ToString()] = Value;
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Upload[index_Row]["ThucHanhHeSo2KyII" + num.ToString()] = Value;
@@ -273,7 +273,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     thi <= 2;
                     thi ++)
                 {
-                    Value = bandedGridView.GetRowCellValue(index_Row, "ThiHK0" + thi.ToString()).ToString();
+                    Value = bandedGridView.GetListSourceRowCellValue(index_Row, "ThiHK0" + thi.ToString()).ToString();
 
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[index_Row]["ThiHK0" + thi.ToString()] = Value;
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Upload[index_Row]["ThiHK0" + thi.ToString()] = Value;
@@ -298,7 +298,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     thi <= 3;
                     thi ++)
                 {
-                    Value = bandedGridView.GetRowCellValue(index_Row, "TongKet0" + thi.ToString()).ToString();
+                    Value = bandedGridView.GetListSourceRowCellValue(index_Row, "TongKet0" + thi.ToString()).ToString();
 
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[index_Row]["TongKet0" + thi.ToString()] = Value;
                     this.database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Upload[index_Row]["TongKet0" + thi.ToString()] = Value;
