@@ -240,6 +240,7 @@ namespace GarreLor.Reports
                 this.DataMember = "XtraReport_Jalvetec_BangDiemTongKetCacMon_MotHocSinh";
 				
                 this.maHocSinh = Form_ChonHocSinh.HocSinh.MaHocSinh;
+                Form_ChonHocSinh.Dispose();
                 this.List_MonHoc = new List<ClassObjects.HeThong.Class_MonHoc>(List_Mon_Hoc);
                 this.ThongTinThamSo = DEFINE.ThongTinThamSo;
                 this.ChangeListMonHoc();
@@ -289,6 +290,7 @@ namespace GarreLor.Reports
             }
             else
             {
+                Form_ChonHocSinh.Dispose();
                 Report.Dispose();
             }
         }
