@@ -159,6 +159,8 @@ namespace GarreLor.Reports
             {
                 components.Dispose();
             }
+            if (disposing)
+                Form_ChonLopMon.Dispose();
             base.Dispose(disposing);
         }
 
@@ -1182,7 +1184,7 @@ namespace GarreLor.Reports
                 if (MaHocLuc.Trim().Equals(Flag))
                     SoLuong = SoLuong + 1;
             }
-            TyLe = (float)(Math.Round(SoLuong / Data.XtraReport_Jalvetec_BangDiemTungMon_K12.Count * 100, 2)) + " %";
+            TyLe = (float)(Data.XtraReport_Jalvetec_BangDiemTungMon_K12.Count == 0 ? 0 : Math.Round(SoLuong / Data.XtraReport_Jalvetec_BangDiemTungMon_K12.Count * 100, 2)) + " %";
 
             Cell_SoLuong.Text = "SL : " + SoLuong.ToString();
             Cell_TyLe.Text = "TL : " + TyLe;
