@@ -438,7 +438,10 @@ namespace GarreLor.Reports
                 }
             }
 
-            TyLe = (float)Math.Round(((SoLuong / Data.XtraReport_Jalvetec_SoDiemCaNhanDauNam_T2_17.Count) * 100), 2) + " %";
+            if (Data.XtraReport_Jalvetec_SoDiemCaNhanDauNam_T2_17.Count > 0)
+                TyLe = (float)Math.Round(((SoLuong / Data.XtraReport_Jalvetec_SoDiemCaNhanDauNam_T2_17.Count) * 100), 2) + " %";
+            else
+                TyLe = "0 %";
 
             Cell_TyLe.Text = "TL : " + TyLe;
         }
@@ -485,6 +488,10 @@ namespace GarreLor.Reports
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                Form_ChonLopMon.Dispose();
             }
             base.Dispose(disposing);
         }
