@@ -236,7 +236,7 @@ namespace GarreLor.Reports
                     if (MonHoc.CachChoDiem)
                     {
                         string strTemp =
-                            DB.GetDiemKiemTraThuongXuyenCuaHocSinh(HocSinh.MaHocSinh, MonHoc.MaMonHoc, ThongTinThamSo.MaHocKy,
+                            DB.GetDiemKiemTraThuongXuyenCuaHocSinh(HocSinh.MaHocSinh, MonHoc.MaMonHoc, "02",
                                                                    ThongTinThamSo.MaNamHoc, MaLoaiDiem, i, HeSo);
                         if (!strTemp.Equals(""))
                             result = string.Format("{0}{1}{2}", result, strTemp, " ");
@@ -248,10 +248,10 @@ namespace GarreLor.Reports
                         string strTemp;
                         if (!DanhGia_TT58)
                             strTemp = DB.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc(HocSinh.MaHocSinh, MonHoc.MaMonHoc, MaLoaiDiem, i,
-                                                                    ThongTinThamSo.MaHocKy, ThongTinThamSo.MaNamHoc, HeSo).GhiChu;
+                                                                    "02", ThongTinThamSo.MaNamHoc, HeSo).GhiChu;
                         else
                             strTemp = DB.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc_TT58(HocSinh.MaHocSinh, MonHoc.MaMonHoc, MaLoaiDiem, i,
-                                                                    ThongTinThamSo.MaHocKy, ThongTinThamSo.MaNamHoc, HeSo).GhiChu;
+                                                                    "02", ThongTinThamSo.MaNamHoc, HeSo).GhiChu;
                         if (!strTemp.Equals(""))
                             result = string.Format("{0}{1}{2}", result, strTemp, " ");
                     }
@@ -327,8 +327,15 @@ namespace GarreLor.Reports
                 }
                 else
                 {
-                    result = DB.GetDiemTrungBinhMonDanhGia_BacTrenTieuHoc(HocSinh.MaHocSinh, MonHoc.MaMonHoc, "01",
-                                                                          ThongTinThamSo.MaNamHoc).GhiChu;
+                    int NamHoc = Convert.ToInt32(ThongTinThamSo.MaNamHoc);
+                    bool DanhGia_TT58 = NamHoc > 2011
+                                        && (MonHoc.MaMonHoc.Equals("11") || MonHoc.MaMonHoc.Equals("25") || MonHoc.MaMonHoc.Equals("26"));
+                    if (!DanhGia_TT58)
+                        result = DB.GetDiemTrungBinhMonDanhGia_BacTrenTieuHoc(HocSinh.MaHocSinh, MonHoc.MaMonHoc, "01",
+                                                                              ThongTinThamSo.MaNamHoc).GhiChu;
+                    else
+                        result = DB.GetDiemTrungBinhMonDanhGia_BacTrenTieuHoc_TT58(HocSinh.MaHocSinh, MonHoc.MaMonHoc, "01",
+                                                                                   ThongTinThamSo.MaNamHoc).GhiChu;
                     DiemTongKet = result;
                 }
             }
@@ -468,7 +475,10 @@ namespace GarreLor.Reports
                 if (strTemp.Trim().Equals(flag))
                     SoLuong++;
             }
-            TyLe = ((float)(Math.Round(SoLuong / Data.XtraReport_Ralvofen_DiemTungMonK2VaCaNam_18b.Count * 100, 2))).ToString() + " %";
+            if (Data.XtraReport_Ralvofen_DiemTungMonK2VaCaNam_18b.Count > 0)
+                TyLe = ((float)(Math.Round(SoLuong / Data.XtraReport_Ralvofen_DiemTungMonK2VaCaNam_18b.Count * 100, 2))).ToString() + " %";
+            else
+                TyLe = "0 %";
             Cell_SoLuong.Text = "SL : " + SoLuong.ToString();
             Cell_TyLe.Text = "TL : " + TyLe;
         }
@@ -510,6 +520,10 @@ namespace GarreLor.Reports
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && (Form_ChonLopMon != null))
+            {
+                Form_ChonLopMon.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -266,6 +266,27 @@ namespace GarreLor.Tests
         }
 
         [Fact]
+        public void Reports_DiemTungMonKi2VaCaNam_ShowsAnEvaluatedSubjectOnItsOwnScale()
+        {
+            // Thể dục is evaluated Đạt / Chưa đạt since 2012, in semester I as in semester II; opened for the year,
+            // the semester II columns still show semester II
+            TestDb.Exec("INSERT INTO HS_BangDiemChiTietHocKy_MonDanhGia (FK_HocSinhID, FK_MonHocID, FK_LoaiDiemID, ThuTuDauDiemNhap, FK_HocKyID, FK_NamHocID, HeSo, FK_DiemDanhGiaTrenTieuHocID) VALUES ('HS2015005','11','01',1,'02','2015',1,'02')");
+            try
+            {
+                using (new Results())
+                using (new Session("02", "03"))
+                using (new Chooser("6", "6A1", "Thể dục"))
+                using (var report = new Reports.XtraReport_Ralvofen_DiemTungMonK2VaCaNam_18b(true))
+                {
+                    string text = string.Join("\n", report.GetTextLines());
+                    Assert.StartsWith("1 | Võ Quốc Bảo | Đ | CĐ ", Line(text, "1 | Võ Quốc Bảo"));
+                    Assert.StartsWith("2 | Đặng Thu Hà | CĐ |", Line(text, "2 | Đặng Thu Hà"));
+                }
+            }
+            finally { TestDb.Exec("DELETE FROM HS_BangDiemChiTietHocKy_MonDanhGia WHERE FK_HocSinhID = 'HS2015005' AND FK_HocKyID = '02'"); }
+        }
+
+        [Fact]
         public void Choosers_AcceptWithAFieldEmpty_WarnOfThatField()
         {
             using (new Session("02", "01"))
