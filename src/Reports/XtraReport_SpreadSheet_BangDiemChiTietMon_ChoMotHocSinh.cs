@@ -92,9 +92,9 @@ namespace GarreLor.Reports
         }
         private void SetWidthOfCell()
         {
-            if (ThongTinThamSo.MaHocKy.Equals("01"))
+            if (ThongTinThamSo.MaHocKy.Equals("01") && (MiengKyIMAX + Diem15PhutKyIMAX + ThucHanhHeSo1KyIMAX + ThucHanhHeSo2KyIMAX + Diem1TietKyIMAX) > 0)
                 this.WidthOfCell = (float)((this.xrTable_TenTruongLop_RH.WidthF + xrLabel_BangDiemChiTietMon_RH.WidthF - xrTable_DiemHK_PH.WidthF) / (MiengKyIMAX + Diem15PhutKyIMAX + ThucHanhHeSo1KyIMAX + ThucHanhHeSo2KyIMAX + Diem1TietKyIMAX));
-            if (ThongTinThamSo.MaHocKy.Equals("02"))
+            if (ThongTinThamSo.MaHocKy.Equals("02") && (MiengKyIIMAX + Diem15PhutKyIIMAX + ThucHanhHeSo1KyIIMAX + ThucHanhHeSo2KyIIMAX + Diem1TietKyIIMAX) > 0)
                 this.WidthOfCell = (float)((this.xrTable_TenTruongLop_RH.WidthF + xrLabel_BangDiemChiTietMon_RH.WidthF - xrTable_DiemHK_PH.WidthF) / (MiengKyIIMAX + Diem15PhutKyIIMAX + ThucHanhHeSo1KyIIMAX + ThucHanhHeSo2KyIIMAX + Diem1TietKyIIMAX));
         }
         private void Build_ReportHeader()
@@ -359,7 +359,7 @@ namespace GarreLor.Reports
                 this.DataMember = "BangDiemHocSinh_MonDanhGia";
             this.xrTableCell_HoTen_RH.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
             new DevExpress.XtraReports.UI.XRBinding("Text", null, DataMember+ ".TenHocSinh")});
-            Poin = new PointF(0f, XRTable_DiemMieng_PH.LocationF.Y + XRTable_DiemMieng_PH.HeightF);
+            Poin = new PointF(0f, Poin.Y + 50f);
             if (ThongTinThamSo.MaHocKy.Equals("01"))
             {
                 Build_XRTable_Detail_BangDiem1HS(this.XRTable_DiemMieng_D, this.XRTableRow_DiemMieng_D, this.XRTableCell_DiemMieng_D, MiengKyIMAX, DataMember + ".MiengKyI");
@@ -367,7 +367,7 @@ namespace GarreLor.Reports
                 Build_XRTable_Detail_BangDiem1HS(this.XRTable_DiemThucHanhHS1_D, this.XRTableRow_DiemThucHanhHS1_D, this.XRTableCell_DiemThucHanhHS1_D, ThucHanhHeSo1KyIMAX, DataMember + ".ThucHanhHeSo1KyI");
                 Build_XRTable_Detail_BangDiem1HS(this.XRTable_DiemThucHanhHS2_D, this.XRTableRow_DiemThucHanhHS2_D, this.XRTableCell_DiemThucHanhHS2_D, ThucHanhHeSo2KyIMAX, DataMember + ".ThucHanhHeSo2KyI");
                 Build_XRTable_Detail_BangDiem1HS(this.XRTable_Diem1Tiet_D, this.XRTableRow_Diem1Tiet_D, this.XRTableCell_Diem1Tiet_D, Diem1TietKyIMAX, DataMember + ".1TietKyI");
-                this.Poin = new PointF(this.XRTable_Diem1Tiet_D.LocationF.X + this.XRTable_Diem1Tiet_D.WidthF, this.XRTable_DiemMieng_PH.LocationF.Y + this.XRTable_DiemMieng_PH.HeightF);
+                this.Poin = new PointF(this.Poin.X, this.Poin.Y);
                 this.xrTable_DiemHK_D.LocationFloat = new DevExpress.Utils.PointFloat(Poin);
                 this.xrTableCell_KTHK_D.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                 new DevExpress.XtraReports.UI.XRBinding("Text", null, string.Format("{0}.ThiHK{1}", DataMember, ThongTinThamSo.MaHocKy))});
@@ -381,7 +381,7 @@ namespace GarreLor.Reports
                 Build_XRTable_Detail_BangDiem1HS(this.XRTable_DiemThucHanhHS1_D, this.XRTableRow_DiemThucHanhHS1_D, this.XRTableCell_DiemThucHanhHS1_D, ThucHanhHeSo1KyIIMAX, DataMember + ".ThucHanhHeSo1KyII");
                 Build_XRTable_Detail_BangDiem1HS(this.XRTable_DiemThucHanhHS2_D, this.XRTableRow_DiemThucHanhHS2_D, this.XRTableCell_DiemThucHanhHS2_D, ThucHanhHeSo2KyIIMAX, DataMember + ".ThucHanhHeSo2KyII");
                 Build_XRTable_Detail_BangDiem1HS(this.XRTable_Diem1Tiet_D, this.XRTableRow_Diem1Tiet_D, this.XRTableCell_Diem1Tiet_D, Diem1TietKyIIMAX, DataMember + ".1TietKyII");
-                this.Poin = new PointF(this.XRTable_Diem1Tiet_D.LocationF.X + this.XRTable_Diem1Tiet_D.WidthF, this.XRTable_DiemMieng_PH.LocationF.Y + this.XRTable_DiemMieng_PH.HeightF);
+                this.Poin = new PointF(this.Poin.X, this.Poin.Y);
                 this.xrTable_DiemHK_D.LocationFloat = new DevExpress.Utils.PointFloat(Poin);
                 this.xrTableCell_KTHK_D.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                 new DevExpress.XtraReports.UI.XRBinding("Text", null, string.Format("{0}.ThiHK{1}", DataMember, ThongTinThamSo.MaHocKy))});
@@ -417,7 +417,7 @@ namespace GarreLor.Reports
                 }
                 XRTableRow_Name.Weight = WeightOfRow;
                 XRTable_Name.SizeF = new System.Drawing.SizeF(WidthOfCell * LoaiDiemMax, 25f);
-                Poin = new PointF(Poin.X + XRTable_Name.WidthF, this.XRTable_DiemMieng_PH.LocationF.Y + this.XRTable_DiemMieng_PH.HeightF);
+                Poin = new PointF(Poin.X + XRTable_Name.WidthF, Poin.Y);
             }
         }
         protected override void Dispose(bool disposing)
