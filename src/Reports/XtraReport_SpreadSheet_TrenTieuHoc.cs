@@ -128,12 +128,12 @@ namespace GarreLor.Reports
             SetWidthOfCell();
             Build_ReportHeader();
             Build_PageHeader();
-            Check_ChangeLocationTable_PageHeader(MiengKyIMAX, Diem15PhutKyIMAX, ThucHanhHeSo1KyIMAX, Diem1TietKyIMAX, ThucHanhHeSo2KyIMAX);
-            Check_ChangeLocationTable_PageHeader(MiengKyIIMAX, Diem15PhutKyIIMAX, ThucHanhHeSo1KyIIMAX, Diem1TietKyIIMAX, ThucHanhHeSo2KyIIMAX);
+            if (ThongTinThamSo.MaHocKy.Equals("01")) Check_ChangeLocationTable_PageHeader(MiengKyIMAX, Diem15PhutKyIMAX, ThucHanhHeSo1KyIMAX, Diem1TietKyIMAX, ThucHanhHeSo2KyIMAX);
+            if (ThongTinThamSo.MaHocKy.Equals("02")) Check_ChangeLocationTable_PageHeader(MiengKyIIMAX, Diem15PhutKyIIMAX, ThucHanhHeSo1KyIIMAX, Diem1TietKyIIMAX, ThucHanhHeSo2KyIIMAX);
             Poin = new PointF(0, 0);
             Build_Detail();
-            Check_ChangeLocationTable_Detail(MiengKyIMAX, Diem15PhutKyIMAX, ThucHanhHeSo1KyIMAX, Diem1TietKyIMAX, ThucHanhHeSo2KyIMAX);
-            Check_ChangeLocationTable_Detail(MiengKyIIMAX, Diem15PhutKyIIMAX, ThucHanhHeSo1KyIIMAX, Diem1TietKyIIMAX, ThucHanhHeSo2KyIIMAX);
+            if (ThongTinThamSo.MaHocKy.Equals("01")) Check_ChangeLocationTable_Detail(MiengKyIMAX, Diem15PhutKyIMAX, ThucHanhHeSo1KyIMAX, Diem1TietKyIMAX, ThucHanhHeSo2KyIMAX);
+            if (ThongTinThamSo.MaHocKy.Equals("02")) Check_ChangeLocationTable_Detail(MiengKyIIMAX, Diem15PhutKyIIMAX, ThucHanhHeSo1KyIIMAX, Diem1TietKyIIMAX, ThucHanhHeSo2KyIIMAX);
             this.DataSource = Data;
         }
 
@@ -165,7 +165,7 @@ namespace GarreLor.Reports
             if (DiemMiengMax + Diem15PhutMax + DiemThucHanhHS1Max == 0)
             {
                 xrTable_DiemHS1_PH.Visible = false;
-                ChangeLocationTable(xrTable_DiemHK_PH, XRTable_DiemThucHanhHS2_PH.LocationF.X + XRTable_DiemThucHanhHS2_PH.WidthF, 0);
+                ChangeLocationTable(xrTable_DiemHK_PH, Poin.X, 0);
             }
 
             if(Diem1TietMax + DiemThucHanhHS2Max  == 0)
@@ -186,7 +186,7 @@ namespace GarreLor.Reports
         {
             if (DiemMiengMax + Diem15PhutMax + DiemThucHanhHS1Max == 0)
             {
-                ChangeLocationTable(xrTable_DiemHK_D, XRTable_DiemThucHanhHS2_D.LocationF.X + XRTable_DiemThucHanhHS2_D.WidthF, 0);
+                ChangeLocationTable(xrTable_DiemHK_D, Poin.X, 0);
             }
 
             if (Diem1TietMax + DiemThucHanhHS2Max == 0)
