@@ -89,6 +89,7 @@ namespace GarreLor.Reports
             {
                 this.Report.Dispose();
             }
+            f_CHS.Dispose();
         }
         #endregion
 
