@@ -198,7 +198,7 @@ namespace GarreLor.Reports
                     xrTable_MonHoc_F.Rows.AddRange(new XRTableRow[] { xrTableRow_MonHoc_F });
                     xrTable_MonHoc_F.Borders = DevExpress.XtraPrinting.BorderSide.Left | DevExpress.XtraPrinting.BorderSide.Top | DevExpress.XtraPrinting.BorderSide.Right | DevExpress.XtraPrinting.BorderSide.Bottom;
                     xrTable_MonHoc_F.Font = new Font("Times New Roman", 13F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
-                    xrTable_MonHoc_F.SizeF = new Size((int)(xrTable_MonHoc_H.LocationF.X + xrTable_MonHoc_H.WidthF + xrTable_DiemTrungBinh.WidthF + xrTable_DiemKTLai.WidthF) - 1, HieghtOfCell);
+                    xrTable_MonHoc_F.SizeF = new Size((int)(xrTable_MonHoc_H.LocationF.X + xrTable_MonHoc_H.WidthF + xrTable_DiemTrungBinh.WidthF + xrTable_DiemKTLai.WidthF) - 1, HieghtOfCell * (i + 1));
 
                     xrTableRow_MonHoc_F.Name = "xrTableRow_MonHoc_F";
                     XRTableCell xrTableCell_MonHoc_1 = new XRTableCell();
@@ -361,6 +361,10 @@ namespace GarreLor.Reports
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && (Form_ChonHocSinh != null))
+            {
+                Form_ChonHocSinh.Dispose();
             }
             base.Dispose(disposing);
         }
