@@ -150,6 +150,10 @@ namespace GarreLor.Reports
             {
                 this.components.Dispose();
             }
+            if (disposing && this.Form_ChonKhoilop != null)
+            {
+                this.Form_ChonKhoilop.Dispose();
+            }
             base.Dispose(disposing);
         }
 
