@@ -186,6 +186,10 @@ namespace GarreLor.Reports
             {
                 components.Dispose();
             }
+            if (disposing && (Form_ChonLopMon != null))
+            {
+                Form_ChonLopMon.Dispose();
+            }
             base.Dispose(disposing);
         }
 
