@@ -112,6 +112,10 @@ namespace GarreLor.Reports
             {
                 components.Dispose();
             }
+            if (disposing && (Form_ChonLopMon != null))
+            {
+                Form_ChonLopMon.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -432,7 +436,7 @@ namespace GarreLor.Reports
             this.xrTableCell_ThangMuoi_D.Controls.AddRange(new DevExpress.XtraReports.UI.XRControl[] {
             this.xrCheckBox9});
             this.xrTableCell_ThangMuoi_D.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
-            new DevExpress.XtraReports.UI.XRBinding("Text", null, "BangDiemMonDanhGia_ForCheckInServer.Thang10")});
+            new DevExpress.XtraReports.UI.XRBinding("Text", null, "BangDiemMonDanhGia.Thang10")});
             this.xrTableCell_ThangMuoi_D.Name = "xrTableCell_ThangMuoi_D";
             this.xrTableCell_ThangMuoi_D.Text = "xrTableCell_ThangMuoi_D";
             this.xrTableCell_ThangMuoi_D.Weight = 0.23348469855705198D;
