@@ -125,6 +125,10 @@ namespace GarreLor.Reports
             {
                 components.Dispose();
             }
+            if (disposing && (this.Form_ChonLopMon != null))
+            {
+                this.Form_ChonLopMon.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -165,12 +169,13 @@ namespace GarreLor.Reports
 
                     }
                 }
-                catch
+                catch (Exception ex)
                 {
-                    using (MessageBoxStyle.MessageBoxStyle_Ok Style = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", "Lỗi xuất sổ điểm", " "))
+                    using (MessageBoxStyle.MessageBoxStyle_Ok Style = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", "Lỗi xuất sổ điểm", ex.Message))
                     {
                         Style.ShowDialog();
                     }
+                    this.Report.Dispose();
                 }
             }
             else
