@@ -196,6 +196,10 @@ namespace GarreLor.Reports
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                Form_ChonKhoiLop.Dispose();
+            }
             base.Dispose(disposing);
         }
 
