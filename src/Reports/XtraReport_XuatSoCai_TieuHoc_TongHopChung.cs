@@ -72,6 +72,7 @@ namespace GarreLor.Reports
                 LopHoc = new Class_LopHoc();
                 LopHoc = Form_ChonKhoiLop.LopHoc;
                 ListMonHoc = Form_ChonKhoiLop.List_MonHoc;
+                Form_ChonKhoiLop.Dispose();
                 CompareRateSubjects(LopHoc.MaKhoiLop);
                 //Khởi tạo các biến Source
                 SOURCE = new Data_DiemTongKet();
@@ -100,6 +101,7 @@ namespace GarreLor.Reports
             }
             else
             {
+                Form_ChonKhoiLop.Dispose();
                 this.Report.Dispose();
             }
         }
@@ -440,8 +442,8 @@ namespace GarreLor.Reports
                 {
                     count += 1;
                 }
-                Cell_XLGiaoDuc.Text = text + count.ToString();
             }
+            Cell_XLGiaoDuc.Text = text + count.ToString();
         }
         private int Buil_LenLop()
         {
