@@ -227,7 +227,7 @@ namespace GarreLor.Reports
                 XRTableCell Rows = new XRTableCell();
                 rowList.Cells.AddRange(new XRTableCell[] { Rows });
 
-                Rows.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, string.Format("{0}.{1}{2}", "BangDiemTongKet", ListMonHoc[i].MaMonHoc, ThongTinThamSo.MaHocKy)) });
+                Rows.DataBindings.AddRange(new XRBinding[] { new XRBinding("Text", null, string.Format("{0}.{1}{2}", "BangDiemTongKet", ListMonHoc[i].MaMonHoc, "03")) });
                 Rows.Name = ListMonHoc[i].MaMonHoc;
                 Rows.StylePriority.UseTextAlignment = false;
                 Rows.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleCenter;
@@ -547,6 +547,10 @@ namespace GarreLor.Reports
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && (Form_ChonKhoiLop != null))
+            {
+                Form_ChonKhoiLop.Dispose();
             }
             base.Dispose(disposing);
         }

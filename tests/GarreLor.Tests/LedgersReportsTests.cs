@@ -373,6 +373,17 @@ namespace GarreLor.Tests
         }
 
         [Fact]
+        public void XuatSoCai_TongHopKetQuaCaNamTieuHoc_ShowsTheYearGradesInTheFirstSemester()
+        {
+            using (new Results())
+            using (new Session("01", "01"))
+            using (new Chooser("1", "1A1"))
+            using (var report = new Reports.XtraReport_XuatSoCai_TieuHoc_TongHopKetQuaCaNam(true))
+                // HS2015003's Đạo đức: A for the year, B in semester I
+                Assert.Contains("3 | 0 | 0 | \n |  | A |", string.Join("\n", report.GetTextLines()));
+        }
+
+        [Fact]
         public void XuatHocBa_ReportCardsShowTheYearOfEachPupil()
         {
             using (new Results())
