@@ -164,6 +164,8 @@ namespace GarreLor.Reports
         /// </summary>
         public void TransportData()
         {
+            if (Form_ChonKhoilop_ThangNam.IsDisposed)
+                Form_ChonKhoilop_ThangNam = new Form_ChonKhoiLop_Thang();
             // ShowDialog is modal, so the reads below see the user's final choice.
             Form_ChonKhoilop_ThangNam.ShowDialog();
             if (Form_ChonKhoilop_ThangNam.DialogResult == System.Windows.Forms.DialogResult.OK)
@@ -190,6 +192,7 @@ namespace GarreLor.Reports
             }
             else
                 Report.Dispose();
+            Form_ChonKhoilop_ThangNam.Dispose();
         }
 
         /// <summary>
