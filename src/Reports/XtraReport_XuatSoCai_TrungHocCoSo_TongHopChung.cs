@@ -89,6 +89,10 @@ namespace GarreLor.Reports
             {
                 this.components.Dispose();
             }
+            if (disposing && (this.Form_ChonKhoiLop != null))
+            {
+                this.Form_ChonKhoiLop.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -352,6 +356,7 @@ namespace GarreLor.Reports
             // Both lookups hit the database once per pupil, so a class of 40 makes 80 calls here.
             this.TongSoHSKhongDuocLenLopThang = this.Buil_KhongDuocLenLopThang();
             this.TongSoHSDuocLenLop = this.Buil_LenLop();
+            this.TongSoHSBoHocChuyenTruong = 0;
             for (int i = 0; i < this.ListHocSinh.Count; i++)
             {
                 // A new Class_NamHoc is built from the global settings on every iteration, for the
