@@ -185,6 +185,7 @@ namespace GarreLor.Reports
             }
             else
                 Report.Dispose();
+            Form_ChonLopHoc.Dispose();
         }
 
         public void TranSportData_ForInSoGhiDiem()
