@@ -71,7 +71,7 @@ namespace GarreLor.Workspace
             GarreLor.Globals.DEFINE.HocSinhMonMienGiamMonKhuyenKhich = "\n";
             bool isExistBoHoc = CheckDatatable(this.Data.HS_BoHocThoiHoc.ToString(), HocSinh, NamHoc);
             bool isExistsChuyenTruong = CheckDatatable(this.Data.HS_ChuyenTruong.ToString(), HocSinh, NamHoc);
-            return (isExistBoHoc);
+            return (isExistBoHoc || isExistsChuyenTruong);
         }
         public bool FindHocSinh_MienGiam_KhuyenKhich_BoHoc_FormTongKet(Class_HocSinh HocSinh, Class_NamHoc NamHoc)
         {

@@ -128,6 +128,21 @@ namespace GarreLor.Tests
         }
 
         [Fact]
+        public void J39_XetHanhKiem_LeavesOutATransferredPupil()
+        {
+            Clear(Primary);
+            TestDb.Exec("INSERT INTO HS_ChuyenTruong (FK_HocSinhID, FK_NamHocID) VALUES ('HS2015002', '2015')");
+            try
+            {
+                Form_HanhKiem form = Open("01", "01", "1A1");
+                Tick(form, 1, 1, 5);
+                Click(form, "barButtonItem_HanhKiem_KYI");
+                Assert.Equal(new[] { "CĐ", "", "CĐ", "CĐ" }, Column(form, "HanhKiem01"));
+            }
+            finally { TestDb.Exec("DELETE FROM HS_ChuyenTruong WHERE FK_HocSinhID = 'HS2015002'"); }
+        }
+
+        [Fact]
         public void J40_CapNhat_SavesAndReadsBack()
         {
             Clear(Primary);
