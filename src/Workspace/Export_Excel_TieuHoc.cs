@@ -46,7 +46,7 @@ namespace GarreLor.Workspace
             }
             else
             {
-                ExcelWorksheet = (Excel.Worksheet)ExcelSheets.Add(ExcelSheets[mon], Type.Missing, Type.Missing, Type.Missing);
+                ExcelWorksheet = (Excel.Worksheet)ExcelSheets.Add(Type.Missing, ExcelSheets[mon], Type.Missing, Type.Missing);
                 ExcelWorksheet.Name = List_Mon_Hoc[mon].TenMonHoc;
             }
         }

@@ -231,7 +231,11 @@ namespace GarreLor.Tests
             foreach (string file in files)
                 using (var stream = File.OpenRead(file))
                 {
-                    ISheet toan = new HSSFWorkbook(stream).GetSheet("Toán");
+                    HSSFWorkbook workbook = new HSSFWorkbook(stream);
+                    // a sheet for each subject of grade 1, in the order of its subjects
+                    Assert.Equal(new[] { "Toán", "Thể dục", "Tiếng Việt", "Thủ công", "Tự nhiên và Xã hội", "Đạo đức", "Mỹ thuật", "Âm nhạc" },
+                        Enumerable.Range(0, workbook.NumberOfSheets).Select(workbook.GetSheetName));
+                    ISheet toan = workbook.GetSheet("Toán");
                     string[] row = Enumerable.Range(0, 8).Select(c => toan.GetRow(5).GetCell(c)?.ToString()).ToArray();
                     Assert.Equal(new[] { "1", "Nguyễn Minh An", "12-03-2009", "HS2015001", "9", "10", "8", "" }, row);
                     Assert.Equal("Lớp : 1A1", toan.GetRow(2).GetCell(0).ToString());
