@@ -51,7 +51,7 @@ namespace GarreLor.Workspace
             }
             else
             {
-                ExcelWorksheet = (Excel.Worksheet)ExcelSheets.Add(ExcelSheets[mon], Type.Missing, Type.Missing, Type.Missing);
+                ExcelWorksheet = (Excel.Worksheet)ExcelSheets.Add(Type.Missing, ExcelSheets[mon], Type.Missing, Type.Missing);
                 ((Excel._Worksheet)ExcelWorksheet).Name = List_Mon_Hoc[mon].TenMonHoc;
             }
         }
