@@ -33,7 +33,7 @@ namespace GarreLor.Workspace
             if (TongSoMuc > 0)
             {
                 //làm tròn to nearest 0.1 with midpoint value AwayFromZero
-                DiemTongKetHK.Diem = ((float)Math.Round(TongDiem / TongSoMuc, 1, MidpointRounding.AwayFromZero)).ToString();
+                DiemTongKetHK.Diem = ((float)Math.Round((decimal)(TongDiem / TongSoMuc), 1, MidpointRounding.AwayFromZero)).ToString();
                 DiemTongKetHK.MaHocKy = MaHocKy;
             }
             return DiemTongKetHK;

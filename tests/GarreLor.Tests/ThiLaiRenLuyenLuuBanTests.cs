@@ -289,6 +289,17 @@ namespace GarreLor.Tests
         }
 
         [Fact]
+        public void J49_TongKetHocKy_RoundsAHalfTenthAverageUp()
+        {
+            LogIn("02");
+            Class_HocSinh hocSinh = new Class_HocSinh();
+            foreach (string diem in new[] { "8", "8.3" })
+                hocSinh.List_DiemTongKetMon.Add(new Class_DiemTongKetMon { DiemSo = diem, MaHocKy = "03" });
+            // (8 + 8.3) / 2 = 8.15, half away from zero
+            Assert.Equal("8.2", Rules_TongKetHocKy.TinhDiemTongKetHocKy(hocSinh, "03").Diem);
+        }
+
+        [Fact]
         public void J50_CapNhat_SavesTheReview()
         {
             using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
