@@ -247,7 +247,7 @@ namespace GarreLor.Workspace
                     DiemTB_Mon = "";
                 }
 
-                if (DiemTongKet == "")
+                if (DiemTongKet == "" || DiemVOGiuaKy == "" || DiemVOCK == "" || DiemTB_Mon == "")
                 {
                     result = -1;
                 }
@@ -977,7 +977,7 @@ namespace GarreLor.Workspace
                 DiemVOGiuaKy = "";
             }
 
-            if (DiemTongKet == "")
+            if (DiemTongKet == "" || DiemVOCK == "" || DiemVOGiuaKy == "")
             {
                 result = -1;
             }
@@ -1510,7 +1510,7 @@ namespace GarreLor.Workspace
                         else
                             if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
                         (float)Convert.ToSingle(DiemTongKet) >= 5 &&
-                        MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem == 0 &&
+                        MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiKem == 0 &&
                         ((float)Convert.ToSingle(DiemVOCK) < 5 && (float)Convert.ToSingle(DiemVOGiuaKy) < 5 || MonDanhGia_LoaiYeu > 0))
                             {
                                 result = 4;
@@ -1682,7 +1682,7 @@ namespace GarreLor.Workspace
                     if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
                        (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
                        MonTinhDiem_LoaiTrungBinh > 0 &&
-                       MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiChuaDat == 0)
+                       MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiChuaDat + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem == 0)
                     {
                         result = 2;
                         CanEditByRules = true;
@@ -1736,7 +1736,7 @@ namespace GarreLor.Workspace
                 {
                     if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
                        (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
-                       MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiChuaDat > 0)
+                       MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiChuaDat + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem > 0)
                     {
                         result = 3;
                         CanEditByRules = true;
