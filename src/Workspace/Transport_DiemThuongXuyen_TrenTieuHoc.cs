@@ -8,12 +8,14 @@ namespace GarreLor.Workspace
     public class Transport_DiemThuongXuyen_TrenTieuHoc : Transport_DiemThuongXuyen
     {
         private DatabaseForBuildDataBangDiemThuongXuyen _DB = new DatabaseForBuildDataBangDiemThuongXuyen();
+        private string _MaNamHoc;
         void Transport_DiemThuongXuyen.Build_Data(Database_BangDiemHocSinh_TrenTieuHoc Data
                                                 , string MaLopHoc
                                                 , string MaHocKy
                                                 , string MaNamHoc
                                                 , string MaKyThi)
         {
+            _MaNamHoc = MaNamHoc;
             Build_Data_MonTinhDiem_DiemThuongXuyen(Data, MaLopHoc, MaHocKy);
             Build_Data_MonTinhDiem_DiemThiHocKy(Data, MaLopHoc, MaHocKy);
             Build_Data_MonTinhDiem_DiemTongKet(Data, MaLopHoc, MaHocKy);
@@ -38,39 +40,39 @@ namespace GarreLor.Workspace
                                                  , string MaLopHoc
                                                  , string MaHocKy)
         {
-            _DB.DiemHocSinh_Build_Data_MonTinhDiem_DiemThuongXuyen(Data, MaLopHoc, MaHocKy, DEFINE.ThongTinThamSo.MaNamHoc);
+            _DB.DiemHocSinh_Build_Data_MonTinhDiem_DiemThuongXuyen(Data, MaLopHoc, MaHocKy, _MaNamHoc);
         }
         private void Build_Data_MonTinhDiem_DiemThiHocKy(Database_BangDiemHocSinh_TrenTieuHoc Data
                                                 , string MaLopHoc
                                                 , string MaHocKy)
         {
-            _DB.DiemHocSinh_Build_Data_MonTinhDiem_DiemThi(Data, MaLopHoc, MaHocKy, DEFINE.ThongTinThamSo.MaNamHoc);
+            _DB.DiemHocSinh_Build_Data_MonTinhDiem_DiemThi(Data, MaLopHoc, MaHocKy, _MaNamHoc);
         }
         private void Build_Data_MonTinhDiem_DiemTongKet(Database_BangDiemHocSinh_TrenTieuHoc Data
                                                 , string MaLopHoc
                                                 , string MaHocKy)
         {
-            _DB.DiemHocSinh_Build_Data_MonTinhDiem_DiemTongKet(Data, MaLopHoc, MaHocKy, DEFINE.ThongTinThamSo.MaNamHoc);
+            _DB.DiemHocSinh_Build_Data_MonTinhDiem_DiemTongKet(Data, MaLopHoc, MaHocKy, _MaNamHoc);
         }
         //==========================MON DANH GIA==========================
         private void Build_Data_MonDanhGia_DiemThuongXuyen(Database_BangDiemHocSinh_TrenTieuHoc Data
                                                  , string MaLopHoc
                                                  , string MaHocKy)
         {
-            _DB.DiemHocSinh_Build_Data_MonDanhGia_DiemThuongXuyen(Data, MaLopHoc, MaHocKy, DEFINE.ThongTinThamSo.MaNamHoc);
+            _DB.DiemHocSinh_Build_Data_MonDanhGia_DiemThuongXuyen(Data, MaLopHoc, MaHocKy, _MaNamHoc);
         }
         private void Build_Data_MonDanhGia_DiemThiHocKy(Database_BangDiemHocSinh_TrenTieuHoc Data
                                                 , string MaLopHoc
                                                 , string MaHocKy
                                                 , string MaKyThi)
         {
-            _DB.DiemHocSinh_Build_Data_MonDanhGia_DiemThi(Data, MaLopHoc, MaHocKy, DEFINE.ThongTinThamSo.MaNamHoc, MaKyThi);
+            _DB.DiemHocSinh_Build_Data_MonDanhGia_DiemThi(Data, MaLopHoc, MaHocKy, _MaNamHoc, MaKyThi);
         }
         private void Build_Data_MonDanhGia_DiemTongKet(Database_BangDiemHocSinh_TrenTieuHoc Data
                                                 , string MaLopHoc
                                                 , string MaHocKy)
         {
-            _DB.DiemHocSinh_Build_Data_MonDanhGia_DiemTongKet(Data, MaLopHoc, MaHocKy, DEFINE.ThongTinThamSo.MaNamHoc);
+            _DB.DiemHocSinh_Build_Data_MonDanhGia_DiemTongKet(Data, MaLopHoc, MaHocKy, _MaNamHoc);
         }
         //==============================SO DAU DIEM=======================
         private void Build_Data_SoDauDiemMonHoc(Database_BangDiemHocSinh_TrenTieuHoc Data
