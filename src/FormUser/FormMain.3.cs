@@ -42,8 +42,6 @@ namespace GarreLor.FormUser
             DEFINE.Account.Username = textBox_Login_Username.Text;
             DEFINE.Account.Password = textBox_Login_Password.Text;
 
-            WriteLogLogin();
-
             if (DEFINE.Account.Username == "")
             {
                 label_Message_Login.Text = "Chưa nhập tài khoản";
@@ -77,6 +75,8 @@ namespace GarreLor.FormUser
             {
                 label_Message_Login.Text = "Sai mật khẩu"; return;
             }
+
+            WriteLogLogin();
 
             int CheckAccountGroup = SQL.CheckGroupAccount(DEFINE.Account);
             switch (CheckAccountGroup)
@@ -196,6 +196,7 @@ namespace GarreLor.FormUser
                     userInfomation = info;
                     userInfomation.AutomatedLogin = false;
                     userInfomation.RememberAccount = false;
+                    userInfomation.Password = "";
                 }
                 for (int i = 0; i < ListAccountsLogin.Count; i++)
                 {
@@ -214,7 +215,12 @@ namespace GarreLor.FormUser
             DEFINE.Account.AutomatedLogin = checkEdit_AutomatedLogin.Checked;
             DEFINE.Account.RememberAccount = checkEdit_RememberAccount.Checked;
 
-            ListAccountsLogin.Add(DEFINE.Account);
+            userInfomation = new Class_Account();
+            userInfomation.Username = DEFINE.Account.Username;
+            userInfomation.Password = DEFINE.Account.RememberAccount ? DEFINE.Account.Password : "";
+            userInfomation.AutomatedLogin = DEFINE.Account.AutomatedLogin;
+            userInfomation.RememberAccount = DEFINE.Account.RememberAccount;
+            ListAccountsLogin.Add(userInfomation);
             SQL.ObjectToFile(ListAccountsLogin, GarreLor.Globals.DEFINE.__FOLDER_TEMP + "Login.obj");
 
             textBox_Login_Username.AutoCompleteCustomSource.Clear();
