@@ -110,7 +110,7 @@ namespace GarreLor.FormUser
                     try
                     {
                         ListAccountsLogin = (List<Class_Account>)databaseTransport.FileToObject(DEFINE.__FOLDER_TEMP + "Login.obj");
-                        if (!ListAccountsLogin.Equals(null))
+                        if (ListAccountsLogin != null)
                         {
                             foreach (Class_Account account in ListAccountsLogin)
                             {
