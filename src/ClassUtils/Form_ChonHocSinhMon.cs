@@ -230,7 +230,7 @@ namespace GarreLor.ClassUtils
                 }
             }
             else
-                if (Convert.ToString(comboBoxEdit_LopHoc.SelectedItem).Equals(""))
+                if (Convert.ToString(comboBoxEdit_LopHoc.SelectedItem).Equals("") || comboBoxEdit_LopHoc.Properties.Items.IndexOf(comboBoxEdit_LopHoc.Text) < 0)
                 {
                     using (MessageBoxStyle.MessageBoxStyle_Ok MessageBoxStyle_Ok =
                         new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn lớp học",
@@ -240,7 +240,7 @@ namespace GarreLor.ClassUtils
                     }
                 }
                 else
-                    if (Convert.ToString(comboBoxEdit_HocSinh.SelectedItem).Equals(""))
+                    if (Convert.ToString(comboBoxEdit_HocSinh.SelectedItem).Equals("") || comboBoxEdit_HocSinh.Properties.Items.IndexOf(comboBoxEdit_HocSinh.Text) < 0)
                     {
                         using (MessageBoxStyle.MessageBoxStyle_Ok MessageBoxStyle_Ok =
                             new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn học sinh",
@@ -250,7 +250,7 @@ namespace GarreLor.ClassUtils
                         }
                     }
                     else
-                        if (Convert.ToString(comboBoxEdit_MonHoc.SelectedItem).Equals(""))
+                        if (Convert.ToString(comboBoxEdit_MonHoc.SelectedItem).Equals("") || comboBoxEdit_MonHoc.Properties.Items.IndexOf(comboBoxEdit_MonHoc.Text) < 0)
                         {
                             using (MessageBoxStyle.MessageBoxStyle_Ok MessageBoxStyle_Ok =
                                 new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn môn học",

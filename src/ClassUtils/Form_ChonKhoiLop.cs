@@ -74,14 +74,14 @@ namespace GarreLor.ClassUtils
 
         private void simpleButton_ChapNhan_Click(object sender, EventArgs e)
         {
-            if (comboBoxEdit_KhoiLop.SelectedItem == null)
+            if (comboBoxEdit_KhoiLop.SelectedItem == null || comboBoxEdit_KhoiLop.Properties.Items.IndexOf(comboBoxEdit_KhoiLop.Text) < 0)
             {
                 using (MessageBoxStyle.MessageBoxStyle_Ok frm = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn khối lớp", "Bạn không được để trống khối lớp"))
                 {
                     frm.ShowDialog();
                 }
             }
-            else if (comboBoxEdit_LopHoc.SelectedItem == null || comboBoxEdit_LopHoc.SelectedItem.ToString().Equals(""))
+            else if (comboBoxEdit_LopHoc.SelectedItem == null || comboBoxEdit_LopHoc.SelectedItem.ToString().Equals("") || comboBoxEdit_LopHoc.Properties.Items.IndexOf(comboBoxEdit_LopHoc.Text) < 0)
             {
                 using (MessageBoxStyle.MessageBoxStyle_Ok frm = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn lớp học", "Bạn không được để trống lớp học"))
                 {

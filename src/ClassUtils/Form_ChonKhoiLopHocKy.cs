@@ -65,14 +65,14 @@ namespace GarreLor.ClassUtils
 
         private void simpleButton_Accep_Click(object sender, System.EventArgs e)
         {
-            if (System.Convert.ToString(comboBoxEdit_KhoiLop.SelectedItem).Equals(""))
+            if (System.Convert.ToString(comboBoxEdit_KhoiLop.SelectedItem).Equals("") || comboBoxEdit_KhoiLop.Properties.Items.IndexOf(comboBoxEdit_KhoiLop.Text) < 0)
             {
                 using (MessageBoxStyle.MessageBoxStyle_Ok msg = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn khối lớp", "Bạn không được để trống khối lớp"))
                 {
                     msg.ShowDialog();
                 }
             }
-            else if (System.Convert.ToString(comboBoxEdit_LopHoc.SelectedItem).Equals(""))
+            else if (System.Convert.ToString(comboBoxEdit_LopHoc.SelectedItem).Equals("") || comboBoxEdit_LopHoc.Properties.Items.IndexOf(comboBoxEdit_LopHoc.Text) < 0)
             {
                 using (MessageBoxStyle.MessageBoxStyle_Ok msg = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn lớp học", "Bạn không được để trống lớp học"))
                 {

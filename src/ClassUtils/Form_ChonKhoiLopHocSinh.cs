@@ -48,7 +48,7 @@ namespace GarreLor.ClassUtils
             {
                 GarreLor.Globals.DEFINE.radioButton_InCaLop = true;
                 GarreLor.Globals.DEFINE.radioButton_InMotHocSinh = false;
-                if (this.comboBoxEdit_KhoiLop.SelectedItem == null || this.comboBoxEdit_KhoiLop.SelectedItem.ToString().Equals(""))
+                if (this.comboBoxEdit_KhoiLop.SelectedItem == null || this.comboBoxEdit_KhoiLop.SelectedItem.ToString().Equals("") || this.comboBoxEdit_KhoiLop.Properties.Items.IndexOf(this.comboBoxEdit_KhoiLop.Text) < 0)
                 {
                     using (MessageBoxStyle.MessageBoxStyle_Ok messageBoxStyle_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn khối lớp", "Bạn không được để trống khối lớp"))
                     {
@@ -56,7 +56,7 @@ namespace GarreLor.ClassUtils
                     }
                     return;
                 }
-                if (this.comboBoxEdit_LopHoc.SelectedItem.ToString().Equals(""))
+                if (this.comboBoxEdit_LopHoc.SelectedItem.ToString().Equals("") || this.comboBoxEdit_LopHoc.Properties.Items.IndexOf(this.comboBoxEdit_LopHoc.Text) < 0)
                 {
                     using (MessageBoxStyle.MessageBoxStyle_Ok messageBoxStyle_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn lớp học", "Bạn không được để trống lớp học"))
                     {
@@ -72,21 +72,21 @@ namespace GarreLor.ClassUtils
             {
                 GarreLor.Globals.DEFINE.radioButton_InMotHocSinh = true;
                 GarreLor.Globals.DEFINE.radioButton_InCaLop = false;
-                if (this.comboBoxEdit_KhoiLop.SelectedItem.ToString().Equals(""))
+                if (this.comboBoxEdit_KhoiLop.SelectedItem.ToString().Equals("") || this.comboBoxEdit_KhoiLop.Properties.Items.IndexOf(this.comboBoxEdit_KhoiLop.Text) < 0)
                 {
                     using (MessageBoxStyle.MessageBoxStyle_Ok messageBoxStyle_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn khối lớp", "Bạn không được để trống khối lớp"))
                     {
                         messageBoxStyle_Ok.ShowDialog();
                     }
                 }
-                else if (this.comboBoxEdit_LopHoc.SelectedItem.ToString().Equals(""))
+                else if (this.comboBoxEdit_LopHoc.SelectedItem.ToString().Equals("") || this.comboBoxEdit_LopHoc.Properties.Items.IndexOf(this.comboBoxEdit_LopHoc.Text) < 0)
                 {
                     using (MessageBoxStyle.MessageBoxStyle_Ok messageBoxStyle_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn lớp học", "Bạn không được để trống lớp học"))
                     {
                         messageBoxStyle_Ok.ShowDialog();
                     }
                 }
-                else if (this.comboBoxEdit_HocSinh.SelectedItem.ToString().Equals(""))
+                else if (this.comboBoxEdit_HocSinh.SelectedItem.ToString().Equals("") || this.comboBoxEdit_HocSinh.Properties.Items.IndexOf(this.comboBoxEdit_HocSinh.Text) < 0)
                 {
                      using (MessageBoxStyle.MessageBoxStyle_Ok messageBoxStyle_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn học sinh", "Bạn không được để trống học sinh"))
                     {

@@ -80,7 +80,7 @@ namespace GarreLor.ClassUtils
                     msg.ShowDialog();
                 }
             }
-            else if (System.Convert.ToString(comboBoxEdit_LopHoc.SelectedItem).Equals(""))
+            else if (System.Convert.ToString(comboBoxEdit_LopHoc.SelectedItem).Equals("") || comboBoxEdit_LopHoc.Properties.Items.IndexOf(comboBoxEdit_LopHoc.Text) < 0)
             {
                 using (MessageBoxStyle.MessageBoxStyle_Ok msg = new MessageBoxStyle.MessageBoxStyle_Ok("Cảnh báo", "Chưa chọn lớp học", "Bạn không được để trống lớp học"))
                 {
