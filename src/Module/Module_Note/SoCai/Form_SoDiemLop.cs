@@ -55,9 +55,14 @@ namespace GarreLor.Module.Module_Note.SoCai
                 InitBarmanager_NamHoc_HocKy();                
                 InitLopHoc();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                ThongTinThamSo = new Class_ThongTinThamSo();
+                using (MessageBoxStyle.MessageBoxStyle_Ok frm_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", ex.Message, ""))
+                {
+                    frm_Ok.ShowDialog();
+                }
+                if (ThongTinThamSo == null)
+                    ThongTinThamSo = new Class_ThongTinThamSo();
             }
         }
 
@@ -132,8 +137,12 @@ namespace GarreLor.Module.Module_Note.SoCai
                         }                        
                     }
                 }
-                catch
-                { 
+                catch (Exception ex)
+                {
+                    using (MessageBoxStyle.MessageBoxStyle_Ok frm_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", ex.Message, ""))
+                    {
+                        frm_Ok.ShowDialog();
+                    }
                 }
                 databseInitLopHoc.DisconnectDatabase();
             }
@@ -173,8 +182,12 @@ namespace GarreLor.Module.Module_Note.SoCai
                         }
                     }
                 } 
-                catch
-                { 
+                catch (Exception ex)
+                {
+                    using (MessageBoxStyle.MessageBoxStyle_Ok frm_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", ex.Message, ""))
+                    {
+                        frm_Ok.ShowDialog();
+                    }
                 }                
                 databseInitLopHoc.DisconnectDatabase();
             }
@@ -214,8 +227,12 @@ namespace GarreLor.Module.Module_Note.SoCai
                         }
                     }
                 }
-                catch 
-                { 
+                catch (Exception ex)
+                {
+                    using (MessageBoxStyle.MessageBoxStyle_Ok frm_Ok = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", ex.Message, ""))
+                    {
+                        frm_Ok.ShowDialog();
+                    }
                 }                
                 databseInitLopHoc.DisconnectDatabase();
             }
