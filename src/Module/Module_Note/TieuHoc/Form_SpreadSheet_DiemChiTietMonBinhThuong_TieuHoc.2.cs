@@ -549,6 +549,7 @@ namespace GarreLor.Module.Module_Note.TieuHoc
             for (int i = 0; i < this.Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonPhu.Rows.Count; i++)
             {
                 int Diem = 0;
+                int _DataIndex = this.bandedGridView.GetDataSourceRowIndex(i);
                 try
                 {
                     // Rows whose total is blank or not a whole number are skipped, so their rank
@@ -572,22 +573,22 @@ namespace GarreLor.Module.Module_Note.TieuHoc
                         {
                             // The ID goes to the pending table, which UPLOAD_TO_SERVER sends for
                             // this rank column, while the label goes to the grid for display.
-                            this.Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonPhu_ForUpload[i]["HocLucMon" + MaHocKy] = this.DiemHocSinh_DM_HocLucDataTable[0].HocLucID;
+                            this.Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonPhu_ForUpload[_DataIndex]["HocLucMon" + MaHocKy] = this.DiemHocSinh_DM_HocLucDataTable[0].HocLucID;
                             this.bandedGridView.SetRowCellValue(i, "HocLucMon" + MaHocKy, this.DiemHocSinh_DM_HocLucDataTable[0].GhiChu);
                         }
                         else if (Diem == 7 || Diem == 8)
                         {
-                            this.Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonPhu_ForUpload[i]["HocLucMon" + MaHocKy] = this.DiemHocSinh_DM_HocLucDataTable[1].HocLucID;
+                            this.Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonPhu_ForUpload[_DataIndex]["HocLucMon" + MaHocKy] = this.DiemHocSinh_DM_HocLucDataTable[1].HocLucID;
                             this.bandedGridView.SetRowCellValue(i, "HocLucMon" + MaHocKy, this.DiemHocSinh_DM_HocLucDataTable[1].GhiChu);
                         }
                         else if (Diem == 5 || Diem == 6)
                         {
-                            this.Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonPhu_ForUpload[i]["HocLucMon" + MaHocKy] = this.DiemHocSinh_DM_HocLucDataTable[2].HocLucID;
+                            this.Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonPhu_ForUpload[_DataIndex]["HocLucMon" + MaHocKy] = this.DiemHocSinh_DM_HocLucDataTable[2].HocLucID;
                             this.bandedGridView.SetRowCellValue(i, "HocLucMon" + MaHocKy, this.DiemHocSinh_DM_HocLucDataTable[2].GhiChu);
                         }
                         else if (Diem < 5)
                         {
-                            this.Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonPhu_ForUpload[i]["HocLucMon" + MaHocKy] = this.DiemHocSinh_DM_HocLucDataTable[3].HocLucID;
+                            this.Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonPhu_ForUpload[_DataIndex]["HocLucMon" + MaHocKy] = this.DiemHocSinh_DM_HocLucDataTable[3].HocLucID;
                             this.bandedGridView.SetRowCellValue(i, "HocLucMon" + MaHocKy, this.DiemHocSinh_DM_HocLucDataTable[3].GhiChu);
                         }
                     }

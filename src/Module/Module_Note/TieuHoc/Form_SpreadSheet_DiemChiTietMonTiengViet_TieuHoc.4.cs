@@ -32,9 +32,8 @@ namespace GarreLor.Module.Module_Note.TieuHoc
     {
         #region HOC_LUC_MON(string MaHocKy)
         /// <summary>
-        /// Grades one term code for every row. The loop index is used both as the grid row handle
-        /// and as the index into BangDiemChiTietMonTiengViet_ForUpload, so the grid must show rows
-        /// in table order, unsorted and unfiltered. Only totals from 1 to 10 change anything; a
+        /// Grades one term code for every row. The loop index is the grid row handle; its data row
+        /// indexes BangDiemChiTietMonTiengViet_ForUpload. Only totals from 1 to 10 change anything; a
         /// total above 10 leaves the row as it was.
         /// </summary>
         private void HOC_LUC_MON_KY( string MaHocKy )
@@ -44,6 +43,7 @@ namespace GarreLor.Module.Module_Note.TieuHoc
             for (var i = 0; i < Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonTiengViet.Rows.Count; i++)
             {
                 var TongKet_HocKy_DR = 0;
+                var _DataIndex = bandedGridView.GetDataSourceRowIndex(i);
                 try
                 {
                     // A null cell throws on ToString and non-integer text throws in Convert;
@@ -65,22 +65,22 @@ namespace GarreLor.Module.Module_Note.TieuHoc
                     // index throws and the dialog below is shown.
                     if (TongKet_HocKy_DR == 9 || TongKet_HocKy_DR == 10)
                     {
-                        Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonTiengViet_ForUpload[i]["HocLucMon" + MaHocKy] =DiemHocSinh_DM_HocLucDataTable[0].HocLucID;
+                        Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonTiengViet_ForUpload[_DataIndex]["HocLucMon" + MaHocKy] =DiemHocSinh_DM_HocLucDataTable[0].HocLucID;
                         bandedGridView.SetRowCellValue(i, "HocLucMon" + MaHocKy, DiemHocSinh_DM_HocLucDataTable[0].GhiChu);
                     }
                     else if (TongKet_HocKy_DR == 7 || TongKet_HocKy_DR == 8)
                     {
-                        Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonTiengViet_ForUpload[i]["HocLucMon" + MaHocKy] = DiemHocSinh_DM_HocLucDataTable[1].HocLucID;
+                        Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonTiengViet_ForUpload[_DataIndex]["HocLucMon" + MaHocKy] = DiemHocSinh_DM_HocLucDataTable[1].HocLucID;
                         bandedGridView.SetRowCellValue(i, "HocLucMon" + MaHocKy, DiemHocSinh_DM_HocLucDataTable[1].GhiChu);
                     }
                     else if (TongKet_HocKy_DR == 5 || TongKet_HocKy_DR == 6)
                     {
-                        Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonTiengViet_ForUpload[i]["HocLucMon" + MaHocKy] = DiemHocSinh_DM_HocLucDataTable[2].HocLucID;
+                        Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonTiengViet_ForUpload[_DataIndex]["HocLucMon" + MaHocKy] = DiemHocSinh_DM_HocLucDataTable[2].HocLucID;
                         bandedGridView.SetRowCellValue(i, "HocLucMon" + MaHocKy, DiemHocSinh_DM_HocLucDataTable[2].GhiChu);
                     }
                     else if (TongKet_HocKy_DR < 5)
                     {
-                        Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonTiengViet_ForUpload[i]["HocLucMon" + MaHocKy] = DiemHocSinh_DM_HocLucDataTable[3].HocLucID;
+                        Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonTiengViet_ForUpload[_DataIndex]["HocLucMon" + MaHocKy] = DiemHocSinh_DM_HocLucDataTable[3].HocLucID;
                         bandedGridView.SetRowCellValue(i, "HocLucMon" + MaHocKy, DiemHocSinh_DM_HocLucDataTable[3].GhiChu);
                     }
                 }
