@@ -386,6 +386,8 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             }
         }
 
+        private static readonly Font _BoldFont = new Font("Times New Roman", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+        private static readonly Font _StrikeoutFont = new Font("Times New Roman", 10F, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
         private void bandedGridView_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
             int dataIndex = ((GridView)sender).GetDataSourceRowIndex(e.RowHandle);
@@ -398,7 +400,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                 if ((bool)database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Change[dataIndex][fieldName])
                 {
                     e.Appearance.ForeColor = Color.Green;
-                    e.Appearance.Font = new Font("Times New Roman", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+                    e.Appearance.Font = _BoldFont;
                 }
 
                 try
@@ -406,7 +408,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     if ((bool)database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Change[dataIndex][fieldName])
                     {
                         e.Appearance.ForeColor = Color.Green;
-                        e.Appearance.Font = new Font("Times New Roman", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
+                        e.Appearance.Font = _BoldFont;
                     }
                 }
                 catch (Exception ex)
@@ -428,7 +430,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     MonHoc, HOC_KY_MAC_DINH, new Class_NamHoc { MaNamHoc = ThongTinThamSo.MaNamHoc, TenNamHoc = ThongTinThamSo.TenNamHoc }))
             {
                 e.Appearance.ForeColor = Color.Gray;
-                e.Appearance.Font = new Font("Times New Roman", 10F, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
+                e.Appearance.Font = _StrikeoutFont;
             }
 
             bool mauXam;
@@ -447,7 +449,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             if (!mauXam)
             {
                 e.Appearance.ForeColor = Color.Gray;
-                e.Appearance.Font = new Font("Times New Roman", 10F, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
+                e.Appearance.Font = _StrikeoutFont;
             }
         }
 
