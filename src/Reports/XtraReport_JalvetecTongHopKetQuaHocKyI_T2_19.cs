@@ -617,6 +617,11 @@ namespace GarreLor.Reports
             {
                 this.components.Dispose();
             }
+            if (disposing)
+            {
+                this.Form_ChonKhoiLop.Dispose();
+                this.Form_ChonLopHocKy.Dispose();
+            }
             base.Dispose(disposing);
         }
 

@@ -252,6 +252,7 @@ namespace GarreLor.Reports
             }
             else
                 this.Report.Dispose();
+            Form_ChonHocSinh.Dispose();
         }
 
         private void BuildHeader(string TenLop, string TenHocKy)
@@ -914,6 +915,11 @@ namespace GarreLor.Reports
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing)
+            {
+                Form_ChonKhoiLop.Dispose();
+                Form_ChonLopHocKy.Dispose();
             }
             base.Dispose(disposing);
         }

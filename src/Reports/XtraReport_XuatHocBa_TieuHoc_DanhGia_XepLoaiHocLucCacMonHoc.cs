@@ -67,6 +67,7 @@ namespace GarreLor.Reports
             }
             else
                 this.Report.Dispose();
+            Form_ChonHocSinh.Dispose();
         }
 
         // rank of a marked subject, evaluation (A+, A, B) of an evaluated one

@@ -59,6 +59,7 @@ namespace GarreLor.Reports
             }
             else
                 this.Report.Dispose();
+            Form_ChonHocSinh.Dispose();
         }
 
         private void InitializeComponent()

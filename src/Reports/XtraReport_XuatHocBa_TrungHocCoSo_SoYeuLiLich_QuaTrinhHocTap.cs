@@ -63,6 +63,7 @@ namespace GarreLor.Reports
             }
             else
                 this.Report.Dispose();
+            Form_ChonHocSinh.Dispose();
         }
 
         private void Buil_HocSinh(Class_HocSinh item)

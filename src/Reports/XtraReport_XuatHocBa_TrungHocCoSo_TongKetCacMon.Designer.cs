@@ -8,6 +8,9 @@ namespace GarreLor.Reports {
             if (disposing && components != null) {
                 components.Dispose();
             }
+            if (disposing) {
+                Form_ChonHocSinh.Dispose();
+            }
             base.Dispose(disposing);
         }
 
