@@ -407,8 +407,8 @@ namespace GarreLor.Reports
                 {
                     count += 1;
                 }
-                Cell.Text = text + count.ToString();
             }
+            Cell.Text = text + count.ToString();
             
         }
 
@@ -422,8 +422,8 @@ namespace GarreLor.Reports
                 {
                     count += 1;
                 }
-                Cell.Text = text + count.ToString();
             }
+            Cell.Text = text + count.ToString();
         }
 
         private void ChangeLocationTable(XRTable Table, float X, float Y)
