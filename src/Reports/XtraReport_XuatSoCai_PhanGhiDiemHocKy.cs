@@ -52,6 +52,7 @@ namespace GarreLor.Reports
             }
             else
                 this.Report.Dispose();
+            Form_ChonLopHocKy.Dispose();
         }
 
         public void TransportData_ForInSoGhiDiem(string TenHocKy)

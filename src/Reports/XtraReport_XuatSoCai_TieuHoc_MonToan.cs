@@ -49,6 +49,7 @@ namespace GarreLor.Reports
             }
             else
                 this.Report.Dispose();
+            Form_ChonKhoiLop.Dispose();
         }
 
         private void Build_Data()

@@ -47,6 +47,7 @@ namespace GarreLor.Reports
             }
             else
                 this.Report.Dispose();
+            Form_ChonKhoiLop.Dispose();
         }
 
         private void BuilData()

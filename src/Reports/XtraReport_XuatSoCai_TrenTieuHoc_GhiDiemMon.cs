@@ -66,6 +66,7 @@ namespace GarreLor.Reports
             }
             else
                 this.Report.Dispose();
+            Form_ChonLopHocKy.Dispose();
         }
 
         public void TransportData_ForInSoGhiDiem(Class_HocKy HocKy)

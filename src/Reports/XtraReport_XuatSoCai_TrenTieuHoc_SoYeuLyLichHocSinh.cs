@@ -50,6 +50,7 @@ namespace GarreLor.Reports
             }
             else
                 this.Report.Dispose();
+            Form_ChonKhoiLop.Dispose();
         }
 
         public void TransportData_ForInSoGhiDiem()

@@ -58,6 +58,7 @@ namespace GarreLor.Reports
             }
             else
                 Report.Dispose();
+            Form_ChonLopHoc.Dispose();
         }
 
         // subjects in ledger order; the second foreign language and informatics have their own columns
