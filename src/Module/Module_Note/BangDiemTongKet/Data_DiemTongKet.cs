@@ -567,7 +567,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
                             if (Database_BangDiemTongKet_Source.HS_DiemTrungBinhMonDanhGiaTrenTieuHoc[i].MaHocSinh.Equals(_MaHocSinh))
                             {
                                 string LO = Database_BangDiemTongKet_Source.HS_DiemTrungBinhMonDanhGiaTrenTieuHoc[i].MaMonHoc;
-                                if (!(LO.Equals("11") || LO.Equals("25") || LO.Equals("26")))
+                                if (!(LO.Equals("11") || LO.Equals("25") || LO.Equals("26")) || (NamHoc == 2011 && Database_BangDiemTongKet_Source.HS_DiemTrungBinhMonDanhGiaTrenTieuHoc[i].MaHocKy.Equals("01")))
                                 {
                                     for (int j = 0; j < List_Mon_hoc_THPT.Count; j++)
                                     {
@@ -592,7 +592,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
                             if (Database_BangDiemTongKet_Source.HS_DiemTrungBinhMonDanhGiaTrenTieuHoc_TT58[i].MaHocSinh.Equals(_MaHocSinh))
                             {
                                 string LO = Database_BangDiemTongKet_Source.HS_DiemTrungBinhMonDanhGiaTrenTieuHoc_TT58[i].MaMonHoc;
-                                if (LO.Equals("11") || LO.Equals("25") || LO.Equals("26"))
+                                if ((LO.Equals("11") || LO.Equals("25") || LO.Equals("26")) && !(NamHoc == 2011 && Database_BangDiemTongKet_Source.HS_DiemTrungBinhMonDanhGiaTrenTieuHoc_TT58[i].MaHocKy.Equals("01")))
                                 {
                                     for (int j = 0; j < List_Mon_hoc_THPT.Count; j++)
                                     {
