@@ -452,7 +452,7 @@ namespace GarreLor.Module.Module_Note.DauDiemChiTiet
         {
             if (e.Node.Nodes.Count == 0 && e.Node.Parent != null)
             {
-                this.panelControl_Event.Controls.Clear();
+                ClearPanelEvent();
                 Form_DauDiemChiTiet_TieuHoc TieuHoc = new Form_DauDiemChiTiet_TieuHoc();
                 this.panelControl_Event.Controls.Add(TieuHoc);
                 TieuHoc.Dock = System.Windows.Forms.DockStyle.Fill;
