@@ -414,7 +414,7 @@ namespace GarreLor.Module.Module_Note.HanhKiem
 
         private void bandedGridView_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
-            var index = e.RowHandle;
+            var index = bandedGridView.GetDataSourceRowIndex(e.RowHandle);
             if (Check_HocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_BoHoc_ChuyenTruong(new Class_HocSinh { MaHocSinh = database_HanhKiem.HanhKiemTieuHoc[index].MaHocSinh, TenHocSinh = database_HanhKiem.HanhKiemTieuHoc[index].HoVaTen }, new Class_NamHoc { MaNamHoc = ThongTinThamSo.MaNamHoc, TenNamHoc = ThongTinThamSo.TenNamHoc }))
             {
                 e.Appearance.ForeColor = Color.Gray;
@@ -424,7 +424,7 @@ namespace GarreLor.Module.Module_Note.HanhKiem
 
         private void bandedGridView_ShowingEditor(object sender, CancelEventArgs e)
         {
-            if (Check_HocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_BoHoc_ChuyenTruong(new Class_HocSinh { MaHocSinh = database_HanhKiem.HanhKiemTieuHoc[bandedGridView.FocusedRowHandle].MaHocSinh, TenHocSinh = database_HanhKiem.HanhKiemTieuHoc[bandedGridView.FocusedRowHandle].HoVaTen }, new Class_NamHoc { MaNamHoc = ThongTinThamSo.MaNamHoc, TenNamHoc = ThongTinThamSo.TenNamHoc }))
+            if (Check_HocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_BoHoc_ChuyenTruong(new Class_HocSinh { MaHocSinh = database_HanhKiem.HanhKiemTieuHoc[bandedGridView.GetDataSourceRowIndex(bandedGridView.FocusedRowHandle)].MaHocSinh, TenHocSinh = database_HanhKiem.HanhKiemTieuHoc[bandedGridView.GetDataSourceRowIndex(bandedGridView.FocusedRowHandle)].HoVaTen }, new Class_NamHoc { MaNamHoc = ThongTinThamSo.MaNamHoc, TenNamHoc = ThongTinThamSo.TenNamHoc }))
             {
                 e.Cancel = true;
             }

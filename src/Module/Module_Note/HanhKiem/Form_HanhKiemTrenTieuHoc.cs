@@ -79,7 +79,7 @@ namespace GarreLor.Module.Module_Note.HanhKiem
                 int intV = 0;
                 try
                 {
-                    int Index = bandedGridView.FocusedRowHandle;
+                    int Index = bandedGridView.GetDataSourceRowIndex(bandedGridView.FocusedRowHandle);
                     string Field = bandedGridView.FocusedColumn.FieldName;
                     bool Modify = (bool) Database_HanhKiem.HanhKiem_CanEditByRules[Index][Field];
                     if (Modify)
@@ -87,19 +87,19 @@ namespace GarreLor.Module.Module_Note.HanhKiem
                         if (e.KeyChar.ToString().Equals("0"))
                         {
                             intV = Convert.ToInt32(e.KeyChar.ToString());
-                            Database_HanhKiem.HanhKiemTrenTieuHoc[bandedGridView.FocusedRowHandle][bandedGridView.FocusedColumn.FieldName] = "";
-                            Database_HanhKiem.HanhKiemTrenTieuHoc_ForChange[bandedGridView.FocusedRowHandle][bandedGridView.FocusedColumn.FieldName] = true;
-                            Database_HanhKiem.HanhKiemTrenTieuHoc_ForUpload[bandedGridView.FocusedRowHandle][bandedGridView.FocusedColumn.FieldName] = "";
+                            Database_HanhKiem.HanhKiemTrenTieuHoc[Index][bandedGridView.FocusedColumn.FieldName] = "";
+                            Database_HanhKiem.HanhKiemTrenTieuHoc_ForChange[Index][bandedGridView.FocusedColumn.FieldName] = true;
+                            Database_HanhKiem.HanhKiemTrenTieuHoc_ForUpload[Index][bandedGridView.FocusedColumn.FieldName] = "";
                             e.Handled = false;
                         }
                         else
                         {
                             intV = Convert.ToInt32(e.KeyChar.ToString());
-                            Database_HanhKiem.HanhKiemTrenTieuHoc[bandedGridView.FocusedRowHandle][bandedGridView.FocusedColumn.FieldName] =
+                            Database_HanhKiem.HanhKiemTrenTieuHoc[Index][bandedGridView.FocusedColumn.FieldName] =
                                 DiemHocSinh_DM_HanhKiemTrenTieuHocDataTable[intV - 1].GhiChu;
-                            Database_HanhKiem.HanhKiemTrenTieuHoc_ForChange[bandedGridView.FocusedRowHandle][bandedGridView.FocusedColumn.FieldName] =
+                            Database_HanhKiem.HanhKiemTrenTieuHoc_ForChange[Index][bandedGridView.FocusedColumn.FieldName] =
                                 true;
-                            Database_HanhKiem.HanhKiemTrenTieuHoc_ForUpload[bandedGridView.FocusedRowHandle][bandedGridView.FocusedColumn.FieldName] =
+                            Database_HanhKiem.HanhKiemTrenTieuHoc_ForUpload[Index][bandedGridView.FocusedColumn.FieldName] =
                                 DiemHocSinh_DM_HanhKiemTrenTieuHocDataTable[intV - 1].HanhKiemTrenTieuHocID;
                             e.Handled = false;
                         }
