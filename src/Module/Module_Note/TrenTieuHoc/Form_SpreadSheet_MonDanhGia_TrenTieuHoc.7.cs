@@ -397,7 +397,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             if (!fieldName.Equals("MaHocSinh") && !fieldName.Equals("STT") && !fieldName.Equals("TenHocSinh") &&
                 !fieldName.Equals("NgaySinh") && !fieldName.Equals("XT"))
             {
-                if ((bool)database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Change[dataIndex][fieldName])
+                if (database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Change[dataIndex][fieldName] is bool && (bool)database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Change[dataIndex][fieldName])
                 {
                     e.Appearance.ForeColor = Color.Green;
                     e.Appearance.Font = _BoldFont;
