@@ -265,7 +265,8 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
         {
             ///Truong hop sai ten cot gan tu dong bi loi 
             ///nen phai lay truc tiep cot va dong
-            int row = e.RowHandle;
+            int row = ((GridView)sender).GetDataSourceRowIndex(e.RowHandle);
+            if (row < 0) return;
             string column = e.Column.FieldName;
 
             #region  Doi mau chu cho khac mau tren lai, mau dam neu co su thay doi cua diem
