@@ -188,6 +188,9 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                             if (HeSo1Mieng < MiengMIN || HeSo1_15Phut < HeSo15PhutMIN || HeSo1ThucHanh < HeSo1ThucHanhMIN || HeSo1Tiet < HeSo1TietMIN || HeSo2ThucHanh < HeSo2ThucHanhMIN || HeSo3HocKy < 1)
                             {
                                 LIST_HOC_SINH_THIEU_DIEM.Add(new Class_HocSinh() { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iBangDiem].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iBangDiem].TenHocSinh+" - "+ThongBaoThieuDiem });
+                                database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iBangDiem]["TongKet" + MaHocKy] = "";
+                                database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Upload[iBangDiem]["TongKet" + MaHocKy] = "-1";
+                                database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Change[iBangDiem]["TongKet" + MaHocKy] = true;
                             }
                             //Nếu đủ điểm
                             else
@@ -458,6 +461,9 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                             if (HeSo1Mieng < MiengMIN || HeSo1_15Phut < HeSo15PhutMIN || HeSo1ThucHanh < HeSo1ThucHanhMIN || HeSo1Tiet < HeSo1TietMIN || HeSo2ThucHanh < HeSo2ThucHanhMIN || HeSo3HocKy < 1)
                             {
                                 LIST_HOC_SINH_THIEU_DIEM.Add(new Class_HocSinh() { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iBangDiem].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iBangDiem].TenHocSinh+" - "+ThongBaoThieuDiem });
+                                database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iBangDiem]["TongKet" + MaHocKy] = "";
+                                database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Upload[iBangDiem]["TongKet" + MaHocKy] = "-1";
+                                database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Change[iBangDiem]["TongKet" + MaHocKy] = true;
                             }
                             else if ((bandedGridView.GetRowCellValue(iBangDiem, "ThiHK" + MaHocKy)).ToString().Equals("Đ"))
                             {

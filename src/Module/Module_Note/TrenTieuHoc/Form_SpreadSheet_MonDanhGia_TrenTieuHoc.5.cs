@@ -171,12 +171,14 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                     float DiemKQ = 0;
                                     int iPhepChia = 1;
                                     // With both semesters empty the value stays 0. That matches
-                                    // none of the bands below, so TongKet03 and its flags are left
-                                    // untouched.
+                                    // none of the bands below, so TongKet03 is blanked here.
                                     if (DiemHK1.Equals("") && DiemHK2.Equals(""))
                                     {
                                         DiemKQ = 0;
                                         iPhepChia = 1;
+                                        database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TongKet03 = "";
+                                        database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Upload[iRowIndex].TongKet03 = "-1";
+                                        database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Change[iRowIndex].TongKet03 = true;
                                     }
                                     else if (!DiemHK1.Equals("") && DiemHK2.Equals(""))
                                     {
@@ -520,7 +522,9 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                     }
                                     if (DiemHK1.Equals("") && DiemHK2.Equals(""))
                                     {
-
+                                        database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TongKet03 = "";
+                                        database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Upload[iRowIndex].TongKet03 = "-1";
+                                        database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Change[iRowIndex].TongKet03 = true;
                                     }
                                     else if (!DiemHK1.Equals("") && DiemHK2.Equals(""))
                                     {
@@ -722,11 +726,12 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                     string DiemHK1 = bandedGridView.GetRowCellValue(iRowIndex, colTongKet01).ToString();
                                     string DiemHK2 = bandedGridView.GetRowCellValue(iRowIndex, colTongKet02).ToString();
 
-                                    // When both semesters are empty nothing is written, so the row
-                                    // keeps its previous TongKet03.
+                                    // When both semesters are empty the year is blanked as well.
                                     if (DiemHK1.Equals("") && DiemHK2.Equals(""))
                                     {
-
+                                        database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TongKet03 = "";
+                                        database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Upload[iRowIndex].TongKet03 = "-1";
+                                        database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Change[iRowIndex].TongKet03 = true;
                                     }
                                     else if (!DiemHK1.Equals("") && DiemHK2.Equals(""))
                                     {
