@@ -1474,7 +1474,7 @@ namespace GarreLor.Workspace
                 DiemVOGiuaKy = "";
             }
 
-            if (DiemTongKet == "")
+            if (DiemTongKet == "" || DiemVOCK == "" || DiemVOGiuaKy == "")
             {
                 result = -1;
             }
