@@ -1,4 +1,6 @@
+using System;
 using System.Data.SqlClient;
+using GarreLor.Log4Net;
 
 namespace GarreLor.Database
 {
@@ -26,9 +28,10 @@ namespace GarreLor.Database
                     Com.Connection.Close();
                     DisconnectDatabase();
                 }
-                catch
+                catch (Exception ex)
                 {
                     DisconnectDatabase();
+                    CLogger.Logger_Process.Error(ex.ToString());
                 }
             }
             else
@@ -59,9 +62,10 @@ namespace GarreLor.Database
                     Com.Connection.Close();
                     DisconnectDatabase();
                 }
-                catch
+                catch (Exception ex)
                 {
                     DisconnectDatabase();
+                    CLogger.Logger_Process.Error(ex.ToString());
                 }
             }
             else
@@ -91,9 +95,10 @@ namespace GarreLor.Database
                     Com.Connection.Close();
                     DisconnectDatabase();
                 }
-                catch
+                catch (Exception ex)
                 {
                     DisconnectDatabase();
+                    CLogger.Logger_Process.Error(ex.ToString());
                 }
             }
             else
@@ -123,9 +128,10 @@ namespace GarreLor.Database
                     Com.Connection.Close();
                     DisconnectDatabase();
                 }
-                catch
+                catch (Exception ex)
                 {
                     DisconnectDatabase();
+                    CLogger.Logger_Process.Error(ex.ToString());
                 }
             }
             else

@@ -1,5 +1,6 @@
 using System;
 using System.Data.SqlClient;
+using GarreLor.Log4Net;
 
 namespace GarreLor.Database
 {
@@ -26,10 +27,11 @@ namespace GarreLor.Database
                     Com.Connection.Close();
                     DisconnectDatabase();
                 }
-                catch
+                catch (Exception ex)
                 {
                     DisconnectDatabase();
                     re = false;
+                    CLogger.Logger_Process.Error(ex.ToString());
                 }
             }
             else
@@ -58,9 +60,10 @@ namespace GarreLor.Database
                     Com.Connection.Close();
                     DisconnectDatabase();
                 }
-                catch
+                catch (Exception ex)
                 {
                     DisconnectDatabase();
+                    CLogger.Logger_Process.Error(ex.ToString());
                 }
             }
             else
