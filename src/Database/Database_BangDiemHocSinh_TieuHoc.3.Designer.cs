@@ -118,9 +118,9 @@ namespace GarreLor.Database {
                 this.columnHocLucMon03 = new global::System.Data.DataColumn("HocLucMon03", typeof(string), null, global::System.Data.MappingType.Element);
                 base.Columns.Add(this.columnHocLucMon03);
 
-                this.columnHocLucMon01.DefaultValue = ((object)("\"\""));
-                this.columnHocLucMon02.DefaultValue = ((object)("\"\""));
-                this.columnHocLucMon03.DefaultValue = ((object)("\"\""));
+                this.columnHocLucMon01.DefaultValue = ((object)(""));
+                this.columnHocLucMon02.DefaultValue = ((object)(""));
+                this.columnHocLucMon03.DefaultValue = ((object)(""));
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -142,9 +142,9 @@ namespace GarreLor.Database {
                 this.columnTongKet01.DefaultValue = "\"\"";
                 this.columnTongKet02.DefaultValue = "\"\"";
                 this.columnTongKet03.DefaultValue = "\"\"";
-                this.columnHocLucMon01.DefaultValue = "\"\"";
-                this.columnHocLucMon02.DefaultValue = "\"\"";
-                this.columnHocLucMon03.DefaultValue = "\"\"";
+                this.columnHocLucMon01.DefaultValue = "";
+                this.columnHocLucMon02.DefaultValue = "";
+                this.columnHocLucMon03.DefaultValue = "";
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
