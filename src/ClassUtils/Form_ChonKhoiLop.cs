@@ -19,18 +19,18 @@ namespace GarreLor.ClassUtils
         private LabelControl labelControl_LopHoc;
         private SimpleButton simpleButton_ChapNhan;
         private SimpleButton simpleButton_HuyBo;
-        private Class_LopHoc dt = null;
-        private Class_KhoiLop du = null;
+        private Class_LopHoc _LopHoc = null;
+        private Class_KhoiLop _KhoiLop = null;
 
         public Class_LopHoc LopHoc
         {
             get
             {
-                return dt;
+                return _LopHoc;
             }
             set
             {
-                dt = value;
+                _LopHoc = value;
             }
         }
 
@@ -38,27 +38,27 @@ namespace GarreLor.ClassUtils
         {
             get
             {
-                return du;
+                return _KhoiLop;
             }
             set
             {
-                du = value;
+                _KhoiLop = value;
             }
         }
         private Class_ThongTinThamSo ThongTinThamSo = new Class_ThongTinThamSo();
         private List<Class_LopHoc> List_Lop_Hoc = new List<Class_LopHoc>();
         private List<Class_KhoiLop> List_Khoi_Lop = new List<Class_KhoiLop>();
-        private List<Class_MonHoc> dv = null;
+        private List<Class_MonHoc> _List_MonHoc = null;
 
         public List<Class_MonHoc> List_MonHoc
         {
             get
             {
-                return dv;
+                return _List_MonHoc;
             }
             set
             {
-                dv = value;
+                _List_MonHoc = value;
             }
         }
 

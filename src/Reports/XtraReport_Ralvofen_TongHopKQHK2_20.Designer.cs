@@ -72,33 +72,33 @@ namespace GarreLor.Reports
         private XRLabel xrLabel_KiNhan;
         private XRLabel xrLabel_SoDiemSua_F;
 
-        private Class_LopHoc mr;
-        private Class_KhoiLop ms;
-        private Class_HocKy mt;
-        private Class_ThongTinThamSo mu;
+        private Class_LopHoc _LopHoc;
+        private Class_KhoiLop _KhoiLop;
+        private Class_HocKy _HocKy;
+        private Class_ThongTinThamSo _ThongTinThamSo;
 
         public Class_LopHoc LopHoc
         {
-            get { return mr; }
-            set { mr = value; }
+            get { return _LopHoc; }
+            set { _LopHoc = value; }
         }
 
         public Class_KhoiLop KhoiLop
         {
-            get { return ms; }
-            set { ms = value; }
+            get { return _KhoiLop; }
+            set { _KhoiLop = value; }
         }
 
         public Class_HocKy HocKy
         {
-            get { return mt; }
-            set { mt = value; }
+            get { return _HocKy; }
+            set { _HocKy = value; }
         }
 
         private Class_ThongTinThamSo ThongTinThamSo
         {
-            get { return mu; }
-            set { mu = value; }
+            get { return _ThongTinThamSo; }
+            set { _ThongTinThamSo = value; }
         }
 
         #region

@@ -131,7 +131,7 @@ namespace GarreLor.Reports
         private DatabaseForProcessMarks DB = new DatabaseForProcessMarks();
         private Class_ThongTinThamSo ThongTinThamSo;
         private List<Class_HocKy> _LIST_HOC_KY;
-        private Class_LopHoc wd;
+        private Class_LopHoc _LopHoc;
 
         /// <summary>
         /// InitializeComponent must come first because it creates the bands and database_HanhKiem1.
@@ -989,12 +989,12 @@ namespace GarreLor.Reports
         }
 
         /// <summary>
-        /// Holds the class chosen in the picker; it is backed by wd.
+        /// Holds the class chosen in the picker; it is backed by _LopHoc.
         /// </summary>
         public Class_LopHoc LopHoc
         {
-            get => this.wd;
-            set => this.wd = value;
+            get => this._LopHoc;
+            set => this._LopHoc = value;
         }
 
         /// <summary>

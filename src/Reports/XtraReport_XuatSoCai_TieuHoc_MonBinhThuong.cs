@@ -93,17 +93,17 @@ namespace GarreLor.Reports
         private DevExpress.XtraReports.UI.XRTableCell xrTableCell_XLCN_D;
         private Database_BangDiemHocSinh_TieuHoc database_BangDiemHocSinh_TieuHoc1;
         private List<Class_HocSinh> List_HocSinh = new List<Class_HocSinh>();
-        private Class_LopHoc px;
+        private Class_LopHoc _LopHoc;
         public Class_LopHoc LopHoc
         {
-            set { px = value; }
-            get { return px; }
+            set { _LopHoc = value; }
+            get { return _LopHoc; }
         }
-        private Class_MonHoc py;
+        private Class_MonHoc _MonHoc;
         public Class_MonHoc MonHoc
         {
-            set { py = value; }
-            get { return py; }
+            set { _MonHoc = value; }
+            get { return _MonHoc; }
         }
         private Class_ThongTinThamSo ThongTinThamSo = new Class_ThongTinThamSo();
         private ClassUtils.Form_ChonLopMon Form_ChonLopMon = new ClassUtils.Form_ChonLopMon();

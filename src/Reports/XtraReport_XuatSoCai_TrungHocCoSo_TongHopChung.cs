@@ -48,7 +48,7 @@ namespace GarreLor.Reports
         /// and LopHoc after it closes.
         /// </summary>
         private Form_ChonKhoiLop Form_ChonKhoiLop = new Form_ChonKhoiLop();
-        Database_BangDiemTongKet aem;
+        Database_BangDiemTongKet _Database_BangDiemTongKet;
         /// <summary>
         /// Used by both promotion-code lookups, one call per pupil.
         /// </summary>
@@ -257,8 +257,8 @@ namespace GarreLor.Reports
 
         public Database_BangDiemTongKet Database_BangDiemTongKet
         {
-            get { return aem; }
-            set { aem = value; }
+            get { return _Database_BangDiemTongKet; }
+            set { _Database_BangDiemTongKet = value; }
         }
 
         /// <summary>

@@ -28,17 +28,17 @@ namespace GarreLor.Module.Module_Report
         #region Object, Variables, properties
 
         private Form_ViewReport ViewReport;
-        private XtraReport gc;
+        private XtraReport _Report;
 
         public XtraReport Report
         {
             get
             {
-                return gc;
+                return _Report;
             }
             set
             {
-                gc = value;
+                _Report = value;
             }
         }
         

@@ -11,7 +11,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
 {
     public class Data_DiemTongKet
     {
-        private Class_LopHoc mv;
+        private Class_LopHoc _LopHoc;
         Workspace.Check_MonMienGiamMonKhuyenKhich CheckMonMienGiamMonKhuyenKhich = new GarreLor.Workspace.Check_MonMienGiamMonKhuyenKhich();
         Workspace.Check_HocSinh_MienGiam_KhuyenKhich_BoHoc CheckHocSinh_MienGiam_KhuyenKhich_BoHoc = new GarreLor.Workspace.Check_HocSinh_MienGiam_KhuyenKhich_BoHoc();
         DatabaseForBangDiemTongKet_Source _DB = new DatabaseForBangDiemTongKet_Source();
@@ -21,8 +21,8 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
 
         public Class_LopHoc LopHoc
         {
-            get { return mv; }
-            set { mv = value; }
+            get { return _LopHoc; }
+            set { _LopHoc = value; }
         }
 
         public void Build_Source()

@@ -24,11 +24,11 @@ namespace GarreLor.Module.Module_Note.SoCai
         private DevExpress.XtraBars.Docking.ControlContainer dockPanel1_Container;
         private System.Windows.Forms.TreeView treeView;
         //Tham số ứng dụng.
-        private ClassObjects.HeThong.Class_ThongTinThamSo qn;
+        private ClassObjects.HeThong.Class_ThongTinThamSo _ThongTinThamSo;
         public GarreLor.ClassObjects.HeThong.Class_ThongTinThamSo ThongTinThamSo
         {
-            get { return qn; }
-            set { qn = value; }
+            get { return _ThongTinThamSo; }
+            set { _ThongTinThamSo = value; }
         }
 
         public Workspace.Check_MonMienGiamMonKhuyenKhich CheckMonMienGiamMonKhuyenKhich = new Workspace.Check_MonMienGiamMonKhuyenKhich();

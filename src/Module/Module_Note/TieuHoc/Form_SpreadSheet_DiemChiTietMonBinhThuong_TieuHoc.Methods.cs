@@ -21,19 +21,19 @@ namespace GarreLor.Module.Module_Note.TieuHoc
 {
     public partial class Form_SpreadSheet_DiemChiTietMonBinhThuong_TieuHoc : UserControl
     {
-        private Class_HocKy amk;
-        private Class_LopHoc aml;
-        private Class_MonHoc amm;
-        private Class_ThongTinThamSo amn;
-        private GarreLor.Workspace.Check_HocSinh_MienGiam_KhuyenKhich_BoHoc amo;
+        private Class_HocKy _HOC_KY_MAC_DINH;
+        private Class_LopHoc _LopHoc;
+        private Class_MonHoc _MonHoc;
+        private Class_ThongTinThamSo _ThongTinThamSo;
+        private GarreLor.Workspace.Check_HocSinh_MienGiam_KhuyenKhich_BoHoc _CheckHocSinh_MienGiam_KhuyenKhich_BoHoc;
         /// <summary>
         /// Not read by any method shown here; UPDATE builds its exemption-check term from the
         /// global settings instead.
         /// </summary>
         public Class_HocKy HOC_KY_MAC_DINH
         {
-            get { return amk; }
-            set { amk = value; }
+            get { return _HOC_KY_MAC_DINH; }
+            set { _HOC_KY_MAC_DINH = value; }
         }
         /// <summary>
         /// Must be set before UPDATE, which reads its name for the band caption and its code to
@@ -41,8 +41,8 @@ namespace GarreLor.Module.Module_Note.TieuHoc
         /// </summary>
         public Class_LopHoc LopHoc
         {
-            get { return aml; }
-            set { aml = value; }
+            get { return _LopHoc; }
+            set { _LopHoc = value; }
         }
         /// <summary>
         /// Supplies the subject code for every load and upload call, the caption name, and
@@ -51,8 +51,8 @@ namespace GarreLor.Module.Module_Note.TieuHoc
         /// </summary>
         public Class_MonHoc MonHoc
         {
-            get { return amm; }
-            set { amm = value; }
+            get { return _MonHoc; }
+            set { _MonHoc = value; }
         }
         /// <summary>
         /// Its MaNamHoc keys every read and write to the server. Its MaHocKy chooses which columns
@@ -60,8 +60,8 @@ namespace GarreLor.Module.Module_Note.TieuHoc
         /// </summary>
         public Class_ThongTinThamSo ThongTinThamSo
         {
-            get { return amn; }
-            set { amn = value; }
+            get { return _ThongTinThamSo; }
+            set { _ThongTinThamSo = value; }
         }
         /// <summary>
         /// Must be assigned before UPDATE, which calls it once per pupil; a true result skips
@@ -69,8 +69,8 @@ namespace GarreLor.Module.Module_Note.TieuHoc
         /// </summary>
         public GarreLor.Workspace.Check_HocSinh_MienGiam_KhuyenKhich_BoHoc CheckHocSinh_MienGiam_KhuyenKhich_BoHoc
         {
-            get { return amo; }
-            set { amo = value; }
+            get { return _CheckHocSinh_MienGiam_KhuyenKhich_BoHoc; }
+            set { _CheckHocSinh_MienGiam_KhuyenKhich_BoHoc = value; }
         }
         private System.ComponentModel.IContainer components = null;
         /// <summary>
