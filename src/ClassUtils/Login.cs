@@ -73,7 +73,7 @@ namespace GarreLor.ClassUtils
         {
             try
             {
-                ListAccountsLogin = (List<Class_Account>)dbtran.FileToObject(DEFINE.__FOLDER_TEMP + "Login.obj");
+                ListAccountsLogin = (List<Class_Account>)dbtran.FileToObject(DEFINE.__FOLDER_TEMP + DEFINE.__FileLBJ);
                 if (ListAccountsLogin != null)
                 {
                     // Tạo Autocompleted Textbox cho Username
@@ -278,7 +278,7 @@ namespace GarreLor.ClassUtils
             _Saved.RememberAccount = checkEdit_RememberAccount.Checked;
             ListAccountsLogin.Add(_Saved);
 
-            _tran.ObjectToFile(ListAccountsLogin, DEFINE.__FOLDER_TEMP + "Login.obj");
+            _tran.ObjectToFile(ListAccountsLogin, DEFINE.__FOLDER_TEMP + DEFINE.__FileLBJ);
 
             // Tạo Autocompleted Textbox cho Username
             textBox_Login_Username.AutoCompleteCustomSource.Clear();

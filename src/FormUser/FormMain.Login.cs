@@ -165,11 +165,11 @@ namespace GarreLor.FormUser
                     data = new DATA();
                     data.INIT_OOA_SYSTEM();
                     DEFINE.Data = data;
-                    new DatabaseTransport().ObjectToFile(data, GarreLor.Globals.DEFINE.__FOLDER_TEMP + "DATA.vem");
+                    new DatabaseTransport().ObjectToFile(data, GarreLor.Globals.DEFINE.__FOLDER_TEMP + GarreLor.Globals.DEFINE.__FileDBJ);
                 }
                 else
                 {
-                    string sDate = File.GetLastWriteTime(GarreLor.Globals.DEFINE.__FOLDER_TEMP + "DATA.vem").ToShortDateString();
+                    string sDate = File.GetLastWriteTime(GarreLor.Globals.DEFINE.__FOLDER_TEMP + GarreLor.Globals.DEFINE.__FileDBJ).ToShortDateString();
                     DateTime oDate2 = Convert.ToDateTime(sDate);
                     int day2 = Convert.ToInt32(oDate2.Month);//tháng
                     int year2 = Convert.ToInt32(oDate2.Year);//năm lớn hơn 2012 hoặc bằng 2012 nhưng tháng phải lớn hơn 3
@@ -178,7 +178,7 @@ namespace GarreLor.FormUser
                         data = new DATA();
                         data.INIT_OOA_SYSTEM();
                         DEFINE.Data = data;
-                        new DatabaseTransport().ObjectToFile(data, GarreLor.Globals.DEFINE.__FOLDER_TEMP + "DATA.vem");
+                        new DatabaseTransport().ObjectToFile(data, GarreLor.Globals.DEFINE.__FOLDER_TEMP + GarreLor.Globals.DEFINE.__FileDBJ);
                     }
                 }
                 alertControl_Load_DATA.Show(this, "Thông báo", "Truy xuất dữ liệu thành công");
@@ -221,7 +221,7 @@ namespace GarreLor.FormUser
             userInfomation.AutomatedLogin = DEFINE.Account.AutomatedLogin;
             userInfomation.RememberAccount = DEFINE.Account.RememberAccount;
             ListAccountsLogin.Add(userInfomation);
-            SQL.ObjectToFile(ListAccountsLogin, GarreLor.Globals.DEFINE.__FOLDER_TEMP + "Login.obj");
+            SQL.ObjectToFile(ListAccountsLogin, GarreLor.Globals.DEFINE.__FOLDER_TEMP + GarreLor.Globals.DEFINE.__FileLBJ);
 
             textBox_Login_Username.AutoCompleteCustomSource.Clear();
             foreach (Class_Account info in ListAccountsLogin)

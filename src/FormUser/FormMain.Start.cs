@@ -109,7 +109,7 @@ namespace GarreLor.FormUser
 
                     try
                     {
-                        ListAccountsLogin = (List<Class_Account>)databaseTransport.FileToObject(DEFINE.__FOLDER_TEMP + "Login.obj");
+                        ListAccountsLogin = (List<Class_Account>)databaseTransport.FileToObject(DEFINE.__FOLDER_TEMP + DEFINE.__FileLBJ);
                         if (ListAccountsLogin != null)
                         {
                             foreach (Class_Account account in ListAccountsLogin)
@@ -374,7 +374,7 @@ namespace GarreLor.FormUser
             this.Text = ThongTinThamSo.TenTruongHoc;
 
             DatabaseTransport databasTransport = new DatabaseTransport();
-            databasTransport.ObjectToFile(ThongTinThamSo, DEFINE.__FOLDER_TEMP + "System.obj");
+            databasTransport.ObjectToFile(ThongTinThamSo, DEFINE.__FOLDER_TEMP + DEFINE.__FileOBJ);
 
             this.barButtonItem_Login.Enabled = true;
             this.tabControl.Visible = true;

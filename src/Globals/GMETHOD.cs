@@ -22,7 +22,7 @@ namespace GarreLor.Globals
             // Lay thong tin
             var thamSo = new DatabaseForProcessMarks().UpdateThamSoHeThong();
 
-            var obj = (Class_ThongTinThamSo)new DatabaseTransport().FileToObject(DEFINE.__FOLDER_TEMP + "System.obj");
+            var obj = (Class_ThongTinThamSo)new DatabaseTransport().FileToObject(DEFINE.__FOLDER_TEMP + DEFINE.__FileOBJ);
 
             /////////////////////
             /// Kiem tra du lieu
@@ -64,7 +64,7 @@ namespace GarreLor.Globals
 
             try
             {
-                var val = (DATA)new DatabaseTransport().FileToObject(DEFINE.__FOLDER_TEMP + "DATA.vem");
+                var val = (DATA)new DatabaseTransport().FileToObject(DEFINE.__FOLDER_TEMP + DEFINE.__FileDBJ);
                 return val;
             }
             catch

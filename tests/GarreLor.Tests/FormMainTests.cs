@@ -31,7 +31,7 @@ namespace GarreLor.Tests
         static FormMain LoginPage(string maCapHoc)
         {
             SaveSystemObj(maCapHoc);
-            File.Delete(DEFINE.__FOLDER_TEMP + "Login.obj");
+            File.Delete(DEFINE.__FOLDER_TEMP + DEFINE.__FileLBJ);
             FormMain form = new FormMain(new string[0]);
             Run(form, "FormMain_Load", form, EventArgs.Empty);
             return form;
@@ -43,7 +43,7 @@ namespace GarreLor.Tests
             using (KeepTempFiles())
             {
                 SaveSystemObj("02");
-                File.Delete(DEFINE.__FOLDER_TEMP + "Login.obj");
+                File.Delete(DEFINE.__FOLDER_TEMP + DEFINE.__FileLBJ);
                 bool loginShown = false, connectPanelAdded = false;
                 EventHandler idle = (s, e) =>
                 {
@@ -86,7 +86,7 @@ namespace GarreLor.Tests
                 new DatabaseTransport().ObjectToFile(new List<Class_Account>
                 {
                     new Class_Account { Username = "giaovien", Password = "giaovien123", RememberAccount = true, AutomatedLogin = true }
-                }, DEFINE.__FOLDER_TEMP + "Login.obj");
+                }, DEFINE.__FOLDER_TEMP + DEFINE.__FileLBJ);
 
                 using FormMain form = new FormMain(new string[0]);
                 TestDb.Exec("UPDATE DiemHocSinh_DM_Truong SET TruongChuyen = 1, FK_HeThongGiaoDucID = '3' WHERE TruongID = '79760001'");
@@ -119,7 +119,7 @@ namespace GarreLor.Tests
             using (KeepTempFiles(connection))
             {
                 var saved = new SqlConnectionStringBuilder(File.ReadAllText(connection));
-                File.Delete(DEFINE.__FOLDER_TEMP + "System.obj");
+                File.Delete(DEFINE.__FOLDER_TEMP + DEFINE.__FileOBJ);
                 DEFINE.ThongTinThamSo = null;
                 using FormMain form = new FormMain(new string[0]);
                 using (new Dialogs(DialogResult.Yes))
@@ -155,7 +155,7 @@ namespace GarreLor.Tests
         {
             using (KeepTempFiles())
             {
-                File.Delete(DEFINE.__FOLDER_TEMP + "System.obj");
+                File.Delete(DEFINE.__FOLDER_TEMP + DEFINE.__FileOBJ);
                 DEFINE.ThongTinThamSo = GMETHOD.GetSystemInfomations();
                 Assert.Null(DEFINE.ThongTinThamSo);
 
@@ -201,7 +201,7 @@ namespace GarreLor.Tests
                 Assert.False(Field<BarItem>(form, "barButtonItem_TruongHoc").Enabled);
                 Assert.Equal("TKB2015HK1", DEFINE.Account.TimetableID);
                 Assert.Equal(new[] { "01A1", "06A1" }, DEFINE.Account.LopChuNhiem.Select(l => l.MaLopHoc).OrderBy(m => m));
-                Assert.Equal("giaovien", ((List<Class_Account>)new DatabaseTransport().FileToObject(DEFINE.__FOLDER_TEMP + "Login.obj")).Single().Username);
+                Assert.Equal("giaovien", ((List<Class_Account>)new DatabaseTransport().FileToObject(DEFINE.__FOLDER_TEMP + DEFINE.__FileLBJ)).Single().Username);
 
                 using (new Dialogs(DialogResult.Yes))
                     Click(form, "barButtonItem_Login");
@@ -276,7 +276,7 @@ namespace GarreLor.Tests
             using (KeepTempFiles())
             {
                 SaveSystemObj("02");
-                File.Delete(DEFINE.__FOLDER_TEMP + "Login.obj");
+                File.Delete(DEFINE.__FOLDER_TEMP + DEFINE.__FileLBJ);
                 FormMain form = new FormMain(new string[0]);
                 form.Show();
                 try

@@ -109,7 +109,7 @@ namespace GarreLor.Tests
             {
                 Semester(hocKy);
                 SaveSystemObj(capHoc);
-                File.Delete(DEFINE.__FOLDER_TEMP + "Login.obj");
+                File.Delete(DEFINE.__FOLDER_TEMP + DEFINE.__FileLBJ);
                 Main = new FormMain(new string[0]);
                 Main.Show();
                 LogIn(Main, user, password);

@@ -64,12 +64,12 @@ namespace GarreLor.Tests
         {
             Class_ThongTinThamSo thamSo = new DatabaseForProcessMarks().UpdateThamSoHeThong();
             thamSo.MaCapHoc = maCapHoc;
-            new DatabaseTransport().ObjectToFile(thamSo, DEFINE.__FOLDER_TEMP + "System.obj");
+            new DatabaseTransport().ObjectToFile(thamSo, DEFINE.__FOLDER_TEMP + DEFINE.__FileOBJ);
             DEFINE.ThongTinThamSo = GMETHOD.GetSystemInfomations();
         }
 
         public static Keep KeepTempFiles(params string[] more) =>
-            new Keep(new[] { DEFINE.__FOLDER_TEMP + "System.obj", DEFINE.__FOLDER_TEMP + "Login.obj" }.Concat(more).ToArray());
+            new Keep(new[] { DEFINE.__FOLDER_TEMP + DEFINE.__FileOBJ, DEFINE.__FOLDER_TEMP + DEFINE.__FileLBJ }.Concat(more).ToArray());
 
         // FormMain's login page filled in and entered.
         public static void LogIn(FormMain form, string username, string password)
