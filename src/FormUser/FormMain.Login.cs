@@ -188,15 +188,13 @@ namespace GarreLor.FormUser
         private void WriteLogLogin()
         {
             DatabaseTransport SQL = new DatabaseTransport();
-            Class_Account userInfomation;
             if (ListAccountsLogin != null)
             {
                 foreach (Class_Account info in ListAccountsLogin)
                 {
-                    userInfomation = info;
-                    userInfomation.AutomatedLogin = false;
-                    userInfomation.RememberAccount = false;
-                    userInfomation.Password = "";
+                    info.AutomatedLogin = false;
+                    info.RememberAccount = false;
+                    info.Password = "";
                 }
                 for (int i = 0; i < ListAccountsLogin.Count; i++)
                 {
@@ -215,7 +213,7 @@ namespace GarreLor.FormUser
             DEFINE.Account.AutomatedLogin = checkEdit_AutomatedLogin.Checked;
             DEFINE.Account.RememberAccount = checkEdit_RememberAccount.Checked;
 
-            userInfomation = new Class_Account();
+            Class_Account userInfomation = new Class_Account();
             userInfomation.Username = DEFINE.Account.Username;
             userInfomation.Password = DEFINE.Account.RememberAccount ? DEFINE.Account.Password : "";
             userInfomation.AutomatedLogin = DEFINE.Account.AutomatedLogin;
@@ -226,8 +224,7 @@ namespace GarreLor.FormUser
             textBox_Login_Username.AutoCompleteCustomSource.Clear();
             foreach (Class_Account info in ListAccountsLogin)
             {
-                userInfomation = info;
-                textBox_Login_Username.AutoCompleteCustomSource.Add(userInfomation.Username);
+                textBox_Login_Username.AutoCompleteCustomSource.Add(info.Username);
             }
         }
         private void PhanQuyenChoQuanTriHeThong()

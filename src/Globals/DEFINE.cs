@@ -425,14 +425,12 @@ namespace GarreLor.Globals
 
         public static string ConvertNgayNghi(System.DateTime datetime)
         {
-            string ngayNghi = string.Format("{0:dd}", datetime);
-            return ngayNghi;
+            return string.Format("{0:dd}", datetime);
         }
 
         public static string ConvertThangNghi(System.DateTime datetime)
         {
-            string thangNghi = string.Format("{0:MM}", datetime);
-            return thangNghi;
+            return string.Format("{0:MM}", datetime);
         }
     }
 }

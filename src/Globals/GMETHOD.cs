@@ -64,8 +64,7 @@ namespace GarreLor.Globals
 
             try
             {
-                var val = (DATA)new DatabaseTransport().FileToObject(DEFINE.__FOLDER_TEMP + DEFINE.__FileDBJ);
-                return val;
+                return (DATA)new DatabaseTransport().FileToObject(DEFINE.__FOLDER_TEMP + DEFINE.__FileDBJ);
             }
             catch
             {

@@ -580,13 +580,11 @@ namespace GarreLor.Reports
             for (int j = 0; j < DEFINE.Rate_Subjects_Report_THPT.Count; j++)
             {
                 var index = -1;
-                foreach (var key in this.List_MonHoc)
+                foreach (var monHoc in this.List_MonHoc)
                 {
-                    var pair = key;
-
-                    if (pair.MaMonHoc.Equals(DEFINE.Rate_Subjects_Report_THPT[j]))
+                    if (monHoc.MaMonHoc.Equals(DEFINE.Rate_Subjects_Report_THPT[j]))
                     {
-                        index = this.List_MonHoc.IndexOf(pair);
+                        index = this.List_MonHoc.IndexOf(monHoc);
                         break;
                     }
                 }
@@ -597,12 +595,11 @@ namespace GarreLor.Reports
                 }
             }
 
-            foreach (var key in this.List_MonHoc)
+            foreach (var monHoc in this.List_MonHoc)
             {
-                var pair = key;
-                if (DEFINE.Rate_Subjects_Report_THPT_Remove.IndexOf(pair.MaMonHoc) < 0)
+                if (DEFINE.Rate_Subjects_Report_THPT_Remove.IndexOf(monHoc.MaMonHoc) < 0)
                 {
-                    ListMonHoc.Add(pair);
+                    ListMonHoc.Add(monHoc);
                 }
             }
 

@@ -420,13 +420,11 @@ namespace GarreLor.Reports
         //Function
         private string Buil_MaLenLop_TruocThiLaiRenLuyenLai(string MaHocSinh)
         {
-            string MaLenLop = DB.DiemHocSinh_XuatSoCai_GetXetLenLop_TruocThiLaiRenLuyenLai(MaHocSinh, DEFINE.ThongTinThamSo.MaNamHoc).MaXetLenLop;
-            return MaLenLop;
+            return DB.DiemHocSinh_XuatSoCai_GetXetLenLop_TruocThiLaiRenLuyenLai(MaHocSinh, DEFINE.ThongTinThamSo.MaNamHoc).MaXetLenLop;
         }
         private string Buil_MaLenLop_SauThiLaiRenLuyenLai(string MaHocSinh)
         {
-            string MaLenLop = DB.DiemHocSinh_GetXetLenLop(MaHocSinh, ThongTinThamSo.MaNamHoc).MaXetLenLop;
-            return MaLenLop;
+            return DB.DiemHocSinh_GetXetLenLop(MaHocSinh, ThongTinThamSo.MaNamHoc).MaXetLenLop;
         }
         private int Buil_KhongDuocLenLopThang()
         {

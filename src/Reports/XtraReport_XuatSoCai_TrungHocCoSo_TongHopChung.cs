@@ -308,14 +308,12 @@ namespace GarreLor.Reports
 
         private string Buil_MaLenLop(string MaHocSinh)
         {
-            string item = this._DB.DiemHocSinh_GetXetLenLop(MaHocSinh, DEFINE.ThongTinThamSo.MaNamHoc).MaXetLenLop;
-            return item;
+            return this._DB.DiemHocSinh_GetXetLenLop(MaHocSinh, DEFINE.ThongTinThamSo.MaNamHoc).MaXetLenLop;
         }
 
         private string Buil_MaLenLop_TruocThiLaiRenLuyenLai(string MaHocSinh)
         {
-            string item = this._DB.DiemHocSinh_XuatSoCai_GetXetLenLop_TruocThiLaiRenLuyenLai(MaHocSinh, DEFINE.ThongTinThamSo.MaNamHoc).MaXetLenLop;
-            return item;
+            return this._DB.DiemHocSinh_XuatSoCai_GetXetLenLop_TruocThiLaiRenLuyenLai(MaHocSinh, DEFINE.ThongTinThamSo.MaNamHoc).MaXetLenLop;
         }
 
         /// <summary>

@@ -114,8 +114,7 @@ namespace GarreLor.Reports
 
         private static int GetNamHoc()
         {
-            int namhoc = Convert.ToInt32(DEFINE.ThongTinThamSo.MaNamHoc);
-            return namhoc;
+            return Convert.ToInt32(DEFINE.ThongTinThamSo.MaNamHoc);
         }
         public XtraReport_XuatSoCai_TrungHocPhoThong_TongHopCaNam()
         {
@@ -617,11 +616,10 @@ namespace GarreLor.Reports
                 foreach (Class_MonHoc item in List_Mon_Hoc)
                 {
 
-                    Class_MonHoc monHoc = item;
-                    if (monHoc.MaMonHoc.Equals(DEFINE.Rate_Subjects_Report_THPT[i]))
+                    if (item.MaMonHoc.Equals(DEFINE.Rate_Subjects_Report_THPT[i]))
                     {
 
-                        i_IndexRemove = List_Mon_Hoc.IndexOf(monHoc);
+                        i_IndexRemove = List_Mon_Hoc.IndexOf(item);
 
                         break;
                     }
@@ -636,9 +634,8 @@ namespace GarreLor.Reports
             foreach (Class_MonHoc item in List_Mon_Hoc)
             {
 
-                Class_MonHoc monHoc = item;
-                if (DEFINE.Rate_Subjects_Report_THPT_Remove.IndexOf(monHoc.MaMonHoc) < 0)
-                    List_Mon_Hoc_New.Add(monHoc);
+                if (DEFINE.Rate_Subjects_Report_THPT_Remove.IndexOf(item.MaMonHoc) < 0)
+                    List_Mon_Hoc_New.Add(item);
             }
 
             List_Mon_Hoc = new List<Class_MonHoc>(List_Mon_Hoc_New);
@@ -905,8 +902,7 @@ namespace GarreLor.Reports
 
         private string Buil_MaLenLop_TruocThiLaiRenLuyenLai(string MaHocSinh)
         {
-            string GhiChu = DB.DiemHocSinh_XuatSoCai_GetXetLenLop_TruocThiLaiRenLuyenLai(MaHocSinh, DEFINE.ThongTinThamSo.MaNamHoc).MaXetLenLop;
-            return GhiChu;
+            return DB.DiemHocSinh_XuatSoCai_GetXetLenLop_TruocThiLaiRenLuyenLai(MaHocSinh, DEFINE.ThongTinThamSo.MaNamHoc).MaXetLenLop;
         }
 
         private string Buil_LenLop(Class_HocSinh HocSinh)

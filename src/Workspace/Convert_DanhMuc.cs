@@ -10,92 +10,66 @@ namespace GarreLor.Workspace
         /// </summary>
         public virtual int ConvertToIndexDiemDanhGia(string TenDiemDanhGia)
         {
-            int KetQua = -1;
-
-            return KetQua;
+            return -1;
         }
 
         public virtual int ConvertToIndexDiemDanhGia_TT58(string TenDiemDanhGia)
         {
-            int KetQua = -1;
-
-            return KetQua;
+            return -1;
         }
         public virtual string ConvertToMaDiemDanhGia(string GhiChu)
         {
-            string KetQua = null;
-
-            return KetQua;
+            return null;
         }
 
         public virtual string ConvertToMaDiemDanhGia_TT58(string GhiChu)
         {
-            string KetQua = null;
-
-            return KetQua;
+            return null;
         }
         public virtual string ConvertToMaHanhKiem(string _TenHanhKiem)
 		{
-			string KetQua = null;
-
-			return KetQua;
+			return null;
 
 		}
 
 
         public virtual int ConvertToIndexHocLuc(string _TenHocLuc)
 	    {
-		    int KetQua =-1;
-		    
-            return KetQua;
+		    return -1;
 	    }
 
         public virtual int ConvertToIndexHanhKiem(string _TenHanhKiem)
 	    {
-		    int KetQua =-1;
-		    
-            return KetQua;
+		    return -1;
 	    }
 
         public virtual string ConvertToMaHocLuc(string TenHocLuc)
         {
-            string KetQua = null;
-
-            return KetQua;
+            return null;
 
         }
 
         public virtual string ConvertToGhiChu_DiemDanhGia(string MaDiemDanhGia)
         {
-            string KetQua = null;
-
-            return KetQua;
+            return null;
         }
 
         public virtual string ConvertToGhiChu_DiemDanhGia_TT58(string MaDiemDanhGia)
         {
-            string KetQua = null;
-
-            return KetQua;
+            return null;
         }
         public virtual string ConvertToTen_DiemDanhGia(string MaDiemDanhGia)
         {
-            string KetQua = null;
-
-            return KetQua;
+            return null;
         }
 
         public virtual string ConvertToGhiChu_HocLuc(string MaHocLuc)
         {
-            string KetQua = null;
-
-            return KetQua;
+            return null;
         }
         public virtual string ConvertToMaXetLenLop(string TenXetLenLop)
         {
-            string KetQua = null;
-
-            return KetQua;
+            return null;
         }
     }
 

@@ -19,8 +19,7 @@ namespace GarreLor.Workspace
 
         private static int GetNamHoc()
         {
-            int year = Convert.ToInt32 (DEFINE.ThongTinThamSo.MaNamHoc);
-            return year;
+            return Convert.ToInt32 (DEFINE.ThongTinThamSo.MaNamHoc);
         }
 
         #region Constructor

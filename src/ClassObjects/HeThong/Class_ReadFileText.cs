@@ -9,8 +9,7 @@ namespace GarreLor.ClassObjects.HeThong
         {
             try
             {
-                string readText = File.ReadAllText(filePath);
-                return readText;
+                return File.ReadAllText(filePath);
             }
             catch (Exception)
             {

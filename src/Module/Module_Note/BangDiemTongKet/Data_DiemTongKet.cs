@@ -410,8 +410,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
                                     _diem_TongKetMon.isTongKet = List_Mon_hoc[j].isTongKet;
                                     foreach (Class_MonHoc _mon in List_hocsinh_bo_hoc)
                                     {
-                                        Class_MonHoc _monh = _mon;
-                                        if (_monh.MaMonHoc.Equals(_diem_TongKetMon.MaMonHoc))
+                                        if (_mon.MaMonHoc.Equals(_diem_TongKetMon.MaMonHoc))
                                         {
                                             _diem_TongKetMon.HeSo = 2;
                                             break;
@@ -522,8 +521,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
                                     _diemTongKetMon.isTongKet = List_Mon_hoc_THPT[j].isTongKet;
                                     foreach (Class_MonHoc _mon in List_hocsinh_bo_hoc_thpt)
                                     {
-                                        Class_MonHoc _monh = _mon;
-                                        if (_monh.MaMonHoc.Equals(_diemTongKetMon.MaMonHoc))
+                                        if (_mon.MaMonHoc.Equals(_diemTongKetMon.MaMonHoc))
                                         {
                                             _diemTongKetMon.HeSo = 2;
                                             break;

@@ -213,9 +213,8 @@ namespace GarreLor.Module.Module_Note.HanhKiem
 
                 if (!checkHocSinh)
                 {
-                    foreach (var item in LIST_HOC_KY)
+                    foreach (var hocKy in LIST_HOC_KY)
                     {
-                        var hocKy = item;
                         if ((bool)Database_HanhKiem.HanhKiemTrenTieuHoc_ForChange[i]["HanhKiem" + hocKy.MaHocKy])
                         {
                             const string queryStringFormat = " '{0}','{1}','{2}','{3}'; ";
@@ -230,9 +229,8 @@ namespace GarreLor.Module.Module_Note.HanhKiem
                 }
                 else
                 {
-                    foreach (var item in LIST_HOC_KY)
+                    foreach (var hocKy in LIST_HOC_KY)
                     {
-                        var hocKy = item;
                         if ((bool)Database_HanhKiem.HanhKiemTrenTieuHoc_ForChange[i]["HanhKiem" + hocKy.MaHocKy])
                         {
                             const string queryStringFormat = " '{0}','{1}','{2}','{3}'; ";

@@ -131,7 +131,6 @@ namespace GarreLor.Module.Module_Note.TieuHoc
             Class_HocSinh _HocSinh = new Class_HocSinh();
             _HocSinh.MaHocSinh = Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonToan[bandedGridView.FocusedRowHandle].MaHocSinh;
             _HocSinh.TenHocSinh = Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonToan[bandedGridView.FocusedRowHandle].TenHocSinh;
-            Class_HocSinh _RobHocSinh = _HocSinh;
             Class_MonHoc _MonHoc = MonHoc;
             Class_HocKy _HocKy = HOC_KY_MAC_DINH;
             Class_NamHoc _NamHoc = new Class_NamHoc();
@@ -139,7 +138,7 @@ namespace GarreLor.Module.Module_Note.TieuHoc
             _NamHoc.TenNamHoc = ThongTinThamSo.TenNamHoc;
 
             if (_CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MienGiam_KhuyenKhich_BoHoc(
-                _RobHocSinh,
+                _HocSinh,
                 _MonHoc,
                 _HocKy,
                 _NamHoc))
@@ -419,7 +418,6 @@ namespace GarreLor.Module.Module_Note.TieuHoc
             Class_HocSinh _HocSinh = new Class_HocSinh();
             _HocSinh.MaHocSinh = Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonToan[_RowHandle].MaHocSinh;
             _HocSinh.TenHocSinh = Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonToan[_RowHandle].TenHocSinh;
-            Class_HocSinh _RobHocSinh = _HocSinh;
             Class_MonHoc _MonHoc = MonHoc;
             Class_HocKy _HocKy = HOC_KY_MAC_DINH;
             Class_NamHoc _NamHoc = new Class_NamHoc();
@@ -427,7 +425,7 @@ namespace GarreLor.Module.Module_Note.TieuHoc
             _NamHoc.TenNamHoc = ThongTinThamSo.TenNamHoc;
 
             if (_CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MienGiam_KhuyenKhich_BoHoc(
-                _RobHocSinh,
+                _HocSinh,
                 _MonHoc,
                 _HocKy,
                 _NamHoc))

@@ -248,8 +248,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                         string THONG_BAO_THIEU_DIEM = "\n";
                         foreach (Class_HocSinh objHocSinh in LIST_HOC_SINH_THIEU_DIEM)
                         {
-                            Class_HocSinh class_HocSinh = objHocSinh;
-                            if (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MienGiam_KhuyenKhich_BoHoc(class_HocSinh, MonHoc, new Class_HocKy()
+                            if (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MienGiam_KhuyenKhich_BoHoc(objHocSinh, MonHoc, new Class_HocKy()
                             {
                                 MaHocKy = ThongTinThamSo.MaHocKy,
                                 TenHocKy = ThongTinThamSo.TenHocKy
@@ -260,7 +259,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                             }) == false)
                             {
                                 //Hiển thị thông báo
-                                if (MonHoc.MaMonHoc.Equals("97") && (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(class_HocSinh, MonHoc, new Class_HocKy()
+                                if (MonHoc.MaMonHoc.Equals("97") && (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(objHocSinh, MonHoc, new Class_HocKy()
                                 {
                                     MaHocKy = MaHocKy
                                 }) || CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy()
@@ -268,11 +267,11 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                     MaHocKy = MaHocKy
                                 })))
                                 {
-                                    THONG_BAO_THIEU_DIEM += string.Format("{0} : {1}\n", class_HocSinh.MaHocSinh, class_HocSinh.TenHocSinh);
+                                    THONG_BAO_THIEU_DIEM += string.Format("{0} : {1}\n", objHocSinh.MaHocSinh, objHocSinh.TenHocSinh);
                                 }
                                 if (!MonHoc.MaMonHoc.Equals("97"))
                                 {
-                                    THONG_BAO_THIEU_DIEM += string.Format("{0} : {1}\n", class_HocSinh.MaHocSinh, class_HocSinh.TenHocSinh);
+                                    THONG_BAO_THIEU_DIEM += string.Format("{0} : {1}\n", objHocSinh.MaHocSinh, objHocSinh.TenHocSinh);
                                 }
                             }
                         }
@@ -503,8 +502,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                         string THONG_BAO_THIEU_DIEM = "\n";
                         foreach (Class_HocSinh objHocSinh in LIST_HOC_SINH_THIEU_DIEM)
                         {
-                            Class_HocSinh class_HocSinh = objHocSinh;
-                            if (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MienGiam_KhuyenKhich_BoHoc(class_HocSinh, MonHoc, new Class_HocKy()
+                            if (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MienGiam_KhuyenKhich_BoHoc(objHocSinh, MonHoc, new Class_HocKy()
                             {
                                 MaHocKy = ThongTinThamSo.MaHocKy,
                                 TenHocKy = ThongTinThamSo.TenHocKy
@@ -515,7 +513,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                             }) == false)
                             {
                                 //Hiển thị thông báo
-                                if (MonHoc.MaMonHoc.Equals("97") && (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(class_HocSinh, MonHoc, new Class_HocKy()
+                                if (MonHoc.MaMonHoc.Equals("97") && (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(objHocSinh, MonHoc, new Class_HocKy()
                                 {
                                     MaHocKy = MaHocKy
                                 }) || CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy()
@@ -523,11 +521,11 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                     MaHocKy = MaHocKy
                                 })))
                                 {
-                                    THONG_BAO_THIEU_DIEM += string.Format("{0} : {1}\n", class_HocSinh.MaHocSinh, class_HocSinh.TenHocSinh);
+                                    THONG_BAO_THIEU_DIEM += string.Format("{0} : {1}\n", objHocSinh.MaHocSinh, objHocSinh.TenHocSinh);
                                 }
                                 if (!MonHoc.MaMonHoc.Equals("97"))
                                 {
-                                    THONG_BAO_THIEU_DIEM += string.Format("{0} : {1}\n", class_HocSinh.MaHocSinh, class_HocSinh.TenHocSinh);
+                                    THONG_BAO_THIEU_DIEM += string.Format("{0} : {1}\n", objHocSinh.MaHocSinh, objHocSinh.TenHocSinh);
                                 }
 
                             }
