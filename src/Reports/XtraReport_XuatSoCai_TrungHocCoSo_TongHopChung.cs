@@ -276,7 +276,7 @@ namespace GarreLor.Reports
                 this.LopHoc = new Class_LopHoc();
                 this.LopHoc = this.Form_ChonKhoiLop.LopHoc;
                 this.ListHocSinh = new DatabaseForProcessMarks().GetDanhSachHocSinhTrongLop(this.LopHoc.MaLopHoc, DEFINE.ThongTinThamSo.MaNamHoc);
-                ((XRTableCell)this.xrTableCell_TongSoHS_D).Text = "Tổng số học sinh: " + this.ListHocSinh.Count.ToString();
+                this.xrTableCell_TongSoHS_D.Text = "Tổng số học sinh: " + this.ListHocSinh.Count.ToString();
 
 
                 this.Build_HocSinhDataset();
@@ -374,9 +374,9 @@ namespace GarreLor.Reports
             // and 1 dropout: directly promoted is 35, held back is 40-(38+1)=1, and promoted after
             // retake is 38-35=3.
             this.TongSoHSDuocLenLopThang = this.ListHocSinh.Count - this.TongSoHSKhongDuocLenLopThang;
-            ((XRTableCell)xrTableCell_DuocLenLop_D).Text = "- Được lên lớp: " + (TongSoHSDuocLenLopThang).ToString();
-            ((XRTableCell)xrTableCell_OLaiLop_D).Text = "- Ở lại lớp: " + (this.ListHocSinh.Count - (TongSoHSDuocLenLop + TongSoHSBoHocChuyenTruong)).ToString();
-            ((XRTableCell)xrTableCell_LenLopSauKTLai_D).Text = "- Được lên lớp sau khi kiểm tra lại các môn học hoặc rèn luyện trong hè: " + (TongSoHSDuocLenLop - TongSoHSDuocLenLopThang).ToString();
+            xrTableCell_DuocLenLop_D.Text = "- Được lên lớp: " + (TongSoHSDuocLenLopThang).ToString();
+            xrTableCell_OLaiLop_D.Text = "- Ở lại lớp: " + (this.ListHocSinh.Count - (TongSoHSDuocLenLop + TongSoHSBoHocChuyenTruong)).ToString();
+            xrTableCell_LenLopSauKTLai_D.Text = "- Được lên lớp sau khi kiểm tra lại các môn học hoặc rèn luyện trong hè: " + (TongSoHSDuocLenLop - TongSoHSDuocLenLopThang).ToString();
 
         }
     }

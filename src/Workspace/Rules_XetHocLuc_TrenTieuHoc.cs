@@ -77,7 +77,7 @@ namespace GarreLor.Workspace
                     if (maNam < 2011 || (maNam == 2011 && ky.Equals("01")))
                     {
                         if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                        (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                        (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                         MonTinhDiem_LoaiTrungBinh + MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiTrungBinh + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem == 0 &&
                         (((float)Convert.ToSingle(DiemVOCK) >= 8 || (float)Convert.ToSingle(DiemVOGiuaKy) >= 8) &&
                         (float)Convert.ToSingle(DiemTB_Mon) >= 8))
@@ -85,7 +85,7 @@ namespace GarreLor.Workspace
                             result = 1;
                         }
                         else
-                            if ((MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet) == 0 && (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                            if ((MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet) == 0 && (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                             MonTinhDiem_LoaiTrungBinh + MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiTrungBinh + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem == 0 &&
                             (((float)Convert.ToSingle(DiemVOCK) < 8 && (float)Convert.ToSingle(DiemVOGiuaKy) < 8 || (float)Convert.ToSingle(DiemTB_Mon) < 8)))
                             {
@@ -100,7 +100,7 @@ namespace GarreLor.Workspace
                     else
                     {
                         if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                        (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                        (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                         MonTinhDiem_LoaiTrungBinh + MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiChuaDat + MonDanhGia_LoaiTrungBinh + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem == 0 &&
                         (((float)Convert.ToSingle(DiemVOCK) >= 8 || (float)Convert.ToSingle(DiemVOGiuaKy) >= 8) &&
                         (float)Convert.ToSingle(DiemTB_Mon) >= 8))
@@ -108,7 +108,7 @@ namespace GarreLor.Workspace
                             result = 1;
                         }
                         else
-                            if ((MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet) == 0 && (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                            if ((MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet) == 0 && (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                             MonTinhDiem_LoaiTrungBinh + MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiChuaDat + MonDanhGia_LoaiTrungBinh + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem == 0 &&
                             (((float)Convert.ToSingle(DiemVOCK) < 8 && (float)Convert.ToSingle(DiemVOGiuaKy) < 8 || (float)Convert.ToSingle(DiemTB_Mon) < 8)))
                             {
@@ -381,7 +381,7 @@ namespace GarreLor.Workspace
                 if (maNam < 2011 || (maNam == 2011 && ky.Equals("01")))
                 {
                     if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                       (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                       (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                        MonTinhDiem_LoaiTrungBinh + MonDanhGia_LoaiTrungBinh > 0 &&
                        MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem == 0)
                     {
@@ -394,7 +394,7 @@ namespace GarreLor.Workspace
                 else
                 {
                     if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                       (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                       (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                        MonTinhDiem_LoaiTrungBinh > 0 &&
                        MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiChuaDat + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem == 0)
                     {
@@ -403,7 +403,7 @@ namespace GarreLor.Workspace
                     }
                     else if (
                        MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                       (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                       (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                        MonTinhDiem_LoaiYeu > 0 &&
                        MonTinhDiem_LoaiYeu <= 1 &&
                        MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiChuaDat + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem == 0
@@ -414,7 +414,7 @@ namespace GarreLor.Workspace
                     }
                     else if (
                        MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                       (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                       (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                        MonTinhDiem_LoaiYeu >= 2 &&
                        MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiChuaDat + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem == 0
                     )
@@ -456,7 +456,7 @@ namespace GarreLor.Workspace
                 if (maNam < 2011 || (maNam == 2011 && ky.Equals("01")))
                 {
                     if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                       (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                       (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                        MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem > 0)
                     {
                         result = 3;
@@ -468,7 +468,7 @@ namespace GarreLor.Workspace
                 else
                 {
                     if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                       (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                       (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                        MonTinhDiem_LoaiKemTrenHoacBang2 + MonDanhGia_LoaiChuaDat + MonDanhGia_LoaiYeu > 0 &&
                        MonTinhDiem_LoaiKemTrenHoacBang2 + MonDanhGia_LoaiChuaDat + MonDanhGia_LoaiYeu <= 1 &&
                        MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiKem == 0
@@ -479,7 +479,7 @@ namespace GarreLor.Workspace
                     }
                     else
                         if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                       (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                       (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                        MonTinhDiem_LoaiKemTrenHoacBang2 + MonDanhGia_LoaiChuaDat + MonDanhGia_LoaiYeu >= 2 &&
                        MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiKem == 0
                     )
@@ -489,7 +489,7 @@ namespace GarreLor.Workspace
                         }
                         else
                             if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                            (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                            (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                             (MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiKem > 0 &&
                             MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiKem <= 1)
                             )
@@ -499,7 +499,7 @@ namespace GarreLor.Workspace
                             }
                             else
                                 if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                                (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                                (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                                 (MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiKem >= 2)
                                 )
                                 {
@@ -657,7 +657,7 @@ namespace GarreLor.Workspace
             else
             {
                 if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                   (float)Convert.ToSingle(DiemTongKet) >= (float)5 &&
+                   (float)Convert.ToSingle(DiemTongKet) >= 5 &&
                    MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiKem > 0)
                 {
                     result = 5;
@@ -665,7 +665,7 @@ namespace GarreLor.Workspace
                 }
                 else
                     if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                   (float)Convert.ToSingle(DiemTongKet) >= (float)5 &&
+                   (float)Convert.ToSingle(DiemTongKet) >= 5 &&
                    MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiKem == 0 &&
                     MonTinhDiem_LoaiKemTrenHoacBang2 > 0)
                     {
@@ -825,14 +825,14 @@ namespace GarreLor.Workspace
                 if (maNam < 2011 || (maNam == 2011 && ky.Equals("01")))
                 {
                     if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                       (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                       (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                        MonTinhDiem_LoaiTrungBinh + MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiTrungBinh + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem == 0 &&
                        (((float)Convert.ToSingle(DiemVOCK) >= 8 || (float)Convert.ToSingle(DiemVOGiuaKy) >= 8)))
                     {
                         result = 1;
                     }
                     else
-                        if ((MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet) == 0 && (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                        if ((MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet) == 0 && (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                         MonTinhDiem_LoaiTrungBinh + MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiTrungBinh + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem == 0 &&
                         (((float)Convert.ToSingle(DiemVOCK) < 8 && (float)Convert.ToSingle(DiemVOGiuaKy) < 8)))
                         {
@@ -847,14 +847,14 @@ namespace GarreLor.Workspace
                 else
                 {
                     if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                       (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                       (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                        MonTinhDiem_LoaiTrungBinh + MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiTrungBinh + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem + MonDanhGia_LoaiChuaDat == 0 &&
                        (((float)Convert.ToSingle(DiemVOCK) >= 8 || (float)Convert.ToSingle(DiemVOGiuaKy) >= 8)))
                     {
                         result = 1;
                     }
                     else
-                        if ((MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet) == 0 && (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                        if ((MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet) == 0 && (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                         MonTinhDiem_LoaiTrungBinh + MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiTrungBinh + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem + MonDanhGia_LoaiChuaDat == 0 &&
                         (((float)Convert.ToSingle(DiemVOCK) < 8 && (float)Convert.ToSingle(DiemVOGiuaKy) < 8)))
                         {
@@ -1319,14 +1319,14 @@ namespace GarreLor.Workspace
                 if (maNam < 2011 || (maNam == 2011 && MaHocKy.Equals("01")))
                 {
                     if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                       (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                       (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                        MonTinhDiem_LoaiTrungBinh + MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiTrungBinh + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem == 0 &&
                        (((float)Convert.ToSingle(DiemVOCK) >= 8 || (float)Convert.ToSingle(DiemVOGiuaKy) >= 8)))
                     {
                         result = 1;
                     }
                     else
-                        if ((MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet) == 0 && (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                        if ((MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet) == 0 && (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                         MonTinhDiem_LoaiTrungBinh + MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiTrungBinh + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem == 0 &&
                         (((float)Convert.ToSingle(DiemVOCK) < 8 && (float)Convert.ToSingle(DiemVOGiuaKy) < 8)))
                         {
@@ -1341,14 +1341,14 @@ namespace GarreLor.Workspace
                 else
                 {
                     if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                       (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                       (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                        MonTinhDiem_LoaiTrungBinh + MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiTrungBinh + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem + MonDanhGia_LoaiChuaDat == 0 &&
                        (((float)Convert.ToSingle(DiemVOCK) >= 8 || (float)Convert.ToSingle(DiemVOGiuaKy) >= 8)))
                     {
                         result = 1;
                     }
                     else
-                        if ((MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet) == 0 && (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                        if ((MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet) == 0 && (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                         MonTinhDiem_LoaiTrungBinh + MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiTrungBinh + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem + MonDanhGia_LoaiChuaDat == 0 &&
                         (((float)Convert.ToSingle(DiemVOCK) < 8 && (float)Convert.ToSingle(DiemVOGiuaKy) < 8)))
                         {
@@ -1666,7 +1666,7 @@ namespace GarreLor.Workspace
                 if (maNam < 2011 || (maNam == 2011 && MaHocKy.Equals("01")))
                 {
                     if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                       (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                       (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                        MonTinhDiem_LoaiTrungBinh + MonDanhGia_LoaiTrungBinh > 0 &&
                        MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem == 0)
                     {
@@ -1679,7 +1679,7 @@ namespace GarreLor.Workspace
                 else
                 {
                     if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                       (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                       (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                        MonTinhDiem_LoaiTrungBinh > 0 &&
                        MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiChuaDat + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem == 0)
                     {
@@ -1722,7 +1722,7 @@ namespace GarreLor.Workspace
                 if (maNam < 2011 || (maNam == 2011 && MaHocKy.Equals("01")))
                 {
                     if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                       (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                       (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                        MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem > 0)
                     {
                         result = 3;
@@ -1734,7 +1734,7 @@ namespace GarreLor.Workspace
                 else
                 {
                     if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                       (float)Convert.ToSingle(DiemTongKet) >= (float)8 &&
+                       (float)Convert.ToSingle(DiemTongKet) >= 8 &&
                        MonTinhDiem_LoaiYeu + MonTinhDiem_LoaiKemTrenHoacBang2 + MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiChuaDat + MonDanhGia_LoaiYeu + MonDanhGia_LoaiKem > 0)
                     {
                         result = 3;
@@ -1863,7 +1863,7 @@ namespace GarreLor.Workspace
             else
             {
                 if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                   (float)Convert.ToSingle(DiemTongKet) >= (float)5 &&
+                   (float)Convert.ToSingle(DiemTongKet) >= 5 &&
                    MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiKem > 0)
                 {
                     result = 5;
@@ -1871,7 +1871,7 @@ namespace GarreLor.Workspace
                 }
                 else
                     if (MonDanhGia_LoaiKhongXet + MonTinhDiem_LoaiKhongXet == 0 &&
-                   (float)Convert.ToSingle(DiemTongKet) >= (float)5 &&
+                   (float)Convert.ToSingle(DiemTongKet) >= 5 &&
                    MonTinhDiem_LoaiKemDuoi2 + MonDanhGia_LoaiKem == 0 &&
                     MonTinhDiem_LoaiKemTrenHoacBang2 > 0)
                     {

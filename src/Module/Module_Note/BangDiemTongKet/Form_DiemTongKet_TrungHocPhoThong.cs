@@ -191,7 +191,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
 
 
 
-                        float Float_Temp2 = Float_Temp * (float)Weight_Temp;
+                        float Float_Temp2 = Float_Temp * Weight_Temp;
 
                         Sum_PointWithWeight += (float)(Float_Temp2 * 1000F);
                     }
@@ -220,7 +220,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
 
                             float Float_Temp = Convert.ToSingle(Str_Temp);
 
-                            float Float_Temp2 = Float_Temp * (float)Weight_Temp;
+                            float Float_Temp2 = Float_Temp * Weight_Temp;
 
                             Sum_PointWithWeight += (float)(Float_Temp2 * 1000F);
                         }
@@ -750,7 +750,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
             for (int i = 0; i < LIST_HOC_SINH.Count; i++)
             {
                 string Data = Database_BangDiemTongKet.BangDiemTongKet_ForUpload[i].XetLenLop;
-                if (Data == "-1" && (bool)Database_BangDiemTongKet.BangDiemTongKet_ForCheckInServer[i].XetLenLop)
+                if (Data == "-1" && Database_BangDiemTongKet.BangDiemTongKet_ForCheckInServer[i].XetLenLop)
                 {
                     _DB.DiemHocSinh_InsertXetLenLop(LIST_HOC_SINH[i].MaHocSinh, "-1", ThongTinThamSo.MaNamHoc);
                     Database_BangDiemTongKet.BangDiemTongKet_ForCheckInServer[i].XetLenLop = false;
@@ -766,7 +766,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
                         Database_BangDiemTongKet.BangDiemTongKet_ForChange[i].XetLenLop = false;
 
                     }
-                    else if (Data == "-1" && (bool)Database_BangDiemTongKet.BangDiemTongKet_ForCheckInServer[i].XetLenLop == false)
+                    else if (Data == "-1" && Database_BangDiemTongKet.BangDiemTongKet_ForCheckInServer[i].XetLenLop == false)
                     {
                         Database_BangDiemTongKet.BangDiemTongKet_ForUpload[i].XetLenLop = "";
                         Database_BangDiemTongKet.BangDiemTongKet_ForChange[i].XetLenLop = false;

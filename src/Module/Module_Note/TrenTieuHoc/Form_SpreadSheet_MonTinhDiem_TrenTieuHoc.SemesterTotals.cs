@@ -99,53 +99,53 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                         {
                             for (Int32 j = 1; j <= MiengMAX; j++)
                             {
-                                if (((object)bandedGridView.GetRowCellValue(i, String.Format("Mieng{0}{1}", KyType, j))).ToString().Equals("") == false)
+                                if (bandedGridView.GetRowCellValue(i, String.Format("Mieng{0}{1}", KyType, j)).ToString().Equals("") == false)
                                 {
                                     DemMieng++;
-                                    TongKet = TongKet + ((Convert.ToSingle(((object)bandedGridView.GetRowCellValue(i, String.Format("Mieng{0}{1}", KyType, j))).ToString())) * 1 * 1000);
+                                    TongKet = TongKet + ((Convert.ToSingle(bandedGridView.GetRowCellValue(i, String.Format("Mieng{0}{1}", KyType, j)).ToString())) * 1 * 1000);
                                 }
                             }
 
                             for (Int32 j = 1; j <= Diem15PhutMAX; j++)
                             {
-                                if (((object)bandedGridView.GetRowCellValue(i, String.Format("15Phut{0}{1}", KyType, j))).ToString().Equals("") == false)
+                                if (bandedGridView.GetRowCellValue(i, String.Format("15Phut{0}{1}", KyType, j)).ToString().Equals("") == false)
                                 {
                                     Dem15Phut++;
-                                    TongKet = TongKet + ((Convert.ToSingle(((object)bandedGridView.GetRowCellValue(i, String.Format("15Phut{0}{1}", KyType, j))).ToString())) * 1 * 1000);
+                                    TongKet = TongKet + ((Convert.ToSingle(bandedGridView.GetRowCellValue(i, String.Format("15Phut{0}{1}", KyType, j)).ToString())) * 1 * 1000);
                                 }
                             }
 
                             for (Int32 j = 1; j <= ThucHanhHeSo1MAX; j++)
                             {
-                                if (((object)bandedGridView.GetRowCellValue(i, String.Format("ThucHanhHeSo1{0}{1}", KyType, j))).ToString().Equals("") == false)
+                                if (bandedGridView.GetRowCellValue(i, String.Format("ThucHanhHeSo1{0}{1}", KyType, j)).ToString().Equals("") == false)
                                 {
                                     DemThucHanhHeSo1++;
-                                    TongKet = TongKet + ((Convert.ToSingle(((object)bandedGridView.GetRowCellValue(i, String.Format("ThucHanhHeSo1{0}{1}", KyType, j))).ToString())) * 1 * 1000);
+                                    TongKet = TongKet + ((Convert.ToSingle(bandedGridView.GetRowCellValue(i, String.Format("ThucHanhHeSo1{0}{1}", KyType, j)).ToString())) * 1 * 1000);
                                 }
                             }
 
                             for (Int32 j = 1; j <= Diem1TietMAX; j++)
                             {
-                                if (((object)bandedGridView.GetRowCellValue(i, String.Format("1Tiet{0}{1}", KyType, j))).ToString().Equals("") == false)
+                                if (bandedGridView.GetRowCellValue(i, String.Format("1Tiet{0}{1}", KyType, j)).ToString().Equals("") == false)
                                 {
                                     Dem1Tiet++;
-                                    TongKet = TongKet + ((Convert.ToSingle(((object)bandedGridView.GetRowCellValue(i, String.Format("1Tiet{0}{1}", KyType, j))).ToString())) * 2 * 1000);
+                                    TongKet = TongKet + ((Convert.ToSingle(bandedGridView.GetRowCellValue(i, String.Format("1Tiet{0}{1}", KyType, j)).ToString())) * 2 * 1000);
                                 }
                             }
 
                             for (Int32 j = 1; j <= ThucHanhHeSo2MAX; j++)
                             {
-                                if (((object)bandedGridView.GetRowCellValue(i, String.Format("ThucHanhHeSo2{0}{1}", KyType, j))).ToString().Equals("") == false)
+                                if (bandedGridView.GetRowCellValue(i, String.Format("ThucHanhHeSo2{0}{1}", KyType, j)).ToString().Equals("") == false)
                                 {
                                     DemThucHanhHeSo2++;
-                                    TongKet = TongKet + ((Convert.ToSingle(((object)bandedGridView.GetRowCellValue(i, String.Format("ThucHanhHeSo2{0}{1}", KyType, j))).ToString())) * 2 * 1000);
+                                    TongKet = TongKet + ((Convert.ToSingle(bandedGridView.GetRowCellValue(i, String.Format("ThucHanhHeSo2{0}{1}", KyType, j)).ToString())) * 2 * 1000);
                                 }
                             }
 
-                            if (((object)bandedGridView.GetRowCellValue(i, "ThiHK" + MaHocKy)).ToString().Equals("") == false)
+                            if (bandedGridView.GetRowCellValue(i, "ThiHK" + MaHocKy).ToString().Equals("") == false)
                             {
                                 DemThiHocKy++;
-                                TongKet = TongKet + ((Convert.ToSingle(((object)bandedGridView.GetRowCellValue(i, "ThiHK" + MaHocKy)).ToString())) * 3 * 1000);
+                                TongKet = TongKet + ((Convert.ToSingle(bandedGridView.GetRowCellValue(i, "ThiHK" + MaHocKy).ToString())) * 3 * 1000);
                             }
                         }
 
