@@ -15,7 +15,7 @@ using static GarreLor.Tests.TestDb;
 
 namespace GarreLor.Tests
 {
-    // Jobs J28-J36: the class summary (Form_DiemTongKet and its primary / lower-secondary sheet) opened on the
+    // The class summary (Form_DiemTongKet and its primary / lower-secondary sheet) opened on the
     // sample school's classes 1A1 and 6A1, over subject results, conduct and earlier results the tests save first.
     public class DiemTongKetTests
     {
@@ -128,10 +128,10 @@ namespace GarreLor.Tests
             return Enumerable.Range(0, view.RowCount).Select(r => Convert.ToString(view.GetRowCellValue(r, field))).ToArray();
         }
 
-        // ---------------------------------------------------------------- one test per job
+        // ---------------------------------------------------------------- one test per action of the summary
 
         [Fact]
-        public void J28_OpenClass_ShowsSavedSubjectResultsConductAndRanks()
+        public void OpenClass_ShowsSavedSubjectResultsConductAndRanks()
         {
             SeedPrimary();
             TestDb.Exec("INSERT INTO HS_HocSinhHocLuc (FK_HocSinhID, FK_HocKyID, FK_NamHocID, FK_HocLucID) VALUES ('HS2015002', '01', '2015', '2')");
@@ -149,7 +149,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J29_TongKetHocKy_AveragesTheTermFromSubjectMarksAndRanksInOneGo()
+        public void TongKetHocKy_AveragesTheTermFromSubjectMarksAndRanksInOneGo()
         {
             SeedSecondary(SecondaryMarks);
             using (new Dialogs())
@@ -171,7 +171,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J30_XetHocLuc_RanksAbilityFromSubjectRanksAndConduct()
+        public void XetHocLuc_RanksAbilityFromSubjectRanksAndConduct()
         {
             SeedPrimary();
             using (new Dialogs())
@@ -186,7 +186,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J31_XetDanhHieu_AwardsTitlesFromRankAndConduct()
+        public void XetDanhHieu_AwardsTitlesFromRankAndConduct()
         {
             SeedSecondary(SecondaryMarks);
             // the ranks as saved before: G with conduct K gives HSTT; K with conduct T gives HSTT
@@ -204,7 +204,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J32_XetLenLop_DecidesPromotionFromTheYear()
+        public void XetLenLop_DecidesPromotionFromTheYear()
         {
             SeedPrimary();
             using (new Dialogs())
@@ -225,7 +225,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J33_Keyboard_MovesAnAdjustedRankToANeighbourAndTickedOffStudentsAreLeftOut()
+        public void Keyboard_MovesAnAdjustedRankToANeighbourAndTickedOffStudentsAreLeftOut()
         {
             // Bảo: average 8.3 but neither Toán nor Văn reaches 8, so the rules give K and let it be changed
             SeedSecondary((hs, mon) => hs == "HS2015005" ? (mon == "01" || mon == "07" ? 7.9 : 8.4) : SecondaryMarks(hs, mon));
@@ -255,7 +255,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J34_CapNhat_SavesTheResultsAndTheSheetReadsThemBack()
+        public void CapNhat_SavesTheResultsAndTheSheetReadsThemBack()
         {
             SeedSecondary(SecondaryMarks);
             using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
@@ -286,7 +286,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J35_InBangDiemLopHoc_PrintsTheClassSummary()
+        public void InBangDiemLopHoc_PrintsTheClassSummary()
         {
             SeedPrimary();
             using (PrintDialogs dialogs = new PrintDialogs(null))
@@ -307,7 +307,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J36_InBangDiemCaNhan_PrintsTheChosenStudent()
+        public void InBangDiemCaNhan_PrintsTheChosenStudent()
         {
             SeedSecondary(SecondaryMarks);
             using (PrintDialogs dialogs = new PrintDialogs("HS2015006"))

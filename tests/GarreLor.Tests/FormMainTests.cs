@@ -19,7 +19,7 @@ using static GarreLor.Tests.TestDb;
 
 namespace GarreLor.Tests
 {
-    // Jobs J01-J11: start, start-up check, connect, system parameters, log in/out, version, help, exit,
+    // Start, start-up check, connect, system parameters, log in/out, version, help, exit,
     // tabs, home page, school page; FormMain driven through its own handlers.
     public class FormMainTests
     {

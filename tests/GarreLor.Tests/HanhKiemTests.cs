@@ -16,7 +16,7 @@ using static GarreLor.Tests.TestDb;
 
 namespace GarreLor.Tests
 {
-    // Jobs J37-J41: the conduct sheet (Form_HanhKiem with its primary and secondary sheets) opened on the sample
+    // The conduct sheet (Form_HanhKiem with its primary and secondary sheets) opened on the sample
     // school's classes 1A1 and 6A1, over the conduct rows the tests save first.
     public class HanhKiemTests
     {
@@ -66,7 +66,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J37_LopHoc_LoadsTheClassConduct()
+        public void LopHoc_LoadsTheClassConduct()
         {
             Clear(Primary);
             TestDb.Exec("INSERT INTO HS_DanhGiaHanhKiemThuongXuyenTieuHoc (FK_HocSinhID, FK_NamHocID, Lan1, Lan2, Lan3) VALUES ('HS2015002', '2015', 1, 1, 1)");
@@ -86,7 +86,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J38_BangDiem_TakesTheTypedConduct()
+        public void BangDiem_TakesTheTypedConduct()
         {
             Clear(Secondary);
             Form_HanhKiem form = Open("02", "01", "6A1");
@@ -107,7 +107,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J39_XetHanhKiem_RatesFromTheRegularChecks()
+        public void XetHanhKiem_RatesFromTheRegularChecks()
         {
             Clear(Primary);
             // semester I: five checks or more make Đ, fewer CĐ
@@ -128,7 +128,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J39_XetHanhKiem_LeavesOutATransferredPupil()
+        public void XetHanhKiem_LeavesOutATransferredPupil()
         {
             Clear(Primary);
             TestDb.Exec("INSERT INTO HS_ChuyenTruong (FK_HocSinhID, FK_NamHocID) VALUES ('HS2015002', '2015')");
@@ -143,7 +143,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J40_CapNhat_SavesAndReadsBack()
+        public void CapNhat_SavesAndReadsBack()
         {
             Clear(Primary);
             Clear(Secondary);
@@ -176,7 +176,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J41_In_PrintsTheConductSheet()
+        public void In_PrintsTheConductSheet()
         {
             Clear(Primary);
             using (Dialogs dialogs = new Dialogs(DialogResult.OK))

@@ -24,7 +24,7 @@ using static GarreLor.Tests.TestDb;
 
 namespace GarreLor.Tests
 {
-    // Jobs J52-J58: the class ledger to Excel, reports and statistics, marks from Excel (IEVEMIS.exe), the
+    // The class ledger to Excel, reports and statistics, marks from Excel (IEVEMIS.exe), the
     // ledger templates, report cards, the mark book to PDF and the quick summary, each through the dialogs,
     // configs and report classes the ribbon opens, on the sample classes 1A1 and 6A1 with their results.
     public class LedgersReportsTests

@@ -19,9 +19,9 @@ using static GarreLor.Tests.TestDb;
 
 namespace GarreLor.Tests
 {
-    // Jobs J12-J20 at the primary school level, each opened from FormMain's ribbon after logging in: the mark-slot
-    // settings (J12), the records book (J13), the class mark book (J14) and the mark-entry hub
-    // (Form_SpreadSheet_DiemChiTiet_TieuHoc, J15-J20) on the sample class 1A1 (An, Bảo Anh, Nam, Mai in this order;
+    // At the primary school level, each opened from FormMain's ribbon after logging in: the mark-slot
+    // settings, the records book, the class mark book and the mark-entry hub
+    // (Form_SpreadSheet_DiemChiTiet_TieuHoc) on the sample class 1A1 (An, Bảo Anh, Nam, Mai in this order;
     // grade 1: Toán and Tiếng Việt scored, the other subjects evaluated month by month) and on a grade-4 class the
     // tests make (4T14: "ordinary" scored subjects such as Khoa học, evaluated ones such as Âm nhạc).
     public class PrimaryMarksTests
@@ -132,7 +132,7 @@ namespace GarreLor.Tests
         static Session Teacher(string hocKy = "01") => new Session("giaovien", "giaovien123", hocKy);
         static Session Admin(string hocKy = "01") => new Session("admin", "admin123", hocKy);
 
-        // J15: "Nhập điểm chi tiết" on the ribbon opens the hub for the school level
+        // "Nhập điểm chi tiết" on the ribbon opens the hub for the school level
         static Form_SpreadSheet_DiemChiTiet_TieuHoc Hub(Session s) =>
             s.Page<Form_SpreadSheet_DiemChiTiet_TieuHoc>("barButtonItem_NhapDiemChiTiet", "Page_NhapDiemDiemToanBoLopMon_HK");
 
@@ -197,7 +197,7 @@ namespace GarreLor.Tests
             }
         }
 
-        // ---------------------------------------------------------------- J12 mark-slot settings
+        // ---------------------------------------------------------------- mark-slot settings
 
         // clicks a subject under a grade in the settings page's tree of a level and returns the slot panel it shows
         static Form_DauDiemChiTiet Slots(HeSoDauDiemMonHoc page, string level, string khoi, string mon)
@@ -209,7 +209,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J12_SetsTheNumberOfMarksOfASubjectSavesAndReadsItBack()
+        public void SetsTheNumberOfMarksOfASubjectSavesAndReadsItBack()
         {
             TestDb.Exec("DELETE FROM HS_MonHocSoDauDiem WHERE FK_KhoiLopID = '01' AND FK_NamHocID = '2015'");
             try
@@ -254,10 +254,10 @@ namespace GarreLor.Tests
             finally { TestDb.Exec("DELETE FROM HS_MonHocSoDauDiem WHERE FK_KhoiLopID IN ('01', '02', '03', '04', '05', '07', '08', '09') AND FK_NamHocID = '2015'"); }
         }
 
-        // ---------------------------------------------------------------- J13 records book
+        // ---------------------------------------------------------------- records book
 
         [Fact]
-        public void J13_ShowsThePupilsRecordsOfTheChosenClass()
+        public void ShowsThePupilsRecordsOfTheChosenClass()
         {
             using (Session s = Teacher())
             {
@@ -273,10 +273,10 @@ namespace GarreLor.Tests
             }
         }
 
-        // ---------------------------------------------------------------- J14 class mark book
+        // ---------------------------------------------------------------- class mark book
 
         [Fact]
-        public void J14_LoadsTheClassAndSwitchesBetweenItsTables()
+        public void LoadsTheClassAndSwitchesBetweenItsTables()
         {
             using (Session s = Teacher())
             {
@@ -299,7 +299,7 @@ namespace GarreLor.Tests
 
         // the chosen table of 1A1 in semester I (Bảng tổng kết, Bảng điểm of a subject), read again after a mark is saved
         [Fact]
-        public void J14_ShowsTheChosenTableAndTheMarksSavedSince()
+        public void ShowsTheChosenTableAndTheMarksSavedSince()
         {
             // the table shows every subject of grade 1: the results other tests leave of any of them go first
             foreach (string mon in new[] { "01", "11", "16", "17", "20", "23", "25", "26" }) Clear(Pupils, mon);
@@ -333,10 +333,10 @@ namespace GarreLor.Tests
             finally { Clear(Pupils, "01"); Clear(Pupils, "23"); }
         }
 
-        // ---------------------------------------------------------------- J15 open the hub
+        // ---------------------------------------------------------------- open the hub
 
         [Fact]
-        public void J15_OpensTheHubOfTheSchoolLevelWithTheTeachersClassesAndTheGradesSubjects()
+        public void OpensTheHubOfTheSchoolLevelWithTheTeachersClassesAndTheGradesSubjects()
         {
             using (Session s = Teacher())
             {
@@ -351,10 +351,10 @@ namespace GarreLor.Tests
             }
         }
 
-        // ---------------------------------------------------------------- J16 load a sheet
+        // ---------------------------------------------------------------- load a sheet
 
         [Fact]
-        public void J16_LoadsTheSheetOfEachKindOfSubject()
+        public void LoadsTheSheetOfEachKindOfSubject()
         {
             Clear(Pupils, "01"); Clear(Pupils, "16"); Clear(Pupils, "23");
             MakeGrade4();
@@ -412,10 +412,10 @@ namespace GarreLor.Tests
             }
         }
 
-        // ---------------------------------------------------------------- J17 type marks
+        // ---------------------------------------------------------------- type marks
 
         [Fact]
-        public void J17_TypesMarksByTheKeyRules()
+        public void TypesMarksByTheKeyRules()
         {
             Clear(Pupils, "01"); Clear(Pupils, "16");
             MakeGrade4();
@@ -463,10 +463,10 @@ namespace GarreLor.Tests
             }
         }
 
-        // ---------------------------------------------------------------- J18 save and read back
+        // ---------------------------------------------------------------- save and read back
 
         [Fact]
-        public void J18_SavesTheSheetAndReadsItBack()
+        public void SavesTheSheetAndReadsItBack()
         {
             Clear(Pupils, "01"); Clear(Pupils, "16"); Clear(Pupils, "23");
             Regular(Pupils[2], "01", 2, 6); Month(Pupils[3], "23", 3);
@@ -515,10 +515,10 @@ namespace GarreLor.Tests
             finally { Clear(Pupils, "01"); Clear(Pupils, "16"); Clear(Pupils, "23"); }
         }
 
-        // ---------------------------------------------------------------- J19 print
+        // ---------------------------------------------------------------- print
 
         [Fact]
-        public void J19_PrintsTheSheetWithTheEnteredMarks()
+        public void PrintsTheSheetWithTheEnteredMarks()
         {
             Clear(Pupils, "01"); Clear(Pupils, "23");
             MakeGrade4();
@@ -552,10 +552,10 @@ namespace GarreLor.Tests
             finally { Clear(Pupils, "01"); Clear(Pupils, "23"); DropGrade4(); }
         }
 
-        // ---------------------------------------------------------------- J20 rank the subject result
+        // ---------------------------------------------------------------- rank the subject result
 
         [Fact]
-        public void J20_RanksTheSubjectResult()
+        public void RanksTheSubjectResult()
         {
             Clear(Pupils, "01");
             try

@@ -14,7 +14,7 @@ using static GarreLor.Tests.Members;
 
 namespace GarreLor.Tests
 {
-    // Jobs J21-J27: the secondary mark-entry hub (Form_SpreadSheet_DiemChiTiet_TrenTieuHoc) opened on the sample
+    // The secondary mark-entry hub (Form_SpreadSheet_DiemChiTiet_TrenTieuHoc) opened on the sample
     // school's class 6A1 (students Bảo, Hà, Khang, Linh in this order) with its numeric (MonTinhDiem) and evaluated
     // (MonDanhGia, Thể dục under TT58: Đ / CĐ) subject sheets.
     public class SecondaryMarkSheetTests
@@ -109,7 +109,7 @@ namespace GarreLor.Tests
 
         static DataTable Rows(string sql, string mon) => TestDb.Query(sql + " AND FK_MonHocID = @p0 AND FK_NamHocID = '2015' ORDER BY FK_HocSinhID", mon);
 
-        // ---------------------------------------------------------------- J21 load a sheet
+        // ---------------------------------------------------------------- load a sheet
 
         [Fact]
         public void LoadsNumericAndEvaluatedSheets()
@@ -144,7 +144,7 @@ namespace GarreLor.Tests
             finally { Clear("03"); Clear("11"); }
         }
 
-        // ---------------------------------------------------------------- J22 typing, entry mode
+        // ---------------------------------------------------------------- typing, entry mode
 
         [Fact]
         public void TypesMarksAndTogglesEntryMode()
@@ -174,7 +174,7 @@ namespace GarreLor.Tests
             Assert.Equal("", Cell(sheet, 1, "MiengKyI1"));
         }
 
-        // ---------------------------------------------------------------- J23 semester and year averages
+        // ---------------------------------------------------------------- semester and year averages
 
         // Semester II open (Vật lí is taught all year): semester II = (oral + 15' + 2 x one-period + 3 x exam) / weights,
         // half up to one decimal; year = (semester I + 2 x semester II) / 3. Bảo 58 / 8 = 7.25 -> 7.3, year (6 + 14.6) / 3
@@ -262,7 +262,7 @@ namespace GarreLor.Tests
             finally { Clear("11"); }
         }
 
-        // ---------------------------------------------------------------- J24 save and read back
+        // ---------------------------------------------------------------- save and read back
 
         [Fact]
         public void SavesSheetAndReadsItBack()
@@ -308,7 +308,7 @@ namespace GarreLor.Tests
             finally { Clear("02"); Clear("11"); }
         }
 
-        // ---------------------------------------------------------------- J25-J27 prints
+        // ---------------------------------------------------------------- prints
 
         static string Print(Form_SpreadSheet_DiemChiTiet_TrenTieuHoc hub, string button, string maHocSinh = null)
         {

@@ -17,7 +17,7 @@ using static GarreLor.Tests.TestDb;
 
 namespace GarreLor.Tests
 {
-    // Jobs J42-J51, at the end of the year: re-exam (Form_ThiLai), summer re-training (Form_RenLuyenTrongHe) and
+    // At the end of the year: re-exam (Form_ThiLai), summer re-training (Form_RenLuyenTrongHe) and
     // the held-back review (Form_XetLuuBan) over year results the tests save first: in 6A1 Bùi Khánh Linh re-sits
     // Toán and Ngữ văn (3.5 each) and Huỳnh Gia Khang re-trains (conduct Y); in 1A1 Phạm Ngọc Mai re-sits Toán
     // (rank Y) and Đạo đức (B).
@@ -119,7 +119,7 @@ namespace GarreLor.Tests
             new Form_RenLuyenTrongHe(LogIn("02"), DEFINE.Data.DiemHocSinh_DM_HanhKiemTieuHocDataTable, DEFINE.Data.DiemHocSinh_DM_HanhKiemTrenTieuHocDataTable);
 
         [Fact]
-        public void J42_ThiLai_ListsTheResitsAndTakesTheMarks()
+        public void ThiLai_ListsTheResitsAndTakesTheMarks()
         {
             SeedSecondary();
             Form_ThiLai form = new Form_ThiLai(LogIn("02"));
@@ -146,7 +146,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J43_CapNhat_SavesTheResitResults()
+        public void CapNhat_SavesTheResitResults()
         {
             SeedSecondary();
             SeedPrimary();
@@ -178,7 +178,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J44_In_PrintsTheResitList()
+        public void In_PrintsTheResitList()
         {
             SeedSecondary();
             using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
@@ -195,7 +195,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J45_RenLuyenTrongHe_ListsAndTakesTheSecondConduct()
+        public void RenLuyenTrongHe_ListsAndTakesTheSecondConduct()
         {
             SeedSecondary();
             Form_RenLuyenTrongHe form = OpenRenLuyen();
@@ -209,7 +209,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J46_CapNhat_SavesTheSecondConduct()
+        public void CapNhat_SavesTheSecondConduct()
         {
             SeedSecondary();
             using (new Dialogs(DialogResult.Yes))
@@ -227,7 +227,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J47_In_PrintsTheReTrainingList()
+        public void In_PrintsTheReTrainingList()
         {
             SeedSecondary();
             using (Dialogs dialogs = new Dialogs(DialogResult.OK))
@@ -254,7 +254,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J48_XetLuuBan_LoadsTheStudentsUnderReview()
+        public void XetLuuBan_LoadsTheStudentsUnderReview()
         {
             Form_XetLuuBan form = OpenLuuBan();
             Assert.Equal(new[] { "Huỳnh Gia Khang", "Bùi Khánh Linh" }, Column(form, "TenHocSinh"));
@@ -265,7 +265,7 @@ namespace GarreLor.Tests
 
         // primary: 1A1's review lists Mai; a rank key in her row changes nothing
         [Fact]
-        public void J48_XetLuuBan_PrimaryTakesNoRankKey()
+        public void XetLuuBan_PrimaryTakesNoRankKey()
         {
             SeedPrimary();
             LogIn("01");
@@ -279,7 +279,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J49_XetLuuBan_SumsUpRanksAndDecides()
+        public void XetLuuBan_SumsUpRanksAndDecides()
         {
             Form_XetLuuBan form = OpenLuuBan();
             Click(form, "barButtonItem_XetLuuBan");
@@ -289,7 +289,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J49_TongKetHocKy_RoundsAHalfTenthAverageUp()
+        public void TongKetHocKy_RoundsAHalfTenthAverageUp()
         {
             LogIn("02");
             Class_HocSinh hocSinh = new Class_HocSinh();
@@ -300,7 +300,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J50_CapNhat_SavesTheReview()
+        public void CapNhat_SavesTheReview()
         {
             using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
             {
@@ -316,7 +316,7 @@ namespace GarreLor.Tests
         }
 
         [Fact]
-        public void J51_In_PrintsTheReview()
+        public void In_PrintsTheReview()
         {
             using (Dialogs dialogs = new Dialogs(DialogResult.OK))
             {
