@@ -496,7 +496,7 @@ namespace GarreLor.Reports
             }
             else
             {
-                if (((id >= 2011) && ((id != 2011) || !maHocKy.Equals("01"))) && (monhoc.MaMonHoc.Equals("11") || monhoc.MaMonHoc.Equals("25") || monhoc.MaMonHoc.Equals("26")))
+                if (((id >= 2011) && ((id != 2011) || !maHocKy.Equals("01"))) && (monhoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) || monhoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) || monhoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC)))
                 {
                     str = this.DB.GetDiemTrungBinhMonDanhGia_BacTrenTieuHoc_TT58(MaHocSinh, monhoc.MaMonHoc, maHocKy, ThongTinThamSo.MaNamHoc).GhiChu;
                     this.DiemTongKet = str;

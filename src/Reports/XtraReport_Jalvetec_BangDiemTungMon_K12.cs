@@ -1024,7 +1024,7 @@ namespace GarreLor.Reports
                 }
                 else
                 {
-                    if (NamHoc < 2011 || (NamHoc == 2011 && MaHocKy.Equals("01")) || (MonHoc.MaMonHoc.Equals("11") || MonHoc.MaMonHoc.Equals("25") || MonHoc.MaMonHoc.Equals("26")) == false)
+                    if (NamHoc < 2011 || (NamHoc == 2011 && MaHocKy.Equals("01")) || (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC)) == false)
                     {
                         for (int i = 1; i <= DEFINE.SoCotDiemReport; i++)
                         {
@@ -1073,7 +1073,7 @@ namespace GarreLor.Reports
                 else
                 {
                     string MaLoaiDiem = "";
-                    if (NamHoc < 2011 || (NamHoc == 2011 && MaHocKy.Equals("01")) || (MonHoc.MaMonHoc.Equals("11") || MonHoc.MaMonHoc.Equals("25") || MonHoc.MaMonHoc.Equals("26")) == false)
+                    if (NamHoc < 2011 || (NamHoc == 2011 && MaHocKy.Equals("01")) || (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC)) == false)
                     {
                         if (ThongTinThamSo.MaHocKy.Equals("01"))
                             MaLoaiDiem = DEFINE.__KYTHI_CUOIKY_I;
@@ -1114,7 +1114,7 @@ namespace GarreLor.Reports
                 }
                 else
                 {
-                    if (NamHoc < 2011 || (NamHoc == 2011 && ThongTinThamSo.MaHocKy.Equals("01")) || (MonHoc.MaMonHoc.Equals("11") || MonHoc.MaMonHoc.Equals("25") || MonHoc.MaMonHoc.Equals("26")) == false)
+                    if (NamHoc < 2011 || (NamHoc == 2011 && ThongTinThamSo.MaHocKy.Equals("01")) || (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC)) == false)
                     {
                         Diem = DB.GetDiemTrungBinhMonDanhGia_BacTrenTieuHoc(HocSinh.MaHocSinh, MonHoc.MaMonHoc, ThongTinThamSo.MaHocKy, ThongTinThamSo.MaNamHoc).GhiChu;
                         DiemTongKet = Diem;
@@ -1171,7 +1171,7 @@ namespace GarreLor.Reports
                     MaHocLuc = XepLoaiMon.HocLucMon(Data.XtraReport_Jalvetec_BangDiemTungMon_K12[i].DTB).MaHocLuc;
                 else
                 {
-                    if (NamHoc < 2011 || (NamHoc == 2011 && MaHocKy.Equals("01")) || (MonHoc.MaMonHoc.Equals("11") || MonHoc.MaMonHoc.Equals("25") || MonHoc.MaMonHoc.Equals("26")) == false)
+                    if (NamHoc < 2011 || (NamHoc == 2011 && MaHocKy.Equals("01")) || (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC)) == false)
                     {
                         MaHocLuc = new Convert_DanhMuc_TrenTieuHoc().ConvertToMaHocLuc(Data.XtraReport_Jalvetec_BangDiemTungMon_K12[i].DTB);
                     }
@@ -1195,7 +1195,7 @@ namespace GarreLor.Reports
             int NamHoc = Convert.ToInt32(ThongTinThamSo.MaNamHoc);
             string MaHocKy = ThongTinThamSo.MaHocKy;
 
-            if (NamHoc < 2011 || (NamHoc == 2011 && MaHocKy.Equals("01")) || (MonHoc.MaMonHoc.Equals("11") || MonHoc.MaMonHoc.Equals("25") || MonHoc.MaMonHoc.Equals("26")) == false)
+            if (NamHoc < 2011 || (NamHoc == 2011 && MaHocKy.Equals("01")) || (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC)) == false)
             {
                 Build_Data_DanhGia("1", xrTableCell_SLGioi_F, xrTableCell_TLGioi_F);
                 Build_Data_DanhGia("2", xrTableCell_SLKha_F, xrTableCell_TLKha_F);

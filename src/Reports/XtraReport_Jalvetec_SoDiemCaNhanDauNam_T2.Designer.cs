@@ -147,7 +147,7 @@ namespace GarreLor.Reports
                             GhiChu = DB.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc
                                 (HocSinh.MaHocSinh, MonHoc.MaMonHoc, MaLoaiDiem, k, ThongTinThamSo.MaHocKy, GarreLor.Globals.DEFINE.ThongTinThamSo.MaNamHoc, HeSo).GhiChu;
                         }
-                        else if (MaNamHoc >= 2011 && MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false && MonHoc.MaMonHoc.Equals("26") == false)
+                        else if (MaNamHoc >= 2011 && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) == false && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC) == false)
                         {
                             GhiChu = DB.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc
                                 (HocSinh.MaHocSinh, MonHoc.MaMonHoc, MaLoaiDiem, k, ThongTinThamSo.MaHocKy, ThongTinThamSo.MaNamHoc, HeSo).GhiChu;
@@ -217,7 +217,7 @@ namespace GarreLor.Reports
                             GhiChu = DB.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc
                                 (HocSinh.MaHocSinh, MonHoc.MaMonHoc, MaLoaiDiem1, k, ThongTinThamSo.MaHocKy, ThongTinThamSo.MaNamHoc, HeSo).GhiChu;
                         }
-                        else if (MaNamHoc >= 2011 && MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false && MonHoc.MaMonHoc.Equals("26") == false)
+                        else if (MaNamHoc >= 2011 && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) == false && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC) == false)
                         {
                             GhiChu = DB.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc
                                 (HocSinh.MaHocSinh, MonHoc.MaMonHoc, MaLoaiDiem1, k, ThongTinThamSo.MaHocKy, ThongTinThamSo.MaNamHoc, HeSo).GhiChu;
@@ -239,7 +239,7 @@ namespace GarreLor.Reports
                             GhiChu = DB.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc
                                 (HocSinh.MaHocSinh, MonHoc.MaMonHoc, MaLoaiDiem2, k, ThongTinThamSo.MaHocKy, ThongTinThamSo.MaNamHoc, HeSo).GhiChu;
                         }
-                        else if (MaNamHoc >= 2011 && MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false && MonHoc.MaMonHoc.Equals("26") == false)
+                        else if (MaNamHoc >= 2011 && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) == false && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC) == false)
                         {
                             GhiChu = DB.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc
                                 (HocSinh.MaHocSinh, MonHoc.MaMonHoc, MaLoaiDiem2, k, ThongTinThamSo.MaHocKy, ThongTinThamSo.MaNamHoc, HeSo).GhiChu;
@@ -291,7 +291,7 @@ namespace GarreLor.Reports
                 }
                 else
                 {
-                    if (MaNamHoc < 2011 || (MaNamHoc == 2011 && ThongTinThamSo.MaHocKy.Equals("01") == true) || (MaNamHoc >= 2011 && MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false && MonHoc.MaMonHoc.Equals("26") == false))
+                    if (MaNamHoc < 2011 || (MaNamHoc == 2011 && ThongTinThamSo.MaHocKy.Equals("01") == true) || (MaNamHoc >= 2011 && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) == false && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC) == false))
                     {
                         if (ThongTinThamSo.MaHocKy.Equals("01")) Ten = GarreLor.Globals.DEFINE.__KYTHI_CUOIKY_I;
                         else if (ThongTinThamSo.MaHocKy.Equals("02")) Ten = GarreLor.Globals.DEFINE.__KYTHI_CUOIKY_II;
@@ -336,7 +336,7 @@ namespace GarreLor.Reports
                 }
                 else
                 {
-                    if (MaNamHoc < 2011 || (MaNamHoc == 2011 && ThongTinThamSo.MaHocKy.Equals("01") == true) || (MaNamHoc >= 2011 && MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false && MonHoc.MaMonHoc.Equals("26") == false))
+                    if (MaNamHoc < 2011 || (MaNamHoc == 2011 && ThongTinThamSo.MaHocKy.Equals("01") == true) || (MaNamHoc >= 2011 && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) == false && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC) == false))
                     {
                         Diem = DB.GetDiemTrungBinhMonDanhGia_BacTrenTieuHoc(HocSinh.MaHocSinh, MonHoc.MaMonHoc, ThongTinThamSo.MaHocKy, ThongTinThamSo.MaNamHoc).GhiChu;
                     }
@@ -375,7 +375,7 @@ namespace GarreLor.Reports
                 }
                 else
                 {
-                    if (MaNamHoc < 2011 || (MaNamHoc == 2011 && ThongTinThamSo.MaHocKy.Equals("01") == true) || (MaNamHoc >= 2011 && MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false && MonHoc.MaMonHoc.Equals("26") == false))
+                    if (MaNamHoc < 2011 || (MaNamHoc == 2011 && ThongTinThamSo.MaHocKy.Equals("01") == true) || (MaNamHoc >= 2011 && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) == false && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC) == false))
                     {
                         Diem = DB.GetDiemTrungBinhMonDanhGia_BacTrenTieuHoc(HocSinh.MaHocSinh, MonHoc.MaMonHoc, MaHocKy, ThongTinThamSo.MaNamHoc).GhiChu;
                     }
@@ -419,9 +419,9 @@ namespace GarreLor.Reports
                     (
                         MaNamHoc >= 2011
                         &&
-                        (MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false)
+                        (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) == false)
                         &&
-                        MonHoc.MaMonHoc.Equals("26") == false
+                        MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC) == false
                     )
                     {
                         GhiChu = new Convert_DanhMuc_TrenTieuHoc().ConvertToMaHocLuc(Data.XtraReport_Jalvetec_SoDiemCaNhanDauNam_T2_17[i].TBmCaNam);
@@ -461,7 +461,7 @@ namespace GarreLor.Reports
                 this.xrTable_Table_CongXL_F2.Visible = false;
                 this.xrTableCXL_F2.Visible = false;
             }
-            else if (MaNamHoc >= 2011 && MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false && MonHoc.MaMonHoc.Equals("26") == false)
+            else if (MaNamHoc >= 2011 && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) == false && MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC) == false)
             {
                 Build_Data_DanhGia(1.ToString(), this.xrTableCell_TLGioi_F);
                 Build_Data_DanhGia(2.ToString(), this.xrTableCell_TLKha_F);

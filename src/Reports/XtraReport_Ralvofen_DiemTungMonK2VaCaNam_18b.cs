@@ -244,7 +244,7 @@ namespace GarreLor.Reports
                     else
                     {
                         bool DanhGia_TT58 = (NamHoc > 2011 || (NamHoc == 2011 && !HocKy.Equals("01")))
-                                            && (MonHoc.MaMonHoc.Equals("11") || MonHoc.MaMonHoc.Equals("25") || MonHoc.MaMonHoc.Equals("26"));
+                                            && (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC));
                         string strTemp;
                         if (!DanhGia_TT58)
                             strTemp = DB.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc(HocSinh.MaHocSinh, MonHoc.MaMonHoc, MaLoaiDiem, i,
@@ -288,7 +288,7 @@ namespace GarreLor.Reports
                 else
                 {
                     bool DanhGia_TT58 = (NamHoc > 2011 || (NamHoc == 2011 && !HocKy.Equals("01")))
-                                        && (MonHoc.MaMonHoc.Equals("11") || MonHoc.MaMonHoc.Equals("25") || MonHoc.MaMonHoc.Equals("26"));
+                                        && (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC));
                     if (!DanhGia_TT58)
                         result =
                             DB.GetDiemThiHocKyMonDanhGiaBacTrenTieuHoc(HocSinh.MaHocSinh, MonHoc.MaMonHoc,
@@ -329,7 +329,7 @@ namespace GarreLor.Reports
                 {
                     int NamHoc = Convert.ToInt32(ThongTinThamSo.MaNamHoc);
                     bool DanhGia_TT58 = NamHoc > 2011
-                                        && (MonHoc.MaMonHoc.Equals("11") || MonHoc.MaMonHoc.Equals("25") || MonHoc.MaMonHoc.Equals("26"));
+                                        && (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC));
                     if (!DanhGia_TT58)
                         result = DB.GetDiemTrungBinhMonDanhGia_BacTrenTieuHoc(HocSinh.MaHocSinh, MonHoc.MaMonHoc, "01",
                                                                               ThongTinThamSo.MaNamHoc).GhiChu;
@@ -370,7 +370,7 @@ namespace GarreLor.Reports
                 else
                 {
                     bool DanhGia_TT58 = (NamHoc > 2011 || (NamHoc == 2011 && !HocKy.Equals("01")))
-                                        && (MonHoc.MaMonHoc.Equals("11") || MonHoc.MaMonHoc.Equals("25") || MonHoc.MaMonHoc.Equals("26"));
+                                        && (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC));
                     if (!DanhGia_TT58)
                         result = DB.GetDiemTrungBinhMonDanhGia_BacTrenTieuHoc(HocSinh.MaHocSinh, MonHoc.MaMonHoc, "02",
                                                                               ThongTinThamSo.MaNamHoc).GhiChu;
@@ -411,7 +411,7 @@ namespace GarreLor.Reports
                 else
                 {
                     bool DanhGia_TT58 = (NamHoc > 2011 || (NamHoc == 2011 && !HocKy.Equals("01")))
-                                        && (MonHoc.MaMonHoc.Equals("11") || MonHoc.MaMonHoc.Equals("25") || MonHoc.MaMonHoc.Equals("26"));
+                                        && (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC));
                     if (!DanhGia_TT58)
                         result = DB.GetDiemTrungBinhMonDanhGia_BacTrenTieuHoc(HocSinh.MaHocSinh, MonHoc.MaMonHoc, "03",
                                                                               ThongTinThamSo.MaNamHoc).GhiChu;
@@ -466,7 +466,7 @@ namespace GarreLor.Reports
                 else
                 {
                     bool DanhGia_TT58 = (NamHoc > 2011 || (NamHoc == 2011 && !HocKy.Equals("01")))
-                                        && (MonHoc.MaMonHoc.Equals("11") || MonHoc.MaMonHoc.Equals("25") || MonHoc.MaMonHoc.Equals("26"));
+                                        && (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC));
                     if (!DanhGia_TT58)
                         strTemp = new Convert_DanhMuc_TrenTieuHoc().ConvertToMaHocLuc(Data.XtraReport_Ralvofen_DiemTungMonK2VaCaNam_18b[i].DTB);
                     else
@@ -487,7 +487,7 @@ namespace GarreLor.Reports
             int NamHoc = Convert.ToInt32(ThongTinThamSo.MaNamHoc);
             string HocKy = ThongTinThamSo.MaHocKy;
             bool DanhGia_TT58 = (NamHoc > 2011 || (NamHoc == 2011 && !HocKy.Equals("01")))
-                                && (MonHoc.MaMonHoc.Equals("11") || MonHoc.MaMonHoc.Equals("25") || MonHoc.MaMonHoc.Equals("26"));
+                                && (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC));
 
             if (!DanhGia_TT58)
             {

@@ -293,7 +293,7 @@ namespace GarreLor.Reports
                         Buil_DiemMonHoc(List_Mon_Hoc[j].CachChoDiem, List_Hoc_Sinh[i], List_Mon_Hoc[j].MaMonHoc,
                             ThongTinThamSo.MaHocKy, LopHoc);
 
-                    if (List_Mon_Hoc[j].MaMonHoc.Equals("97"))
+                    if (List_Mon_Hoc[j].MaMonHoc.Equals(DEFINE.__MA_MON_NGOAINGU2))
                     {
                         if (List_Mon_Hoc[j].CachChoDiem.Equals(true))
                         {
@@ -306,7 +306,7 @@ namespace GarreLor.Reports
                                 List_Hoc_Sinh[i], "97", HocKy.MaHocKy, LopHoc);
                         }
                     }
-                    if (List_Mon_Hoc[j].MaMonHoc.Equals("13"))
+                    if (List_Mon_Hoc[j].MaMonHoc.Equals(DEFINE.__MA_MON_TINHOC))
                     {
                         if (List_Mon_Hoc[j].CachChoDiem.Equals(true))
                         {
@@ -468,7 +468,7 @@ namespace GarreLor.Reports
             {
                 for (int j = 0; j < List_Mon_Hoc.Count; j++)
                 {
-                    if (List_Mon_Hoc[j].MaMonHoc.Equals("97"))
+                    if (List_Mon_Hoc[j].MaMonHoc.Equals(DEFINE.__MA_MON_NGOAINGU2))
                     {
                         if (List_Mon_Hoc[j].CachChoDiem.Equals(true))
                         {
@@ -481,7 +481,7 @@ namespace GarreLor.Reports
                                 List_Hoc_Sinh[i], "97", HocKy.MaHocKy, LopHoc);
                         }
                     }
-                    if (List_Mon_Hoc[j].MaMonHoc.Equals("13"))
+                    if (List_Mon_Hoc[j].MaMonHoc.Equals(DEFINE.__MA_MON_TINHOC))
                     {
                         if (List_Mon_Hoc[j].CachChoDiem.Equals(true))
                         {
@@ -514,7 +514,7 @@ namespace GarreLor.Reports
 
                     for (int j = 0; j < List_Mon_Hoc.Count; j++)
                     {
-                        if (List_Mon_Hoc[j].MaMonHoc.Equals("97"))
+                        if (List_Mon_Hoc[j].MaMonHoc.Equals(DEFINE.__MA_MON_NGOAINGU2))
                         {
                             if (List_Mon_Hoc[j].CachChoDiem.Equals(true))
                             {
@@ -527,7 +527,7 @@ namespace GarreLor.Reports
                                     List_Hoc_Sinh[i], "97", MaHocKy, LopHoc);
                             }
                         }
-                        if (List_Mon_Hoc[j].MaMonHoc.Equals("13"))
+                        if (List_Mon_Hoc[j].MaMonHoc.Equals(DEFINE.__MA_MON_TINHOC))
                         {
                             if (List_Mon_Hoc[j].CachChoDiem.Equals(true))
                             {
@@ -559,7 +559,7 @@ namespace GarreLor.Reports
 
                 for (int j = 0; j < List_Mon_Hoc.Count; j++)
                 {
-                    if (List_Mon_Hoc[j].MaMonHoc.Equals("97"))
+                    if (List_Mon_Hoc[j].MaMonHoc.Equals(DEFINE.__MA_MON_NGOAINGU2))
                     {
                         if (List_Mon_Hoc[j].CachChoDiem.Equals(true))
                         {
@@ -572,7 +572,7 @@ namespace GarreLor.Reports
                                 List_Hoc_Sinh[i], "97", MaHocKy, LopHoc);
                         }
                     }
-                    if (List_Mon_Hoc[j].MaMonHoc.Equals("13"))
+                    if (List_Mon_Hoc[j].MaMonHoc.Equals(DEFINE.__MA_MON_TINHOC))
                     {
                         if (List_Mon_Hoc[j].CachChoDiem.Equals(true))
                         {
@@ -615,7 +615,7 @@ namespace GarreLor.Reports
                 else
                 {
                     if (NamHoc < 2011 || (NamHoc == 2011 && maHocKy.Equals("01")) ||
-                        (!MaMonHoc.Equals("11") && !MaMonHoc.Equals("25") && !MaMonHoc.Equals("26")))
+                        (!MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) && !MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) && !MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC)))
                     {
                         Result = db.GetDiemTrungBinhMonDanhGia_BacTrenTieuHoc(HocSinh.MaHocSinh, MaMonHoc, maHocKy,
                                 ThongTinThamSo.MaNamHoc).GhiChu;

@@ -330,8 +330,8 @@ namespace GarreLor.Reports
                     SoHSy = 0; 
                 for (int i = 0; i < ListHocSinh.Count; i++)
                 {
-                    if (!GarreLor.Globals.DEFINE.List_MonHocItTiet45[h].MaMonHoc.Equals("12")  && !GarreLor.Globals.DEFINE.List_MonHocItTiet45[h].MaMonHoc.Equals("13") &&  !GarreLor.Globals.DEFINE.List_MonHocItTiet45[h].MaMonHoc.Equals("18")
-            && !GarreLor.Globals.DEFINE.List_MonHocItTiet45[h].MaMonHoc.Equals("21"))
+                    if (!GarreLor.Globals.DEFINE.List_MonHocItTiet45[h].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU)  && !GarreLor.Globals.DEFINE.List_MonHocItTiet45[h].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_TINHOC) &&  !GarreLor.Globals.DEFINE.List_MonHocItTiet45[h].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_KHOAHOC)
+            && !GarreLor.Globals.DEFINE.List_MonHocItTiet45[h].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_LICHSUVADIALY))
                     {
                         DiemDanhGia = GetDiemTrungBinhMonHocKy_MonDanhGia(ListHocSinh[i], GarreLor.Globals.DEFINE.List_MonHocItTiet45[h].MaMonHoc, ThongTinThamSo.MaHocKy);
 
@@ -410,8 +410,8 @@ namespace GarreLor.Reports
                     {
        
 
-                    if (!GarreLor.Globals.DEFINE.List_MonHocItTiet45[h].MaMonHoc.Equals("12")  && !GarreLor.Globals.DEFINE.List_MonHocItTiet45[h].MaMonHoc.Equals("13") &&  !GarreLor.Globals.DEFINE.List_MonHocItTiet45[h].MaMonHoc.Equals("18")
-            && !GarreLor.Globals.DEFINE.List_MonHocItTiet45[h].MaMonHoc.Equals("21"))
+                    if (!GarreLor.Globals.DEFINE.List_MonHocItTiet45[h].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU)  && !GarreLor.Globals.DEFINE.List_MonHocItTiet45[h].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_TINHOC) &&  !GarreLor.Globals.DEFINE.List_MonHocItTiet45[h].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_KHOAHOC)
+            && !GarreLor.Globals.DEFINE.List_MonHocItTiet45[h].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_LICHSUVADIALY))
                     {
                         DiemDanhGia = GetDiemTrungBinhMonHocKy_MonDanhGia(List_Hoc_Sinh[i], GarreLor.Globals.DEFINE.List_MonHocItTiet45[h].MaMonHoc, ThongTinThamSo.MaHocKy);
                       
@@ -522,8 +522,8 @@ namespace GarreLor.Reports
 
             for (int i = 0; i < GarreLor.Globals.DEFINE.List_MonHocItTiet45.Count; i++)
             {
-                if (!GarreLor.Globals.DEFINE.List_MonHocItTiet45[i].MaMonHoc.Equals("12") && !GarreLor.Globals.DEFINE.List_MonHocItTiet45[i].MaMonHoc.Equals("13") && !GarreLor.Globals.DEFINE.List_MonHocItTiet45[i].MaMonHoc.Equals("18")
-      && !GarreLor.Globals.DEFINE.List_MonHocItTiet45[i].MaMonHoc.Equals("21"))
+                if (!GarreLor.Globals.DEFINE.List_MonHocItTiet45[i].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU) && !GarreLor.Globals.DEFINE.List_MonHocItTiet45[i].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_TINHOC) && !GarreLor.Globals.DEFINE.List_MonHocItTiet45[i].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_KHOAHOC)
+      && !GarreLor.Globals.DEFINE.List_MonHocItTiet45[i].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_LICHSUVADIALY))
                 {
                     DevExpress.XtraReports.UI.XRTableCell TableCall_A_ = new DevExpress.XtraReports.UI.XRTableCell();
 

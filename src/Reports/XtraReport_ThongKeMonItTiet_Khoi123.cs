@@ -1042,7 +1042,7 @@ namespace GarreLor.Reports
 
                     for (int j = 0; j < ListHocSinh.Count; j++)
                     {
-                        if ((GarreLor.Globals.DEFINE.List_MonHocItTiet123[k].MaMonHoc.Equals("12") == false) && (GarreLor.Globals.DEFINE.List_MonHocItTiet123[k].MaMonHoc.Equals("13") == false)) //các môn đánh giá
+                        if ((GarreLor.Globals.DEFINE.List_MonHocItTiet123[k].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU) == false) && (GarreLor.Globals.DEFINE.List_MonHocItTiet123[k].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_TINHOC) == false)) //các môn đánh giá
                         {
                             VEMIS_DiemDanhGiaTieuHoc = GetDiemTrungBinhMonHocKy_MonDanhGia(ListHocSinh[j],
                                                         GarreLor.Globals.DEFINE.List_MonHocItTiet123[k].MaMonHoc,
@@ -1143,7 +1143,7 @@ namespace GarreLor.Reports
 
                     for (int j = 0; j < List_Hoc_Sinh.Count; j++)
                     {
-                        if ((GarreLor.Globals.DEFINE.List_MonHocItTiet123[k].MaMonHoc.Equals("12") == false) && (GarreLor.Globals.DEFINE.List_MonHocItTiet123[k].MaMonHoc.Equals("13") == false)) //các môn đánh giá
+                        if ((GarreLor.Globals.DEFINE.List_MonHocItTiet123[k].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU) == false) && (GarreLor.Globals.DEFINE.List_MonHocItTiet123[k].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_TINHOC) == false)) //các môn đánh giá
                         {
                             VEMIS_DiemDanhGiaTieuHoc = GetDiemTrungBinhMonHocKy_MonDanhGia(List_Hoc_Sinh[j],
                                                         GarreLor.Globals.DEFINE.List_MonHocItTiet123[k].MaMonHoc,
@@ -1262,7 +1262,7 @@ namespace GarreLor.Reports
             for (int i = 0; i < GarreLor.Globals.DEFINE.List_MonHocItTiet123.Count; i++)
             {
                 // Nếu là môn đánh giá
-                if ((GarreLor.Globals.DEFINE.List_MonHocItTiet123[i].MaMonHoc.Equals("12") == false) && (GarreLor.Globals.DEFINE.List_MonHocItTiet123[i].MaMonHoc.Equals("13") == false))
+                if ((GarreLor.Globals.DEFINE.List_MonHocItTiet123[i].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU) == false) && (GarreLor.Globals.DEFINE.List_MonHocItTiet123[i].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_TINHOC) == false))
                 {
                     DevExpress.XtraReports.UI.XRTableCell xrTableCell_MonHoc_A1 = new DevExpress.XtraReports.UI.XRTableCell();
                     DevExpress.XtraReports.UI.XRTableCell xrTableCell_MonHoc_A = new DevExpress.XtraReports.UI.XRTableCell();

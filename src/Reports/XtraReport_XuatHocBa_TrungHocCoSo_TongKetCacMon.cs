@@ -296,7 +296,7 @@ namespace GarreLor.Reports
                     for (int j = 0; j < List_Mon_Hoc.Count; j++)
                     {
 
-                        if (List_Mon_Hoc[j].MaMonHoc.Equals("97"))
+                        if (List_Mon_Hoc[j].MaMonHoc.Equals(DEFINE.__MA_MON_NGOAINGU2))
                         {
                             database_Ralvofen.XuatHocBa_TrungHocPhoThong_TongKetCacMon[i].NN2_HKI = Buil_DiemTBMonHoc(List_Mon_Hoc[j].CachChoDiem,
                                                                                                                                         List_Hoc_Sinh[i],
@@ -316,7 +316,7 @@ namespace GarreLor.Reports
 
                         }
 
-                        if (List_Mon_Hoc[j].MaMonHoc.Equals("13"))
+                        if (List_Mon_Hoc[j].MaMonHoc.Equals(DEFINE.__MA_MON_TINHOC))
                         {
                             database_Ralvofen.XuatHocBa_TrungHocPhoThong_TongKetCacMon[i].TinHoc_HKI = Buil_DiemTBMonHoc(List_Mon_Hoc[j].CachChoDiem,
                                                                                                                                        List_Hoc_Sinh[i],
@@ -343,7 +343,7 @@ namespace GarreLor.Reports
                 for (int j = 0; j < List_Mon_Hoc.Count; j++)
                 {
 
-                    if (List_Mon_Hoc[j].MaMonHoc.Equals("97"))
+                    if (List_Mon_Hoc[j].MaMonHoc.Equals(DEFINE.__MA_MON_NGOAINGU2))
                     {
                         database_Ralvofen.XuatHocBa_TrungHocPhoThong_TongKetCacMon[0].NN2_HKI = Buil_DiemTBMonHoc(List_Mon_Hoc[j].CachChoDiem,
                                                                                                                                     HocSinh,
@@ -363,7 +363,7 @@ namespace GarreLor.Reports
                         
                     }
 
-                    if (List_Mon_Hoc[j].MaMonHoc.Equals("13"))
+                    if (List_Mon_Hoc[j].MaMonHoc.Equals(DEFINE.__MA_MON_TINHOC))
                     {
                         database_Ralvofen.XuatHocBa_TrungHocPhoThong_TongKetCacMon[0].TinHoc_HKI = Buil_DiemTBMonHoc(List_Mon_Hoc[j].CachChoDiem,
                                                                                                                                    HocSinh,
@@ -399,7 +399,7 @@ namespace GarreLor.Reports
 
                         
 
-                        if (List_Mon_Hoc[j].MaMonHoc.Equals("13"))
+                        if (List_Mon_Hoc[j].MaMonHoc.Equals(DEFINE.__MA_MON_TINHOC))
                         {
                             database_Ralvofen.XuatHocBa_TrungHocPhoThong_TongKetCacMon[i].TinHoc_ThiLai = Buil_DiemThiLai(List_Mon_Hoc[j].CachChoDiem,
                                                                                                                             ThongTinThamSo.MaNamHoc,
@@ -415,7 +415,7 @@ namespace GarreLor.Reports
                 {
 
 
-                    if (List_Mon_Hoc[j].MaMonHoc.Equals("13"))
+                    if (List_Mon_Hoc[j].MaMonHoc.Equals(DEFINE.__MA_MON_TINHOC))
                     {
                         database_Ralvofen.XuatHocBa_TrungHocPhoThong_TongKetCacMon[0].TinHoc_ThiLai = Buil_DiemThiLai(List_Mon_Hoc[j].CachChoDiem,
                                                                                                                         ThongTinThamSo.MaNamHoc,
@@ -441,7 +441,7 @@ namespace GarreLor.Reports
                 {
                     if (NamHoc < 2011
                         || (NamHoc == 2011 && maHocKy.Equals("01"))
-                        || (NamHoc >= 2011 && !MaMonHoc.Equals("11") && !MaMonHoc.Equals("25") && !MaMonHoc.Equals("26")))
+                        || (NamHoc >= 2011 && !MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) && !MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) && !MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC)))
                         DiemTBMonHoc = DB.GetDiemTrungBinhMonDanhGia_BacTrenTieuHoc(HocSinh.MaHocSinh, MaMonHoc, maHocKy, ThongTinThamSo.MaNamHoc).GhiChu;
                     else
                         DiemTBMonHoc = DB.GetDiemTrungBinhMonDanhGia_BacTrenTieuHoc_TT58(HocSinh.MaHocSinh, MaMonHoc, maHocKy, ThongTinThamSo.MaNamHoc).GhiChu;
@@ -465,7 +465,7 @@ namespace GarreLor.Reports
             {
                 HocSinh = DB.DiemHocSinh_XetLuuBan_TrenTieuHoc_HSKetQuaThiLai_MonDanhGia(MaNamHoc, MaMonHoc, MaHocSinh);
                 if (NamHoc < 2011
-                    || (NamHoc >= 2011 && !MaMonHoc.Equals("11") && !MaMonHoc.Equals("25") && !MaMonHoc.Equals("26")))
+                    || (NamHoc >= 2011 && !MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) && !MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) && !MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC)))
                     DiemThiLai = Convert_DanhMucTrenTieuHoc.ConvertToGhiChu_DiemDanhGia(HocSinh.DiemThiLaiMonDanhGia);
                 else
                     DiemThiLai = Convert_DanhMucTrenTieuHoc.ConvertToGhiChu_DiemDanhGia_TT58(HocSinh.DiemThiLaiMonDanhGia);

@@ -271,7 +271,7 @@ namespace GarreLor.Reports
                 {
                     for (int i = 0; i < List_Mon_Hoc.Count; i++)
                     {
-                        if (List_Mon_Hoc[i].MaMonHoc.Equals("97"))
+                        if (List_Mon_Hoc[i].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2))
                         {
                             database_Ralvofen.XuatHocBa_TrungHocPhoThong_TongKetCacMon[j].NN2_HKI = Buil_DiemTBMonHoc(List_Mon_Hoc[i].CachChoDiem, List_Hoc_Sinh[j], List_Mon_Hoc[i].MaMonHoc, "01");
                             database_Ralvofen.XuatHocBa_TrungHocPhoThong_TongKetCacMon[j].NN2_HKII = Buil_DiemTBMonHoc(List_Mon_Hoc[i].CachChoDiem, List_Hoc_Sinh[j], List_Mon_Hoc[i].MaMonHoc, "02");
@@ -284,7 +284,7 @@ namespace GarreLor.Reports
             {
                 for (int i = 0; i < List_Mon_Hoc.Count; i++)
                 {
-                    if (List_Mon_Hoc[i].MaMonHoc.Equals("97"))
+                    if (List_Mon_Hoc[i].MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2))
                     {
                         database_Ralvofen.XuatHocBa_TrungHocPhoThong_TongKetCacMon[0].NN2_HKI = Buil_DiemTBMonHoc(List_Mon_Hoc[i].CachChoDiem, HocSinh, List_Mon_Hoc[i].MaMonHoc, "01");
                         database_Ralvofen.XuatHocBa_TrungHocPhoThong_TongKetCacMon[0].NN2_HKII = Buil_DiemTBMonHoc(List_Mon_Hoc[i].CachChoDiem, HocSinh, List_Mon_Hoc[i].MaMonHoc, "02");
@@ -305,7 +305,7 @@ namespace GarreLor.Reports
                             }
                             else
                             {
-                                if (namhoc < 2011 || (namhoc == 2011 && maHocKy.Equals("01")) || (namhoc >= 2011 && !MaMonHoc.Equals("11") && !MaMonHoc.Equals("25") && !MaMonHoc.Equals("26")))
+                                if (namhoc < 2011 || (namhoc == 2011 && maHocKy.Equals("01")) || (namhoc >= 2011 && !MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) && !MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) && !MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC)))
                                 {
                                     Diem = DB.GetDiemTrungBinhMonDanhGia_BacTrenTieuHoc(HocSinh.MaHocSinh, MaMonHoc, maHocKy, GarreLor.Globals.DEFINE.ThongTinThamSo.MaNamHoc).GhiChu;
                                 }
@@ -330,7 +330,7 @@ namespace GarreLor.Reports
             else
             {
                 HocSinhThiLai = DB.DiemHocSinh_XetLuuBan_TrenTieuHoc_HSKetQuaThiLai_MonDanhGia(MaNamHoc, MaMonHoc, MaHocSinh);
-                if (namhoc < 2011 || (namhoc >= 2011 && !MaMonHoc.Equals("11") && !MaMonHoc.Equals("25") && !MaMonHoc.Equals("26")))
+                if (namhoc < 2011 || (namhoc >= 2011 && !MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) && !MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) && !MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC)))
                 {
                     Diem = Convert_DanhMucTrenTieuHoc.ConvertToGhiChu_DiemDanhGia(HocSinhThiLai.DiemThiLaiMonDanhGia);
                 }

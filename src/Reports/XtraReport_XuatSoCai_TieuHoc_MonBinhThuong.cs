@@ -137,8 +137,8 @@ namespace GarreLor.Reports
                     this.MonHoc = Form_ChonLopMon.MonHoc;
 
                     this.Build_Header();
-                    if (!this.MonHoc.MaMonHoc.Equals("16")
-                        && !this.MonHoc.MaMonHoc.Equals("01")
+                    if (!this.MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_TIENGVIET)
+                        && !this.MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_TOAN)
                         && this.MonHoc.CachChoDiem
                         )
                     {

@@ -153,7 +153,7 @@ namespace GarreLor.Reports
         private bool TT58(Class_MonHoc Mon)
         {
             int NamHoc = Convert.ToInt32(ThongTinThamSo.MaNamHoc);
-            return !(NamHoc < 2011 || (NamHoc == 2011 && HocKy.MaHocKy.Equals("01")) || (Mon.MaMonHoc.Equals("11") || Mon.MaMonHoc.Equals("25") || Mon.MaMonHoc.Equals("26")) == false);
+            return !(NamHoc < 2011 || (NamHoc == 2011 && HocKy.MaHocKy.Equals("01")) || (Mon.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) || Mon.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) || Mon.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC)) == false);
         }
 
         private string Build_DiemThuongXuyen(Class_HocSinh HocSinh, Class_MonHoc Mon, string MaLoaiDiem, int HeSo)

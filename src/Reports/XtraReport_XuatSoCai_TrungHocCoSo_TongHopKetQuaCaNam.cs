@@ -162,7 +162,7 @@ namespace GarreLor.Reports
                 return "";
             if (Mon.CachChoDiem)
                 return DB.GetDiemTrungBinhMonHocKy(HocSinh.MaHocSinh, Mon.MaMonHoc, "03", MaNamHoc);
-            if (NamHoc >= 2011 && (Mon.MaMonHoc.Equals("11") || Mon.MaMonHoc.Equals("25") || Mon.MaMonHoc.Equals("26")))
+            if (NamHoc >= 2011 && (Mon.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) || Mon.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) || Mon.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC)))
                 return DB.GetDiemTrungBinhMonDanhGia_BacTrenTieuHoc_TT58(HocSinh.MaHocSinh, Mon.MaMonHoc, "03", MaNamHoc).GhiChu;
             return DB.GetDiemTrungBinhMonDanhGia_BacTrenTieuHoc(HocSinh.MaHocSinh, Mon.MaMonHoc, "03", MaNamHoc).GhiChu;
         }

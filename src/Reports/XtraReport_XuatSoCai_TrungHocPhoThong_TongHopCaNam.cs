@@ -721,7 +721,7 @@ namespace GarreLor.Reports
                         }
                         else
                         {
-                            if (List_Mon_Hoc_DiemThiLai_MonDanhGia[k].MaMonHoc.Equals("11") || List_Mon_Hoc_DiemThiLai_MonDanhGia[k].MaMonHoc.Equals("26") || List_Mon_Hoc_DiemThiLai_MonDanhGia[k].MaMonHoc.Equals("25"))
+                            if (List_Mon_Hoc_DiemThiLai_MonDanhGia[k].MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) || List_Mon_Hoc_DiemThiLai_MonDanhGia[k].MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC) || List_Mon_Hoc_DiemThiLai_MonDanhGia[k].MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT))
                             {
                                 database_Ralvofen.XuatSoCai_TrungHocPhoThong_TongHopCuoiNam[i][List_Mon_Hoc_DiemThiLai_MonDanhGia[k].TenMonHoc] = Convert_DanhMucTrenTieuHoc.ConvertToGhiChu_DiemDanhGia_TT58(HocSinh2.DiemThiLaiMonDanhGia);
 
@@ -768,7 +768,7 @@ namespace GarreLor.Reports
 
                 for (int j = 0; j < List_Mon_Hoc.Count; j++)
                 {
-                    if (List_Mon_Hoc[j].MaMonHoc.Equals("97"))
+                    if (List_Mon_Hoc[j].MaMonHoc.Equals(DEFINE.__MA_MON_NGOAINGU2))
                     {
                         if (List_Mon_Hoc[j].CachChoDiem.Equals(true))
                         {
@@ -808,7 +808,7 @@ namespace GarreLor.Reports
                         }
                         else
                         {
-                            if (MaMonHoc.Equals("11") || MaMonHoc.Equals("25") || MaMonHoc.Equals("26"))
+                            if (MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) || MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) || MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC))
                             {
                                 GhiChu = DB.GetDiemTrungBinhMonDanhGia_BacTrenTieuHoc_TT58(HocSinh.MaHocSinh, MaMonHoc, maHocKy, DEFINE.ThongTinThamSo.MaNamHoc).GhiChu;
 

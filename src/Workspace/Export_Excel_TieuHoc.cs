@@ -54,10 +54,10 @@ namespace GarreLor.Workspace
         {
             if (CachChoDiem)
             {
-                if (MaMonHoc.Equals("16"))
+                if (MaMonHoc.Equals(DEFINE.__MA_MON_TIENGVIET))
                     return DiemMTDThang1Max + DiemMTDThang2Max + DiemMTDThang3Max + DiemMTDThang4Max + DiemMTDThang5Max + DiemMTDThang6Max +
                         DiemMTDThang7Max + DiemMTDThang8Max + DiemMTDThang9Max + 14;
-                else if (MaMonHoc.Equals("01"))
+                else if (MaMonHoc.Equals(DEFINE.__MA_MON_TOAN))
                     return DiemMTDThang1Max + DiemMTDThang2Max + DiemMTDThang3Max + DiemMTDThang4Max + DiemMTDThang5Max + DiemMTDThang6Max +
                        DiemMTDThang7Max + DiemMTDThang8Max + DiemMTDThang9Max + 6;
                 else
@@ -73,9 +73,9 @@ namespace GarreLor.Workspace
         {
             if (CachChoDiem)
             {
-                if (MaMonHoc.Equals("16"))
+                if (MaMonHoc.Equals(DEFINE.__MA_MON_TIENGVIET))
                     FormatSheetMarks_MonTiengViet();
-                else if (MaMonHoc.Equals("01"))
+                else if (MaMonHoc.Equals(DEFINE.__MA_MON_TOAN))
                     FormatSheetMarks_MonToan();
                 else
                     FormatSheetMarks_MonTDConLai();
@@ -247,12 +247,12 @@ namespace GarreLor.Workspace
                             FormatSheet(4, 29, 4, 32, "Tháng 7", XlVAlign.xlVAlignCenter, 20);
                             FormatSheet(4, 33, 4, 36, "Tháng 8", XlVAlign.xlVAlignCenter, 20);
                             FormatSheet(4, 37, 4, 40, "Tháng 9", XlVAlign.xlVAlignCenter, 20);
-                            if (List_Mon_Hoc[m].MaMonHoc.Equals("16"))
+                            if (List_Mon_Hoc[m].MaMonHoc.Equals(DEFINE.__MA_MON_TIENGVIET))
                             {
                                 FormatSheet(1, 5, 1, 54, "BẢNG ĐIỂM CHI TIẾT MÔN " + List_Mon_Hoc[m].TenMonHoc.ToUpper(), XlVAlign.xlVAlignCenter, 220);
                                 FormatSheet(2, 5, 2, 54, "Học kỳ " + MA_HOC_KY_MAC_DINH, XlVAlign.xlVAlignCenter, 220);
                             }
-                            else if (List_Mon_Hoc[m].MaMonHoc.Equals("01"))
+                            else if (List_Mon_Hoc[m].MaMonHoc.Equals(DEFINE.__MA_MON_TOAN))
                             {
                                 FormatSheet(1, 5, 1, 46, "BẢNG ĐIỂM CHI TIẾT MÔN " + List_Mon_Hoc[m].TenMonHoc.ToUpper(), XlVAlign.xlVAlignCenter, 210);
                                 FormatSheet(2, 5, 2, 46, "Học kỳ " + MA_HOC_KY_MAC_DINH, XlVAlign.xlVAlignCenter, 210);
@@ -296,7 +296,7 @@ namespace GarreLor.Workspace
                             // Điểm kiểm tra và học lực
                             if (List_Mon_Hoc[m].CachChoDiem)
                             {
-                                if (List_Mon_Hoc[m].MaMonHoc.Equals("01"))
+                                if (List_Mon_Hoc[m].MaMonHoc.Equals(DEFINE.__MA_MON_TOAN))
                                 {
                                     if (MA_HOC_KY_MAC_DINH.Equals("01"))
                                     {
@@ -325,7 +325,7 @@ namespace GarreLor.Workspace
                                         }
                                     }
                                 }
-                                else if (List_Mon_Hoc[m].MaMonHoc.Equals("16"))
+                                else if (List_Mon_Hoc[m].MaMonHoc.Equals(DEFINE.__MA_MON_TIENGVIET))
                                 {
                                     if (MA_HOC_KY_MAC_DINH.Equals("01"))
                                     {
@@ -479,7 +479,7 @@ namespace GarreLor.Workspace
                 Format_Range_Bolder(5, 37, 5 + List_Hoc_Sinh.Count, 40, nameSheet);
                 // Format cho cột KTĐK và XLHL đối với từng loại môn:
                 // Môn Tiếng việt
-                if (MaMonHoc.Equals("16"))
+                if (MaMonHoc.Equals(DEFINE.__MA_MON_TIENGVIET))
                 {
                     //Nội dung
                     Format_Range_Bolder(1, 1, 5, 54, nameSheet);
@@ -500,7 +500,7 @@ namespace GarreLor.Workspace
                     Format_Range_Bolder(5, 54, 5 + List_Hoc_Sinh.Count, 54, nameSheet);
                     Format_Range_ValueIsText(1, 1, 5 + List_Hoc_Sinh.Count, 54, nameSheet, _general);
                 }// Môn toán
-                else if (MaMonHoc.Equals("01"))
+                else if (MaMonHoc.Equals(DEFINE.__MA_MON_TOAN))
                 {
                     //Nội dung
                     Format_Range_Bolder(1, 1, 5, 46, nameSheet);

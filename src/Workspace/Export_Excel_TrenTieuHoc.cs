@@ -198,7 +198,7 @@ namespace GarreLor.Workspace
                     Database_BangDiemHocSinh_TrenTieuHoc.Data_MonDanhGia_DiemThuongXuyen[i].MaHocKy.Equals(MaHocKy))
                 {
                     string DiemSo = Database_BangDiemHocSinh_TrenTieuHoc.Data_MonDanhGia_DiemThuongXuyen[i].MaDiemDanhGia;
-                    if (nam >= 2011 && (nam != 2011 || !Globals.DEFINE.ThongTinThamSo.MaHocKy.Equals("01")) && (MaMonHoc.Equals("11") || MaMonHoc.Equals("25") || MaMonHoc.Equals("26")))
+                    if (nam >= 2011 && (nam != 2011 || !Globals.DEFINE.ThongTinThamSo.MaHocKy.Equals("01")) && (MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) || MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) || MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC)))
                     {
                         DiemSo = Convert_DM.ConvertToGhiChu_DiemDanhGia_TT58(DiemSo);
                     }
@@ -219,7 +219,7 @@ namespace GarreLor.Workspace
                     Database_BangDiemHocSinh_TrenTieuHoc.Data_MonDanhGia_DiemThiHocKy[i].MaMonHoc.Equals(MaMonHoc))
                 {
                     string DiemSo = Database_BangDiemHocSinh_TrenTieuHoc.Data_MonDanhGia_DiemThiHocKy[i].MaDiemDanhGia;
-                    if (nam >= 2011 && (nam != 2011 || !Globals.DEFINE.ThongTinThamSo.MaHocKy.Equals("01")) && (MaMonHoc.Equals("11") || MaMonHoc.Equals("25") || MaMonHoc.Equals("26")))
+                    if (nam >= 2011 && (nam != 2011 || !Globals.DEFINE.ThongTinThamSo.MaHocKy.Equals("01")) && (MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) || MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) || MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC)))
                         DiemSo = Convert_DM.ConvertToGhiChu_DiemDanhGia_TT58(DiemSo);
                     else DiemSo = Convert_DM.ConvertToGhiChu_DiemDanhGia(DiemSo);
                     Database_BangDiemHocSinh_TrenTieuHoc.Data_MonDanhGia_DiemThiHocKy.Rows.RemoveAt(i);
@@ -239,7 +239,7 @@ namespace GarreLor.Workspace
                     Database_BangDiemHocSinh_TrenTieuHoc.Data_MonDanhGia_DiemTongKet[i].MaHocKy.Equals(MaHocKy))
                 {
                     string DiemSo = Database_BangDiemHocSinh_TrenTieuHoc.Data_MonDanhGia_DiemTongKet[i].MaDiemDanhGia;
-                    if (nam >= 2011 && (nam != 2011 || !Globals.DEFINE.ThongTinThamSo.MaHocKy.Equals("01")) && (MaMonHoc.Equals("11") || MaMonHoc.Equals("25") || MaMonHoc.Equals("26")))
+                    if (nam >= 2011 && (nam != 2011 || !Globals.DEFINE.ThongTinThamSo.MaHocKy.Equals("01")) && (MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) || MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) || MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC)))
                         DiemSo = Convert_DM.ConvertToGhiChu_DiemDanhGia_TT58(DiemSo);
                     else DiemSo = Convert_DM.ConvertToGhiChu_DiemDanhGia(DiemSo);
                     Database_BangDiemHocSinh_TrenTieuHoc.Data_MonDanhGia_DiemTongKet.Rows.RemoveAt(i);

@@ -590,7 +590,7 @@ namespace GarreLor.Workspace
                 database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonPhu[i].TenHocSinh = ListHocSinh[i].TenHocSinh;
                 database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonPhu[i].NgaySinh = ListHocSinh[i].NgaySinh;
                 
-                if (!(MaMonHoc.Equals("16") || MaMonHoc.Equals("01")))
+                if (!(MaMonHoc.Equals(DEFINE.__MA_MON_TIENGVIET) || MaMonHoc.Equals(DEFINE.__MA_MON_TOAN)))
                 {
                     if (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MienGiam_KhuyenKhich_BoHoc(ListHocSinh[i],
                                                                                                      new Class_MonHoc() { MaMonHoc = MaMonHoc },

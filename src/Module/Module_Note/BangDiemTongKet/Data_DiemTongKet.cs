@@ -135,7 +135,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
             {
                 if (!CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MienGiam_KhuyenKhich_BoHoc(HocSinh, MonHoc, HocKy, new Class_NamHoc() { MaNamHoc = DEFINE.ThongTinThamSo.MaNamHoc, TenNamHoc = DEFINE.ThongTinThamSo.TenNamHoc }))
                 {
-                    if ((NamHoc < 2011) || ((NamHoc == 2011 && HocKy.MaHocKy.Equals("01")) || ((NamHoc >= 2011) && !MonHoc.MaMonHoc.Equals("11") && !MonHoc.MaMonHoc.Equals("25") && !MonHoc.MaMonHoc.Equals("26"))))
+                    if ((NamHoc < 2011) || ((NamHoc == 2011 && HocKy.MaHocKy.Equals("01")) || ((NamHoc >= 2011) && !MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) && !MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) && !MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC))))
                     {
                         for (int i = 0; i < Database_BangDiemTongKet_Source.HS_DiemTrungBinhMonDanhGiaTrenTieuHoc.Count; i++)
                         {

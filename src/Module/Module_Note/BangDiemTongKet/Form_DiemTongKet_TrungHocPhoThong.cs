@@ -172,7 +172,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
                         if (CheckMonMienGiamMonKhuyenKhich.FindMonMienGiamMonKhuyenKhich(LopHoc, LIST_MON_HOC[k], new Class_HocKy() { MaHocKy = MaHocKy }))
                             continue;
 
-                        if (LIST_MON_HOC[k].MaMonHoc.Equals("97"))
+                        if (LIST_MON_HOC[k].MaMonHoc.Equals(DEFINE.__MA_MON_NGOAINGU2))
                             continue;
                         #endregion
                     }
@@ -250,7 +250,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
                         for (int k = 0; k < LIST_MON_HOC.Count; k++)
                         {
 
-                            if (LIST_MON_HOC[k].MaMonHoc.Equals("13") || LIST_MON_HOC[k].MaMonHoc.Equals("97"))
+                            if (LIST_MON_HOC[k].MaMonHoc.Equals(DEFINE.__MA_MON_TINHOC) || LIST_MON_HOC[k].MaMonHoc.Equals(DEFINE.__MA_MON_NGOAINGU2))
                             {
                                 if (!CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, LIST_MON_HOC[k], new Class_HocKy() { MaHocKy = MaHocKy }))
                                 {
@@ -292,7 +292,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
                         for (int k = 0; k < LIST_MON_HOC.Count; k++)
                         {
 
-                            if (LIST_MON_HOC[k].MaMonHoc.Equals("13") || LIST_MON_HOC[k].MaMonHoc.Equals("97"))
+                            if (LIST_MON_HOC[k].MaMonHoc.Equals(DEFINE.__MA_MON_TINHOC) || LIST_MON_HOC[k].MaMonHoc.Equals(DEFINE.__MA_MON_NGOAINGU2))
                             {
                                 if (!CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, LIST_MON_HOC[k], new Class_HocKy() { MaHocKy = "01" })
                                     || !CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, LIST_MON_HOC[k], new Class_HocKy() { MaHocKy = "02" }))

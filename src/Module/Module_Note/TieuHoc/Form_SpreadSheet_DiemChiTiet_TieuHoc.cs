@@ -491,7 +491,7 @@ namespace GarreLor.Module.Module_Note.TieuHoc
                 }
                 else
                 {
-                    if (MonHoc.MaMonHoc.Equals("01"))
+                    if (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_TOAN))
                     {
                         _Form_MonToan.LopHoc = LopHoc;
                         _Form_MonToan.MonHoc = MonHoc;
@@ -504,7 +504,7 @@ namespace GarreLor.Module.Module_Note.TieuHoc
                         _Form_MonToan.Show_Regular_Table_Marks(__HOC_KY_MAC_DINH__.MaHocKy);
                         _Form_MonToan.HOC_KY_MAC_DINH = __HOC_KY_MAC_DINH__;
                     }
-                    else if (MonHoc.MaMonHoc.Equals("16"))
+                    else if (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_TIENGVIET))
                     {
                         _Form_MonTiengViet.LopHoc = LopHoc;
                         _Form_MonTiengViet.MonHoc = MonHoc;
@@ -517,7 +517,7 @@ namespace GarreLor.Module.Module_Note.TieuHoc
                         _Form_MonTiengViet.Show_Regular_Table_Marks(__HOC_KY_MAC_DINH__.MaHocKy);
                         _Form_MonTiengViet.HOC_KY_MAC_DINH = __HOC_KY_MAC_DINH__;
                     }
-                    else if (MonHoc.MaMonHoc.Equals("21"))
+                    else if (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_LICHSUVADIALY))
                     {
                         _Form_MonBinhThuong.LopHoc = LopHoc;
                         _Form_MonBinhThuong.MonHoc = MonHoc;

@@ -64,7 +64,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc diemgk = new GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc();
                     GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc diemck = new GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc();
 
-                    if (KIEMTRAMAU <= 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false) && MonHoc.MaMonHoc.Equals("26") == false))
+                    if (KIEMTRAMAU <= 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) == false) && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC) == false))
                     {
                         diemgk = database.GetDiemThiHocKyMonDanhGiaBacTrenTieuHoc(_LIST_HOC_SINH[i].MaHocSinh, MonHoc.MaMonHoc, "03", ThongTinThamSo.MaNamHoc);
                     }
@@ -73,7 +73,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                         diemgk = database.GetDiemThiHocKyMonDanhGiaBacTrenTieuHoc_TT58(_LIST_HOC_SINH[i].MaHocSinh, MonHoc.MaMonHoc, "03", ThongTinThamSo.MaNamHoc);
                     }
 
-                    if (KIEMTRAMAU < 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false) && MonHoc.MaMonHoc.Equals("26") == false))
+                    if (KIEMTRAMAU < 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) == false) && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC) == false))
                     {
                         diemck = database.GetDiemThiHocKyMonDanhGiaBacTrenTieuHoc(_LIST_HOC_SINH[i].MaHocSinh, MonHoc.MaMonHoc, "04", ThongTinThamSo.MaNamHoc);
                     }
@@ -112,7 +112,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc diemtk = new GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc();
 
-                        if (KIEMTRAMAU < 2011 || (KIEMTRAMAU == 2011 && iHocKy == 1) || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false) && MonHoc.MaMonHoc.Equals("26") == false))
+                        if (KIEMTRAMAU < 2011 || (KIEMTRAMAU == 2011 && iHocKy == 1) || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) == false) && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC) == false))
                         {
                             diemtk = database.GetDiemTrungBinhMonDanhGia_BacTrenTieuHoc(_LIST_HOC_SINH[i].MaHocSinh, MonHoc.MaMonHoc, "0" + iHocKy.ToString(), ThongTinThamSo.MaNamHoc);
                         }
@@ -141,7 +141,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc diemm = new GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc();
 
-                        if (KIEMTRAMAU <= 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false) && MonHoc.MaMonHoc.Equals("26") == false))
+                        if (KIEMTRAMAU <= 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) == false) && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC) == false))
                         {
                             diemm = database.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc(_LIST_HOC_SINH[i].MaHocSinh, MonHoc.MaMonHoc, "01", iCot, "01", ThongTinThamSo.MaNamHoc, 1);
                         }
@@ -168,7 +168,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc diemm = new GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc();
 
-                        if (KIEMTRAMAU <= 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false) && MonHoc.MaMonHoc.Equals("26") == false))
+                        if (KIEMTRAMAU <= 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) == false) && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC) == false))
                         {
                             diemm = database.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc(_LIST_HOC_SINH[i].MaHocSinh, MonHoc.MaMonHoc, "02", iCot, "01", ThongTinThamSo.MaNamHoc, 1);
                         }
@@ -195,7 +195,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc diemg = new GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc();
 
-                        if (KIEMTRAMAU <= 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false) && MonHoc.MaMonHoc.Equals("26") == false))
+                        if (KIEMTRAMAU <= 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) == false) && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC) == false))
                         {
                             diemg = database.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc(_LIST_HOC_SINH[i].MaHocSinh, MonHoc.MaMonHoc, "07", iCot, "01", ThongTinThamSo.MaNamHoc, 1);
                         }
@@ -222,7 +222,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc diemg = new GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc();
 
-                        if (KIEMTRAMAU <= 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false) && MonHoc.MaMonHoc.Equals("26") == false))
+                        if (KIEMTRAMAU <= 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) == false) && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC) == false))
                         {
                             diemg = database.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc(_LIST_HOC_SINH[i].MaHocSinh, MonHoc.MaMonHoc, "03", iCot, "01", ThongTinThamSo.MaNamHoc, 2);
                         }
@@ -249,7 +249,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc diemg = new GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc();
 
-                        if (KIEMTRAMAU <= 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false) && MonHoc.MaMonHoc.Equals("26") == false))
+                        if (KIEMTRAMAU <= 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) == false) && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC) == false))
                         {
                             diemg = database.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc(_LIST_HOC_SINH[i].MaHocSinh, MonHoc.MaMonHoc, "07", iCot, "01", ThongTinThamSo.MaNamHoc, 2);
                         }
@@ -280,7 +280,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc diemm = new GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc();
 
-                        if (KIEMTRAMAU < 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false) && MonHoc.MaMonHoc.Equals("26") == false))
+                        if (KIEMTRAMAU < 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) == false) && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC) == false))
                         {
                             diemm = database.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc(_LIST_HOC_SINH[i].MaHocSinh, MonHoc.MaMonHoc, "01", iCot, "02", ThongTinThamSo.MaNamHoc, 1);
                         }
@@ -307,7 +307,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc diemm = new GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc();
 
-                        if (KIEMTRAMAU < 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false) && MonHoc.MaMonHoc.Equals("26") == false))
+                        if (KIEMTRAMAU < 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) == false) && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC) == false))
                         {
                             diemm = database.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc(_LIST_HOC_SINH[i].MaHocSinh, MonHoc.MaMonHoc, "02", iCot, "02", ThongTinThamSo.MaNamHoc, 1);
                         }
@@ -334,7 +334,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc diemg = new GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc();
 
-                        if (KIEMTRAMAU < 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false) && MonHoc.MaMonHoc.Equals("26") == false))
+                        if (KIEMTRAMAU < 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) == false) && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC) == false))
                         {
                             diemg = database.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc(_LIST_HOC_SINH[i].MaHocSinh, MonHoc.MaMonHoc, "07", iCot, "02", ThongTinThamSo.MaNamHoc, 1);
                         }
@@ -361,7 +361,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc diemg = new GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc();
 
-                        if (KIEMTRAMAU < 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false) && MonHoc.MaMonHoc.Equals("26") == false))
+                        if (KIEMTRAMAU < 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) == false) && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC) == false))
                         {
                             diemg = database.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc(_LIST_HOC_SINH[i].MaHocSinh, MonHoc.MaMonHoc, "03", iCot, "02", ThongTinThamSo.MaNamHoc, 2);
                         }
@@ -388,7 +388,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc diemg = new GarreLor.ClassObjects.TrenTieuHoc.Class_DiemDanhGiaTrenTieuHoc();
 
-                        if (KIEMTRAMAU < 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals("11") == false && MonHoc.MaMonHoc.Equals("25") == false) && MonHoc.MaMonHoc.Equals("26") == false))
+                        if (KIEMTRAMAU < 2011 || (KIEMTRAMAU >= 2011 && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) == false && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) == false) && MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC) == false))
                         {
                             diemg = database.GetChiTietHocKyMonDanhGiaBacTrenTieuHoc(_LIST_HOC_SINH[i].MaHocSinh, MonHoc.MaMonHoc, "07", iCot, "02", ThongTinThamSo.MaNamHoc, 2);
                         }

@@ -435,7 +435,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
 
             bool mauXam;
 
-            if (MonHoc.MaMonHoc.Equals("97"))
+            if (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2))
             {
                 if (!CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(this.LopHoc, this.MonHoc, this.HOC_KY_MAC_DINH))
                 {

@@ -32,7 +32,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             // Lấy năm học thống tin tham số
             int NamHoc = Convert.ToInt32(ThongTinThamSo.MaNamHoc);
             //Các môn khác, hoặc môn tin học trước năm học 2011 (và học kỳ I năm học 2011)
-            if (!MonHoc.MaMonHoc.Equals("11") && !MonHoc.MaMonHoc.Equals("26") && !MonHoc.MaMonHoc.Equals("25") || (MonHoc.MaMonHoc.Equals("11") || MonHoc.MaMonHoc.Equals("26") || MonHoc.MaMonHoc.Equals("25")) && (NamHoc < 2011 || NamHoc == 2011 && ThongTinThamSo.MaHocKy.Equals("01")))
+            if (!MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) && !MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC) && !MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) || (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) || MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC) || MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT)) && (NamHoc < 2011 || NamHoc == 2011 && ThongTinThamSo.MaHocKy.Equals("01")))
             {
                 string MaLoai = "";
                 int MiengMAX = 0;
@@ -94,7 +94,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         ThongBaoThieuDiem = "";
                         //Kiểm tra xem trường hợp: Môn miễn giảm-khuyến khích. Học sinh này học hay không học
-                        if (FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iBangDiem].MaHocSinh) == false && (!MonHoc.MaMonHoc.Equals("97") || CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy() { MaHocKy = MaHocKy }) || CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new Class_HocSinh() { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iBangDiem].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iBangDiem].TenHocSinh }, MonHoc, new Class_HocKy() { MaHocKy = MaHocKy })))
+                        if (FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iBangDiem].MaHocSinh) == false && (!MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2) || CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy() { MaHocKy = MaHocKy }) || CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new Class_HocSinh() { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iBangDiem].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iBangDiem].TenHocSinh }, MonHoc, new Class_HocKy() { MaHocKy = MaHocKy })))
                         {
                             HeSo1Mieng = 0;
                             HeSo1_15Phut = 0;
@@ -259,7 +259,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                             }) == false)
                             {
                                 //Hiển thị thông báo
-                                if (MonHoc.MaMonHoc.Equals("97") && (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(objHocSinh, MonHoc, new Class_HocKy()
+                                if (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2) && (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(objHocSinh, MonHoc, new Class_HocKy()
                                 {
                                     MaHocKy = MaHocKy
                                 }) || CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy()
@@ -269,7 +269,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                 {
                                     THONG_BAO_THIEU_DIEM += string.Format("{0} : {1}\n", objHocSinh.MaHocSinh, objHocSinh.TenHocSinh);
                                 }
-                                if (!MonHoc.MaMonHoc.Equals("97"))
+                                if (!MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2))
                                 {
                                     THONG_BAO_THIEU_DIEM += string.Format("{0} : {1}\n", objHocSinh.MaHocSinh, objHocSinh.TenHocSinh);
                                 }
@@ -286,7 +286,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                 }
             }
             //Môn tin học từ năm học 2011 trở về sau
-            else if (MonHoc.MaMonHoc.Equals("11") || MonHoc.MaMonHoc.Equals("26") || MonHoc.MaMonHoc.Equals("25"))
+            else if (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) || MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC) || MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT))
             {
                 string MaLoai = "";
                 int MiengMAX = 0;
@@ -349,7 +349,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         ThongBaoThieuDiem = "";
                         //Kiểm tra xem trường hợp: Môn miễn giảm-khuyến khích. Học sinh này học hay không học
-                        if (FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iBangDiem].MaHocSinh) == false && (!MonHoc.MaMonHoc.Equals("97") || CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy() { MaHocKy = MaHocKy }) || CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new Class_HocSinh() { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iBangDiem].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iBangDiem].TenHocSinh }, MonHoc, new Class_HocKy() { MaHocKy = MaHocKy })))
+                        if (FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iBangDiem].MaHocSinh) == false && (!MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2) || CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy() { MaHocKy = MaHocKy }) || CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new Class_HocSinh() { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iBangDiem].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iBangDiem].TenHocSinh }, MonHoc, new Class_HocKy() { MaHocKy = MaHocKy })))
                         {
                             HeSo1Mieng = 0;
                             HeSo1_15Phut = 0;
@@ -513,7 +513,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                             }) == false)
                             {
                                 //Hiển thị thông báo
-                                if (MonHoc.MaMonHoc.Equals("97") && (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(objHocSinh, MonHoc, new Class_HocKy()
+                                if (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2) && (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(objHocSinh, MonHoc, new Class_HocKy()
                                 {
                                     MaHocKy = MaHocKy
                                 }) || CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy()
@@ -523,7 +523,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                 {
                                     THONG_BAO_THIEU_DIEM += string.Format("{0} : {1}\n", objHocSinh.MaHocSinh, objHocSinh.TenHocSinh);
                                 }
-                                if (!MonHoc.MaMonHoc.Equals("97"))
+                                if (!MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2))
                                 {
                                     THONG_BAO_THIEU_DIEM += string.Format("{0} : {1}\n", objHocSinh.MaHocSinh, objHocSinh.TenHocSinh);
                                 }

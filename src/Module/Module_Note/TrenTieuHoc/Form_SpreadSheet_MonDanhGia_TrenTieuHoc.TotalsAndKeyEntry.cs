@@ -46,7 +46,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                 if (Year == 2011 && ThongTinThamSo.MaHocKy.Equals("01"))
                     _IsBo = false;
                 else
-                    _IsBo = !(Year >= 2011) || MonHoc.MaMonHoc.Equals("11") || MonHoc.MaMonHoc.Equals("25") || MonHoc.MaMonHoc.Equals("26");
+                    _IsBo = !(Year >= 2011) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_THEDUC) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_MYTHUAT) || MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_AMNHAC);
             }
             else
                 _IsBo = false;
@@ -66,7 +66,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                                                                                                                   TenNamHoc =
                                                                                                                                       ThongTinThamSo.TenNamHoc
                                                                                                                               })
-                    || (MonHoc.MaMonHoc.Equals("97") && !CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc,
+                    || (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_NGOAINGU2) && !CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc,
                                                                                                            MonHoc,
                                                                                                            HOC_KY_MAC_DINH) &&
                       !CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(
@@ -212,7 +212,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                                                                                                               TenNamHoc =
                                                                                                                                   ThongTinThamSo.TenNamHoc
                                                                                                                           })
-                    || (MonHoc.MaMonHoc.Equals("97") && !CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc,
+                    || (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_NGOAINGU2) && !CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc,
                                                                                                            MonHoc,
                                                                                                            HOC_KY_MAC_DINH) &&
                       !CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(

@@ -40,7 +40,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             // three subjects in 2011 only, and the final else takes them in later years. Example:
             // year 2013 with subject "25" fails this test and the 2011 test, so it reaches the
             // last block.
-            if ((iNamHoc < 2011) || (iNamHoc >= 2011 && (!(MonHoc.MaMonHoc.Equals("11") || MonHoc.MaMonHoc.Equals("25") || MonHoc.MaMonHoc.Equals("26")))))
+            if ((iNamHoc < 2011) || (iNamHoc >= 2011 && (!(MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_THEDUC) || MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_MYTHUAT) || MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_AMNHAC)))))
             {
                 #region Học Kỳ 1
                 // A first-semester sheet has no second result to combine, so the whole-year cell
@@ -60,7 +60,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                             // FindMonKhuyenKhich check for this semester; for every other subject
                             // the second test is simply true. The list check runs first, so listed
                             // students skip the extra lookups.
-                            if ((!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh)) && (MonHoc.MaMonHoc.Equals("97") ? (CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = MonHoc.HocKyHoc }) || CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TenHocSinh }, MonHoc, new Class_HocKy { MaHocKy = MonHoc.HocKyHoc })) : true))
+                            if ((!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh)) && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2) ? (CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = MonHoc.HocKyHoc }) || CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TenHocSinh }, MonHoc, new Class_HocKy { MaHocKy = MonHoc.HocKyHoc })) : true))
                             {
                                 // The displayed text is copied from the displayed TongKet01, not
                                 // looked up again, so whatever label the first semester shows is
@@ -111,7 +111,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                         {
                             // This is the same gate as the first-semester path, evaluated with
                             // MonHoc.HocKyHoc, which is "02" on this branch.
-                            if ((!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh)) && (MonHoc.MaMonHoc.Equals("97") ? (CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = MonHoc.HocKyHoc }) ||
+                            if ((!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh)) && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2) ? (CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = MonHoc.HocKyHoc }) ||
                                 CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TenHocSinh }, MonHoc, new Class_HocKy { MaHocKy = MonHoc.HocKyHoc })) : true))
                             {
                                 // Display and upload values are again copied each from its own
@@ -150,7 +150,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                             // both; passing in one semester only blanks the row. Example: a
                             // student flagged in "01" only, in a class flagged in neither
                             // semester, is blanked.
-                            if ((!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh)) && (MonHoc.MaMonHoc.Equals("97") ? ((CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = "01" })                                
+                            if ((!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh)) && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2) ? ((CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = "01" })                                
                                 && CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = "02" }))
                                 || (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TenHocSinh }, MonHoc, new Class_HocKy { MaHocKy = "01" })
                                 && CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TenHocSinh }, MonHoc, new Class_HocKy { MaHocKy = "02" }))) : true))
@@ -347,7 +347,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                         {
                             // The "97" gate names semester "01" directly instead of reading
                             // MonHoc.HocKyHoc, which comes to the same value on this branch.
-                            if ((!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh)) && (MonHoc.MaMonHoc.Equals("97") ? (CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = "01" }) ||
+                            if ((!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh)) && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2) ? (CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = "01" }) ||
                                 CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TenHocSinh }, MonHoc, new Class_HocKy { MaHocKy = "01" })) : true)){
                                 // The first-semester result is read as text from the grid cell.
                                 string DiemKQ = bandedGridView.GetRowCellValue(iRowIndex, colTongKet01).ToString();
@@ -435,7 +435,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                         for (iRowIndex = 0; iRowIndex < bandedGridView.RowCount; iRowIndex++)
                         {
                             // The gate is evaluated for semester "02".
-                            if ((!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh)) && (MonHoc.MaMonHoc.Equals("97") ? (CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = "02" }) ||
+                            if ((!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh)) && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2) ? (CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = "02" }) ||
                                 CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TenHocSinh }, MonHoc, new Class_HocKy { MaHocKy = "02" })) : true))
                             {
                                 // Display and upload values are copied, each from its own
@@ -470,7 +470,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                         for (iRowIndex = 0; iRowIndex < bandedGridView.RowCount; iRowIndex++)
                         {
                             // This is the same two-semester gate as the earlier whole-year path.
-                            if ((!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh)) && (MonHoc.MaMonHoc.Equals("97") ? ((CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = "01" })
+                            if ((!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh)) && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2) ? ((CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = "01" })
                                 && CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = "02" }))
                                 || (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TenHocSinh }, MonHoc, new Class_HocKy { MaHocKy = "01" })
                                 && CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TenHocSinh }, MonHoc, new Class_HocKy { MaHocKy = "02" }))) : true))
@@ -647,7 +647,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                         for (iRowIndex = 0; iRowIndex < bandedGridView.RowCount; iRowIndex++)
                         {
                             // The gate is evaluated for semester "01".
-                            if ((!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh)) && (MonHoc.MaMonHoc.Equals("97") ? (CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = "01" }) || 
+                            if ((!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh)) && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2) ? (CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = "01" }) || 
                                 CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh, TenHocSinh=database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TenHocSinh }, MonHoc, new Class_HocKy { MaHocKy = "01" })): true)){
                                 // The displayed TongKet01 is copied as shown.
                                 database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TongKet03 = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TongKet01.ToString();
@@ -681,7 +681,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         for (iRowIndex = 0; iRowIndex < bandedGridView.RowCount; iRowIndex++)
                         {
-                            if ((!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh)) && ( MonHoc.MaMonHoc.Equals("97") ? (CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = "02" }) ||
+                            if ((!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh)) && ( MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2) ? (CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = "02" }) ||
                                 CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich( new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TenHocSinh }, MonHoc, new Class_HocKy { MaHocKy = "02" })) : true)){
                                 // Display and upload values each come from their own TongKet02.
                                 database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TongKet03 = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TongKet02.ToString();
@@ -713,7 +713,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                         for (iRowIndex = 0; iRowIndex < bandedGridView.RowCount; iRowIndex++)
                         {
                             // This is the same two-semester gate as the other whole-year paths.
-                            if ((!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh)) && (MonHoc.MaMonHoc.Equals("97") ? ((CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = "01" })
+                            if ((!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh)) && (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2) ? ((CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = "01" })
                                 && CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy { MaHocKy = "02" }))
                                 || (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TenHocSinh }, MonHoc, new Class_HocKy { MaHocKy = "01" })
                                 && CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TenHocSinh }, MonHoc, new Class_HocKy { MaHocKy = "02" }))) : true))

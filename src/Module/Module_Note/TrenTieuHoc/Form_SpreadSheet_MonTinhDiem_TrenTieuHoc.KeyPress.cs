@@ -35,7 +35,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                                                                                ThongTinThamSo.
                                                                                                TenNamHoc
                                                                                        }) ||
-                !((MonHoc.MaMonHoc.Equals("97"))
+                !((MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2))
                      ? (CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, HOC_KY_MAC_DINH)
                             ? true
                             : _workSpace.FindHocSinh_MonKhuyenKhich(new Class_HocSinh

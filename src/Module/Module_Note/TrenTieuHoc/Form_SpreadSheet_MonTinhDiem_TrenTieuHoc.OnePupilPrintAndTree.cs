@@ -316,7 +316,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             #region  Hoc sinh khuyen khich moi mon
 
             bool Add = false;
-            if (this.MonHoc.MaMonHoc.Equals("97"))
+            if (this.MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2))
             {
                 if (!this.CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, HOC_KY_MAC_DINH))
                 {

@@ -72,7 +72,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     if (FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[i].MaHocSinh).Equals(false))
                     {
                         
-                        if (MonHoc.MaMonHoc.Equals("97") == true)
+                        if (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2) == true)
                         {
                             if (CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new ClassObjects.HeThong.Class_HocKy { MaHocKy = MaHocKy }).Equals(true) ||
                                 CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(new ClassObjects.HeThong.Class_HocSinh { MaHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[i].MaHocSinh, TenHocSinh = database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[i].TenHocSinh }, MonHoc, new ClassObjects.HeThong.Class_HocKy { MaHocKy = MaHocKy }).Equals(true))
@@ -214,7 +214,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     {
                         if (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MienGiam_KhuyenKhich_BoHoc(HocSinh, MonHoc, new ClassObjects.HeThong.Class_HocKy { MaHocKy = Globals.DEFINE.ThongTinThamSo.MaHocKy, TenHocKy = Globals.DEFINE.ThongTinThamSo.TenHocKy }, new ClassObjects.HeThong.Class_NamHoc { MaNamHoc = Globals.DEFINE.ThongTinThamSo.MaNamHoc, TenNamHoc = Globals.DEFINE.ThongTinThamSo.TenNamHoc }).Equals(false))
                         {
-                            if (MonHoc.MaMonHoc.Equals("97") == true)
+                            if (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2) == true)
                             {
                                 if (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MonKhuyenKhich(HocSinh, MonHoc, new ClassObjects.HeThong.Class_HocKy { MaHocKy = MaHocKy }).Equals(true) || CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new ClassObjects.HeThong.Class_HocKy { MaHocKy = MaHocKy }).Equals(true))
                                 {
@@ -222,7 +222,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                 }
                             }
 
-                            if (MonHoc.MaMonHoc.Equals("97") == false)
+                            if (MonHoc.MaMonHoc.Equals(GarreLor.Globals.DEFINE.__MA_MON_NGOAINGU2) == false)
                             {
                                 ThongBao = ThongBao + String.Format("{0} : {1}\n", HocSinh.MaHocSinh, HocSinh.TenHocSinh);
                             }

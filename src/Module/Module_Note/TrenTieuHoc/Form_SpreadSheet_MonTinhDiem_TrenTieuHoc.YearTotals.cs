@@ -26,7 +26,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                         bool monMienKhung;
                         if (!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[monTinhDiemIndex].MaHocSinh))
                         {
-                            if (MonHoc.MaMonHoc.Equals("97"))
+                            if (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_NGOAINGU2))
                             {
                                 if (CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy
                                     {
@@ -89,7 +89,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                         bool monMienKhung;
                         if (!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[monTinhDiemIndex].MaHocSinh))
                         {
-                            if (MonHoc.MaMonHoc.Equals("97"))
+                            if (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_NGOAINGU2))
                             {
                                 if (CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy
                                 {
@@ -152,7 +152,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                         bool monMienKhung;
                         if (!FindIn_LIST_HOC_SINH_KHONG_TONG_KET(database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem[monTinhDiemIndex].MaHocSinh))
                         {
-                            if (MonHoc.MaMonHoc.Equals("97"))
+                            if (MonHoc.MaMonHoc.Equals(DEFINE.__MA_MON_NGOAINGU2))
                             {
                                 if (CheckMonMienGiamMonKhuyenKhich.FindMonKhuyenKhich(LopHoc, MonHoc, new Class_HocKy
                                     {
