@@ -367,7 +367,6 @@ namespace GarreLor.Reports
                 Build_XRTable_Detail_BangDiem1HS(this.XRTable_DiemThucHanhHS1_D, this.XRTableRow_DiemThucHanhHS1_D, this.XRTableCell_DiemThucHanhHS1_D, ThucHanhHeSo1KyIMAX, DataMember + ".ThucHanhHeSo1KyI");
                 Build_XRTable_Detail_BangDiem1HS(this.XRTable_DiemThucHanhHS2_D, this.XRTableRow_DiemThucHanhHS2_D, this.XRTableCell_DiemThucHanhHS2_D, ThucHanhHeSo2KyIMAX, DataMember + ".ThucHanhHeSo2KyI");
                 Build_XRTable_Detail_BangDiem1HS(this.XRTable_Diem1Tiet_D, this.XRTableRow_Diem1Tiet_D, this.XRTableCell_Diem1Tiet_D, Diem1TietKyIMAX, DataMember + ".1TietKyI");
-                this.Poin = new PointF(this.Poin.X, this.Poin.Y);
                 this.xrTable_DiemHK_D.LocationFloat = new DevExpress.Utils.PointFloat(Poin);
                 this.xrTableCell_KTHK_D.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                 new DevExpress.XtraReports.UI.XRBinding("Text", null, string.Format("{0}.ThiHK{1}", DataMember, ThongTinThamSo.MaHocKy))});
@@ -381,7 +380,6 @@ namespace GarreLor.Reports
                 Build_XRTable_Detail_BangDiem1HS(this.XRTable_DiemThucHanhHS1_D, this.XRTableRow_DiemThucHanhHS1_D, this.XRTableCell_DiemThucHanhHS1_D, ThucHanhHeSo1KyIIMAX, DataMember + ".ThucHanhHeSo1KyII");
                 Build_XRTable_Detail_BangDiem1HS(this.XRTable_DiemThucHanhHS2_D, this.XRTableRow_DiemThucHanhHS2_D, this.XRTableCell_DiemThucHanhHS2_D, ThucHanhHeSo2KyIIMAX, DataMember + ".ThucHanhHeSo2KyII");
                 Build_XRTable_Detail_BangDiem1HS(this.XRTable_Diem1Tiet_D, this.XRTableRow_Diem1Tiet_D, this.XRTableCell_Diem1Tiet_D, Diem1TietKyIIMAX, DataMember + ".1TietKyII");
-                this.Poin = new PointF(this.Poin.X, this.Poin.Y);
                 this.xrTable_DiemHK_D.LocationFloat = new DevExpress.Utils.PointFloat(Poin);
                 this.xrTableCell_KTHK_D.DataBindings.AddRange(new DevExpress.XtraReports.UI.XRBinding[] {
                 new DevExpress.XtraReports.UI.XRBinding("Text", null, string.Format("{0}.ThiHK{1}", DataMember, ThongTinThamSo.MaHocKy))});
