@@ -270,6 +270,8 @@ namespace GarreLor.Globals
         public static Class_LopHoc Class_LopHoc = new Class_LopHoc();
         public static Class_KhoiLop Class_KhoiLop = new Class_KhoiLop();
         public static Bitmap IMG_SPIN_WAIT = new Bitmap(System.IO.Path.Combine("icons", "barcircle.gif"));
+        public static readonly Font FONT_STRIKEOUT = new Font("Times New Roman", 10F, FontStyle.Strikeout, GraphicsUnit.Point, 0);
+        public static readonly Font FONT_BOLD = new Font("Times New Roman", 10F, FontStyle.Bold, GraphicsUnit.Point, 0);
         public static List<string> Rate_Subjects_Report_THCS = new List<string>()
                                                                 {
                                                                     "01", "02", "03", "04",

@@ -50,7 +50,6 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
 
 
         int Flag_HocLuc = 0; int Flag_HanhKiem = 1; int Flag_XepLoai = 2; int Flag_XetLenLop = 3; int Flag_Null = -1;
-        private static readonly Font FONT_STRIKEOUT = new Font("Times New Roman", 10f, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
         #endregion
 
         #region KHAI BAO THUOC TINH
@@ -569,7 +568,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
                 if (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MienGiam_KhuyenKhich_BoHoc_FormTongKet(new Class_HocSinh { MaHocSinh = Database_BangDiemTongKet.BangDiemTongKet[index].MaHocSinh, TenHocSinh = Database_BangDiemTongKet.BangDiemTongKet[index].TenHocSinh }, new Class_NamHoc { MaNamHoc = ThongTinThamSo.MaNamHoc, TenNamHoc = ThongTinThamSo.TenNamHoc }))
                 {
                     e.Appearance.ForeColor = Color.Gray;
-                    e.Appearance.Font = FONT_STRIKEOUT;  
+                    e.Appearance.Font = DEFINE.FONT_STRIKEOUT;  
                 }
             }
             try

@@ -1729,8 +1729,6 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
 
         #region EVENT CELL
 
-        private static readonly System.Drawing.Font FONT_STRIKEOUT = new System.Drawing.Font("Times New Roman", 10, System.Drawing.FontStyle.Strikeout, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-
         private void bandedGridView_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
             #region TO MAU DIEM DANH GIA
@@ -1743,7 +1741,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
                 if (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MienGiam_KhuyenKhich_BoHoc_FormTongKet(new GarreLor.ClassObjects.HeThong.Class_HocSinh() { MaHocSinh = database_BangDiemTongKet.BangDiemTongKet[iRowHandle].MaHocSinh, TenHocSinh = database_BangDiemTongKet.BangDiemTongKet[iRowHandle].TenHocSinh }, new GarreLor.ClassObjects.HeThong.Class_NamHoc { MaNamHoc = this.ThongTinThamSo.MaNamHoc, TenNamHoc = this.ThongTinThamSo.TenNamHoc }))
                 {
                     e.Appearance.ForeColor = System.Drawing.Color.Gray;
-                    e.Appearance.Font = FONT_STRIKEOUT;
+                    e.Appearance.Font = GarreLor.Globals.DEFINE.FONT_STRIKEOUT;
                 }
             }
             #endregion

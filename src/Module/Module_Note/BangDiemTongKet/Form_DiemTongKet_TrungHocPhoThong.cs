@@ -1001,7 +1001,6 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
             }
         }
 
-        private static readonly Font _StrikeoutFont = new Font("Times New Roman", 10F, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
         private void bandedGridView_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
             int heSo = 0;
@@ -1011,7 +1010,7 @@ namespace GarreLor.Module.Module_Note.BangDiemTongKet
                 if (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MienGiam_KhuyenKhich_BoHoc_FormTongKet(new Class_HocSinh() { MaHocSinh = Database_BangDiemTongKet.BangDiemTongKet[rowHandle].MaHocSinh, TenHocSinh = Database_BangDiemTongKet.BangDiemTongKet[rowHandle].TenHocSinh }, new Class_NamHoc() { MaNamHoc = ThongTinThamSo.MaNamHoc, TenNamHoc = ThongTinThamSo.TenNamHoc }))
                 {
                     e.Appearance.ForeColor = Color.Gray;
-                    e.Appearance.Font = _StrikeoutFont;
+                    e.Appearance.Font = DEFINE.FONT_STRIKEOUT;
                 }
             }
 

@@ -410,15 +410,13 @@ namespace GarreLor.Module.Module_Note.HanhKiem
         //==================================================================
         #endregion
 
-        private readonly Font fontBoHoc = new Font("Times New Roman", 10, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
-
         private void bandedGridView_RowCellStyle(object sender, RowCellStyleEventArgs e)
         {
             var index = bandedGridView.GetDataSourceRowIndex(e.RowHandle);
             if (Check_HocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_BoHoc_ChuyenTruong(new Class_HocSinh { MaHocSinh = database_HanhKiem.HanhKiemTieuHoc[index].MaHocSinh, TenHocSinh = database_HanhKiem.HanhKiemTieuHoc[index].HoVaTen }, new Class_NamHoc { MaNamHoc = ThongTinThamSo.MaNamHoc, TenNamHoc = ThongTinThamSo.TenNamHoc }))
             {
                 e.Appearance.ForeColor = Color.Gray;
-                e.Appearance.Font = fontBoHoc;
+                e.Appearance.Font = GarreLor.Globals.DEFINE.FONT_STRIKEOUT;
             }
         }
 
@@ -438,8 +436,6 @@ namespace GarreLor.Module.Module_Note.HanhKiem
             {
                 components.Dispose();
             }
-            if (disposing)
-                fontBoHoc.Dispose();
             base.Dispose(disposing);
         }
 

@@ -27,8 +27,6 @@ namespace GarreLor.Module.Module_Note.HanhKiem
         public Class_ThongTinThamSo ThongTinThamSo { get; set; }
         public GarreLor.Database.Database_HeThong.DiemHocSinh_DM_HanhKiemTrenTieuHocDataTable DiemHocSinh_DM_HanhKiemTrenTieuHocDataTable { get; set; }
         public Database_HanhKiem Database_HanhKiem { get; set; }
-        private static readonly Font StrikeoutFont = new Font("Times New Roman", 10, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
-
         public Form_HanhKiemTrenTieuHoc()
         {
             InitializeComponent();
@@ -354,7 +352,7 @@ namespace GarreLor.Module.Module_Note.HanhKiem
             if (checkHocSinh)
             {
                 e.Appearance.ForeColor = Color.Gray;
-                e.Appearance.Font = StrikeoutFont;
+                e.Appearance.Font = DEFINE.FONT_STRIKEOUT;
             }
             bool Modify=false;
             try

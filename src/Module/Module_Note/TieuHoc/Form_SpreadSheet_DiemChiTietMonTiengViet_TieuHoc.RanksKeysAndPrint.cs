@@ -485,8 +485,6 @@ namespace GarreLor.Module.Module_Note.TieuHoc
             }
         }
 
-        private readonly Font _strikeoutFont = new Font("Times New Roman", 10F, FontStyle.Strikeout, GraphicsUnit.Point, 0);
-
         /// <summary>
         /// Runs for every painted cell, so the exempt check is repeated for each cell and a flagged
         /// pupil's whole row gets the grey strike-through style.
@@ -497,7 +495,7 @@ namespace GarreLor.Module.Module_Note.TieuHoc
             if (CheckHocSinh_MienGiam_KhuyenKhich_BoHoc.FindHocSinh_MienGiam_KhuyenKhich_BoHoc(new Class_HocSinh { MaHocSinh = Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonTiengViet[rowHandle].MaHocSinh, TenHocSinh = Database_BangDiemHocSinh_TieuHoc.BangDiemChiTietMonTiengViet[rowHandle].TenHocSinh }, MonHoc, HOC_KY_MAC_DINH, new Class_NamHoc { MaNamHoc = ThongTinThamSo.MaNamHoc, TenNamHoc = ThongTinThamSo.TenNamHoc }))
             {
                 e.Appearance.ForeColor = Color.Gray;
-                e.Appearance.Font = _strikeoutFont;
+                e.Appearance.Font = GarreLor.Globals.DEFINE.FONT_STRIKEOUT;
             }
         }
         #endregion events
@@ -512,7 +510,6 @@ namespace GarreLor.Module.Module_Note.TieuHoc
             {
                 components.Dispose();
             }
-            if (disposing) _strikeoutFont.Dispose();
             base.Dispose(disposing);
         }
     }

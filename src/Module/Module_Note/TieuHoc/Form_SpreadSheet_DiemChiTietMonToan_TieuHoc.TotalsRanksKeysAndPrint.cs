@@ -205,7 +205,6 @@ namespace GarreLor.Module.Module_Note.TieuHoc
 
         private static string _NUMBER = "";
         private static string _FIELDNAME = "";
-        private static readonly Font _StrikeoutFont = new Font("Times New Roman", 10F, FontStyle.Strikeout, GraphicsUnit.Point, 0);
         private void gridControl_EditorKeyPress(object sender, KeyPressEventArgs e)
         {
             string _TEXT_RETURN = "0123456789";
@@ -431,7 +430,7 @@ namespace GarreLor.Module.Module_Note.TieuHoc
                 _NamHoc))
             {
                 e.Appearance.ForeColor = Color.Gray;
-                e.Appearance.Font = _StrikeoutFont;
+                e.Appearance.Font = GarreLor.Globals.DEFINE.FONT_STRIKEOUT;
             }
         }
 

@@ -543,8 +543,6 @@ namespace GarreLor.Module.Module_Note.TieuHoc
             }
         }
 
-        private static readonly Font StrikeoutFont = new Font("Times New Roman", 10, FontStyle.Strikeout);
-
         /// <summary>
         /// Runs for every cell each time it is painted. The row handle is used directly as the
         /// table index, so each call does one exemption check per cell.
@@ -559,7 +557,7 @@ namespace GarreLor.Module.Module_Note.TieuHoc
             {
                 // Exempt pupils are drawn grey with a struck-through font.
                 e.Appearance.ForeColor = Color.Gray;
-                e.Appearance.Font = StrikeoutFont;
+                e.Appearance.Font = DEFINE.FONT_STRIKEOUT;
             }
         }
 

@@ -67,8 +67,6 @@ namespace GarreLor.Module.Module_Note.TieuHoc
         private DatabaseForProcessMarks _DB = new DatabaseForProcessMarks();
         private List<Class_HocSinh> ListHocSinh = new List<Class_HocSinh>();
         private IContainer components = null;
-        private Font strikeoutFont = new Font("Times New Roman", 10, FontStyle.Strikeout);
-
         public Class_HocKy HOC_KY_MAC_DINH { get; set; }
         public Class_MonHoc MonHoc { get; set; }
         public Class_LopHoc LopHoc { get; set; }
@@ -510,7 +508,7 @@ namespace GarreLor.Module.Module_Note.TieuHoc
                                                                           this.MonHoc, this.HOC_KY_MAC_DINH, new Class_NamHoc { MaNamHoc = this.ThongTinThamSo.MaNamHoc, TenNamHoc = this.ThongTinThamSo.TenNamHoc }))
             {
                 e.Appearance.ForeColor = Color.Gray;
-                e.Appearance.Font = this.strikeoutFont;
+                e.Appearance.Font = DEFINE.FONT_STRIKEOUT;
             }
         }
 
@@ -531,10 +529,6 @@ namespace GarreLor.Module.Module_Note.TieuHoc
             if (disposing && (this.components != null))
             {
                 this.components.Dispose();
-            }
-            if (disposing)
-            {
-                this.strikeoutFont.Dispose();
             }
             base.Dispose(disposing);
         }

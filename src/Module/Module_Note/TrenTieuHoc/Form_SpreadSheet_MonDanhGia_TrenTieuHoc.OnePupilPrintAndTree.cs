@@ -386,8 +386,6 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             }
         }
 
-        private static readonly Font _BoldFont = new Font("Times New Roman", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-        private static readonly Font _StrikeoutFont = new Font("Times New Roman", 10F, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
         private void bandedGridView_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
             int dataIndex = ((GridView)sender).GetDataSourceRowIndex(e.RowHandle);
@@ -400,7 +398,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                 if (database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Change[dataIndex][fieldName] is bool && (bool)database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Change[dataIndex][fieldName])
                 {
                     e.Appearance.ForeColor = Color.Green;
-                    e.Appearance.Font = _BoldFont;
+                    e.Appearance.Font = GarreLor.Globals.DEFINE.FONT_BOLD;
                 }
 
                 try
@@ -408,7 +406,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     if ((bool)database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Change[dataIndex][fieldName])
                     {
                         e.Appearance.ForeColor = Color.Green;
-                        e.Appearance.Font = _BoldFont;
+                        e.Appearance.Font = GarreLor.Globals.DEFINE.FONT_BOLD;
                     }
                 }
                 catch (Exception ex)
@@ -430,7 +428,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                     MonHoc, HOC_KY_MAC_DINH, new Class_NamHoc { MaNamHoc = ThongTinThamSo.MaNamHoc, TenNamHoc = ThongTinThamSo.TenNamHoc }))
             {
                 e.Appearance.ForeColor = Color.Gray;
-                e.Appearance.Font = _StrikeoutFont;
+                e.Appearance.Font = GarreLor.Globals.DEFINE.FONT_STRIKEOUT;
             }
 
             bool mauXam;
@@ -449,7 +447,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             if (!mauXam)
             {
                 e.Appearance.ForeColor = Color.Gray;
-                e.Appearance.Font = _StrikeoutFont;
+                e.Appearance.Font = GarreLor.Globals.DEFINE.FONT_STRIKEOUT;
             }
         }
 

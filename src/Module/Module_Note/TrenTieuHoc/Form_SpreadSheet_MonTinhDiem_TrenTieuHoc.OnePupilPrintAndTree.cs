@@ -19,8 +19,6 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
 {
     public partial class Form_SpreadSheet_MonTinhDiem_TrenTieuHoc : System.Windows.Forms.UserControl
     {
-        private static readonly Font _FontDiemThayDoi = new Font("Times New Roman", 10F, FontStyle.Bold, GraphicsUnit.Point, ((byte)(0)));
-        private static readonly Font _FontDiemGachBo = new Font("Times New Roman", 10F, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
         /// <summary>
         /// Xay dung du lieu diem chi tiet mon cho mot hoc sinh
         /// </summary>
@@ -275,14 +273,14 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                 if (database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Change[row][column] is bool && (bool)database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Change[row][column])
                 {
                     e.Appearance.ForeColor = Color.Green;
-                    e.Appearance.Font = _FontDiemThayDoi;
+                    e.Appearance.Font = GarreLor.Globals.DEFINE.FONT_BOLD;
                 }
                 try
                 {
                     if ((bool)database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonTinhDiem_For_Change[row][column])
                     {
                         e.Appearance.ForeColor = Color.Green;
-                        e.Appearance.Font = _FontDiemThayDoi;
+                        e.Appearance.Font = GarreLor.Globals.DEFINE.FONT_BOLD;
                     }
                 }
                 catch (Exception ex)
@@ -309,7 +307,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             if (MienGiam.FindHocSinh_MienGiam_KhuyenKhich_BoHoc(HocSinh, MonHoc, HocKy, NamHoc))
             {
                 e.Appearance.ForeColor = Color.Gray;
-                e.Appearance.Font = _FontDiemGachBo;
+                e.Appearance.Font = GarreLor.Globals.DEFINE.FONT_STRIKEOUT;
 
             }
             #endregion
@@ -341,7 +339,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
             if (!Add)
             {
                 e.Appearance.ForeColor = Color.Gray;
-                e.Appearance.Font = _FontDiemGachBo;
+                e.Appearance.Font = GarreLor.Globals.DEFINE.FONT_STRIKEOUT;
             }
 
             #endregion
