@@ -256,7 +256,7 @@ namespace GarreLor.Database
                             sdr["MaLoaiDiem"].ToString(),
                             sdr["MaHocKy"].ToString(),
                             sdr["SoDauDiemToiThieu"].ToString(),
-                            sdr["SoDauDiemToiThieu"].ToString(),
+                            sdr["SoDauDiemToiDa"].ToString(),
                             sdr["HeSo"].ToString()
                         );
                     }
