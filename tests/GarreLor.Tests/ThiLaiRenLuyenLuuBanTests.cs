@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Views.Base;
@@ -101,14 +103,15 @@ namespace GarreLor.Tests
 
         static void Click(object form, string item) => Field<BarItem>(form, item).PerformClick();
 
-        // types into the re-exam cell of a row and leaves the row (the grid validates the row it leaves)
-        static ValidateRowEventArgs TypeResit(Form_ThiLai form, int row, string keys)
+        // types into the re-exam cell of a row and leaves the row from that cell or another (the grid validates the row it leaves)
+        static ValidateRowEventArgs TypeResit(Form_ThiLai form, int row, string keys, string leaveFrom = "DiemThiLai")
         {
             BandedGridView view = Field<BandedGridView>(form, "bandedGridView");
             view.FocusedRowHandle = row;
             view.FocusedColumn = view.Columns["DiemThiLai"];
             foreach (char key in keys)
                 view.PerformKeyPress(key);
+            view.FocusedColumn = view.Columns[leaveFrom];
             ValidateRowEventArgs e = new ValidateRowEventArgs(row, view.GetRow(row));
             if (Field<Database_ThiLaiVaRenLuyenTrongHe>(form, "database_ThiLaiVaRenLuyenTrongHe").HS_KetQuaThiLai[row].CachChoDiem)
                 Run(form, "bandedGridView_ValidateRow", view, e);
@@ -133,6 +136,9 @@ namespace GarreLor.Tests
             Assert.False(wrong.Valid);
             Assert.Equal("Điêm vượt quá thang điểm 10", Field<BandedGridView>(form, "bandedGridView").GetColumnError(1, Field<BandedGridView>(form, "bandedGridView").Columns["DiemThiLai"]));
             Assert.Equal(new[] { "6", "" }, Column(form, "TongKetCaNam_Lan2"));
+            // left from the name cell, the row is still checked by its re-exam mark
+            Assert.True(TypeResit(form, 1, "7", "HoVaTen").Valid);
+            Assert.Equal(new[] { "6", "7" }, Column(form, "TongKetCaNam_Lan2"));
 
             // primary: a mark ranks the subject again, keys 1-3 give an evaluation
             SeedPrimary();
@@ -150,16 +156,24 @@ namespace GarreLor.Tests
         {
             SeedSecondary();
             SeedPrimary();
+            Form_ThiLai form = new Form_ThiLai(LogIn("02"));
+            Tick(form, "6A1", "_List_Node_MonHoc");
+            TypeResit(form, 0, "6");
+            // typed where the comma is the decimal separator
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("vi-VN");
+            try { TypeResit(form, 1, "4,5"); }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
+            // answered No: nothing is saved, and the marks are saved by the next update
+            using (new Dialogs(DialogResult.No))
+                Click(form, "barButtonItem_CapNhat");
+            Assert.Equal(new[] { "" }, Saved("SELECT DiemThiLai FROM HS_KetQuaThiLai WHERE FK_HocSinhID = @p0", "HS2015008"));
             using (Dialogs dialogs = new Dialogs(DialogResult.Yes))
             {
-                Form_ThiLai form = new Form_ThiLai(LogIn("02"));
-                Tick(form, "6A1", "_List_Node_MonHoc");
-                TypeResit(form, 0, "6");
-                TypeResit(form, 1, "4");
                 Click(form, "barButtonItem_CapNhat");
                 Assert.Contains(dialogs.Seen, s => s.Contains("Quá trình cập nhật thành công"));
                 Assert.Equal(new[] { "6 3.5 6" }, Saved("SELECT CONCAT_WS(' ', DiemThiLai, TongKetLan1, TongKetLan2) FROM HS_KetQuaThiLai WHERE FK_HocSinhID = @p0 AND FK_MonHocID = '01'", "HS2015008"));
-                Assert.Equal(new[] { "6", "4" }, new[] { "01", "07" }.Select(mon => Saved("SELECT DiemTrungBinhMon FROM HS_DiemTrungBinhMonHocKy WHERE FK_HocSinhID = @p0 AND FK_MonHocID = '" + mon + "' AND FK_HocKyID = '03'", "HS2015008")[0]));
+                Assert.Equal(new[] { "6", "4.5" }, new[] { "01", "07" }.Select(mon => Saved("SELECT DiemTrungBinhMon FROM HS_DiemTrungBinhMonHocKy WHERE FK_HocSinhID = @p0 AND FK_MonHocID = '" + mon + "' AND FK_HocKyID = '03'", "HS2015008")[0]));
 
                 form = new Form_ThiLai(LogIn("01"));
                 Tick(form, "1A1", "_List_Node_MonHoc");
@@ -169,11 +183,20 @@ namespace GarreLor.Tests
                 Assert.Equal(new[] { "2" }, Saved("SELECT FK_HocLucID FROM HS_HocLucMon WHERE FK_HocSinhID = @p0 AND FK_MonHocID = '01' AND FK_HocKyID = '03'", "HS2015004"));
                 Assert.Equal(new[] { "1" }, Saved("SELECT FK_DiemDanhGiaTieuHocID FROM HS_DiemTrungBinhMonDanhGiaTieuHoc WHERE FK_HocSinhID = @p0 AND FK_MonHocID = '23' AND FK_HocKyID = '03'", "HS2015004"));
                 Assert.Equal(new[] { "1 3 1" }, Saved("SELECT CONCAT_WS(' ', DiemThiLai, TongKetLan1, TongKetLan2) FROM HS_KetQuaThiLai_MonDanhGia_TieuHoc WHERE FK_HocSinhID = @p0", "HS2015004"));
+                // the mark cleared: the rank before the re-exam again, and no re-exam row or re-exam year mark
+                BandedGridView view = Field<BandedGridView>(form, "bandedGridView");
+                view.SetRowCellValue(0, view.Columns["DiemThiLai"], "");
+                TypeResit(form, 0, "");
+                Click(form, "barButtonItem_CapNhat");
+                Assert.DoesNotContain(dialogs.Seen, s => s.Contains("Lỗi cập nhật"));
+                Assert.Equal(new[] { "4" }, Saved("SELECT FK_HocLucID FROM HS_HocLucMon WHERE FK_HocSinhID = @p0 AND FK_MonHocID = '01' AND FK_HocKyID = '03'", "HS2015004"));
+                Assert.Equal(new[] { "" }, Saved("SELECT DiemThiLai FROM HS_KetQuaThiLai_MonTinhDiem_TieuHoc WHERE FK_HocSinhID = @p0", "HS2015004"));
+                Assert.Equal(new[] { "" }, Saved("SELECT DiemTrungBinhMon FROM HS_DiemTrungBinhMonHocKy WHERE FK_HocSinhID = @p0 AND FK_MonHocID = '01' AND FK_HocKyID = '03'", "HS2015004"));
 
                 // the saved results come back as the list of the class
                 form = new Form_ThiLai(LogIn("02"));
                 Tick(form, "6A1", "_List_Node_MonHoc");
-                Assert.Equal(new[] { "6", "4" }, Column(form, "DiemThiLai"));
+                Assert.Equal(new[] { "6", "4.5" }, Column(form, "DiemThiLai"));
             }
         }
 

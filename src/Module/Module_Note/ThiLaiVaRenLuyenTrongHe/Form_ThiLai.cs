@@ -223,7 +223,7 @@ namespace GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe
                 if (ThongTinThamSo.MaCapHoc.Equals("01"))
                 {
                     #region Tiểu học
-                    string _diem = this.bandedGridView.GetRowCellValue(this.bandedGridView.FocusedRowHandle, this.bandedGridView.FocusedColumn.FieldName).ToString();
+                    string _diem = this.bandedGridView.GetRowCellValue(this.bandedGridView.FocusedRowHandle, colDiemThiLai).ToString();
                     try
                     {
                         if (_diem.Equals(""))
@@ -246,6 +246,7 @@ namespace GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe
                         else
                         {
                             float _diemParse = (float)Convert.ToSingle(_diem);
+                            _diem = _diemParse.ToString(System.Globalization.CultureInfo.InvariantCulture);
                             if (_diemParse < 0)
                             {
                                 e.Valid = false;
@@ -286,7 +287,7 @@ namespace GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe
                 else
                 {
                     #region THCS - THPT
-                    string _diem = this.bandedGridView.GetRowCellValue(this.bandedGridView.FocusedRowHandle, this.bandedGridView.FocusedColumn.FieldName).ToString();
+                    string _diem = this.bandedGridView.GetRowCellValue(this.bandedGridView.FocusedRowHandle, colDiemThiLai).ToString();
                     try
                     {
                         if (_diem.Equals(""))
@@ -309,6 +310,7 @@ namespace GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe
                         else
                         {
                             float _diemParse = (float)Convert.ToSingle(_diem);
+                            _diem = _diemParse.ToString(System.Globalization.CultureInfo.InvariantCulture);
                             if (_diemParse < 0)
                             {
                                 e.Valid = false;
@@ -372,6 +374,7 @@ namespace GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe
             List<string> _List_queryHocLuc_TieuHoc = new List<string>();
             List<string> _List_queryDiem_TieuHoc = new List<string>();
 
+            database_ThiLaiVaRenLuyenTrongHe.DiemHocSinh_DanhSachHocSinhThiLai.AcceptChanges();
             for (int i = 0; i < database_ThiLaiVaRenLuyenTrongHe.DiemHocSinh_DanhSachHocSinhThiLai.Count; i++)
             {
                 string diem = database_ThiLaiVaRenLuyenTrongHe.DiemHocSinh_DanhSachHocSinhThiLai[i].DiemThiLai;
@@ -418,7 +421,7 @@ namespace GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe
 
                             _List_queryDiem_TieuHoc.Add(
                                 string.Format("'{0}','{1}',{2},'{3}','{4}'",
-                                    maHS, maMon, tkLan1, "03", maNam));
+                                    maHS, maMon, (-1).ToString(), "03", maNam));
 
                             database_ThiLaiVaRenLuyenTrongHe.DiemHocSinh_DanhSachHocSinhThiLai[i].IsExists = false;
                             database_ThiLaiVaRenLuyenTrongHe.DiemHocSinh_DanhSachHocSinhThiLai[i].IsChange = false;
@@ -572,12 +575,15 @@ namespace GarreLor.Module.Module_Note.ThiLaiVaRenLuyenTrongHe
                         }
                         catch
                         {
+                            database_ThiLaiVaRenLuyenTrongHe.DiemHocSinh_DanhSachHocSinhThiLai.RejectChanges();
                             using (MessageBoxStyle.MessageBoxStyle_Ok _msg = new MessageBoxStyle.MessageBoxStyle_Ok("Thông báo", "Quá trình cập nhật không thành công ", ""))
                             {
                                 _msg.ShowDialog();
                             }
                         }
                     }
+                    else
+                        database_ThiLaiVaRenLuyenTrongHe.DiemHocSinh_DanhSachHocSinhThiLai.RejectChanges();
                 }
             }
         }
