@@ -4,6 +4,7 @@ using System.Data;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
+using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using GarreLor.ClassObjects.HeThong;
 using GarreLor.Database;
@@ -107,6 +108,15 @@ namespace GarreLor.Tests
             foreach (char key in keys) grid.PerformKeyPress(key);
         }
 
+        // the same with the cell's editor open: the grid hands each key to the sheet's EditorKeyPress
+        static void TypeInEditor(Control sheet, string field, int row, string keys)
+        {
+            BandedGridView grid = Grid(sheet);
+            grid.FocusedColumn = grid.Columns[field];
+            grid.FocusedRowHandle = row;
+            foreach (char key in keys) Run(sheet, "gridControl_EditorKeyPress", Field<GridControl>(sheet, "gridControl"), new KeyPressEventArgs(key));
+        }
+
         static DataTable Rows(string sql, string mon) => TestDb.Query(sql + " AND FK_MonHocID = @p0 AND FK_NamHocID = '2015' ORDER BY FK_HocSinhID", mon);
 
         // ---------------------------------------------------------------- load a sheet
@@ -159,6 +169,15 @@ namespace GarreLor.Tests
             Grid(sheet).FocusedRowHandle = 0;
             Grid(sheet).PerformKeyUp(Keys.Delete);
             Assert.Equal("", Cell(sheet, 0, "MiengKyI1"));
+            // in the editor: 1 then 0 is ten; 1 then another digit is one, and that digit the next pupil's mark
+            TypeInEditor(sheet, "MiengKyI2", 0, "1015");
+            Assert.Equal(new[] { "10", "1", "5", "" }, Column(sheet, "MiengKyI2"));
+            // entry along the row: * is ten and the focus stays on the pupil of that cell
+            Form_SpreadSheet_MonTinhDiem_TrenTieuHoc.ChieuNhapDiem = false;
+            try { TypeInEditor(sheet, "MiengKyI3", 0, "*"); }
+            finally { Form_SpreadSheet_MonTinhDiem_TrenTieuHoc.ChieuNhapDiem = true; }
+            Assert.Equal("10", Cell(sheet, 0, "MiengKyI3"));
+            Assert.Equal(0, Grid(sheet).FocusedRowHandle);
             // F: two keys a mark with one decimal
             Click(hub, "barButtonItem_KieuNhap");
             Assert.Equal("F", Field<BarItem>(hub, "barButtonItem_KieuNhap").Caption);
@@ -260,6 +279,29 @@ namespace GarreLor.Tests
                 Assert.Equal(new[] { "Đ", "CĐ", "", "" }, Column(sheet, "TongKet03"));
             }
             finally { Clear("11"); }
+        }
+
+        // 2011, a subject marked with numbers in semester I, its only semester: the year is Đ from 5 up, else CĐ, and
+        // empty where semester I has no mark; every row is worked out
+        [Fact]
+        public void EvaluatedSubject2011TakesTheYearFromTheSemesterIMark()
+        {
+            var sheet = (Form_SpreadSheet_MonDanhGia_TrenTieuHoc)Evaluated(Open("01", "Thể dục"));
+            sheet.MonHoc.HocKyHoc = "01";
+            sheet.MonHoc.CachChoDiem = true;
+            sheet.ThongTinThamSo.MaNamHoc = "2011";
+            try
+            {
+                string[] semesterI = { "", "6", "4", "" };
+                for (int row = 0; row < 4; row++) Grid(sheet).SetRowCellValue(row, "TongKet01", semesterI[row]);
+                using (var d = new Dialogs(DialogResult.OK))
+                {
+                    Run(sheet, "TINH_DIEM_TONG_KET_CANAM");
+                    Assert.Empty(d.Seen);
+                }
+                Assert.Equal(new[] { "", "Đ", "CĐ", "" }, Column(sheet, "TongKet03"));
+            }
+            finally { sheet.ThongTinThamSo.MaNamHoc = "2015"; }
         }
 
         // ---------------------------------------------------------------- save and read back

@@ -354,16 +354,24 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                 float DiemSo;
                                 // MonHoc.CachChoDiem chooses how that text is read: true means a
                                 // number, false means a letter rating.
-                                if (MonHoc.CachChoDiem)
+                                if (MonHoc.CachChoDiem && DiemKQ.Equals(""))
+                                {
+                                    // No first-semester mark: the year is left blank and saved as
+                                    // "-1", as when the gate fails.
+                                    database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia[iRowIndex].TongKet03 = "";
+                                    database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Upload[iRowIndex].TongKet03 = "-1";
+                                    database_BangDiemHocSinh_TrenTieuHoc.BangDiemHocSinh_MonDanhGia_For_Change[iRowIndex].TongKet03 = true;
+                                }
+                                else if (MonHoc.CachChoDiem)
                                 {
                                     //Cách chấm điểm đánh giá
                                     //>=5 Đạt
                                     //<5 Cần Cố gắng
                                     DiemSo = Convert.ToSingle(DiemKQ);
                                     // Convert.ToSingle parses with the current culture and throws
-                                    // on empty or non-numeric text, and that exception ends the
-                                    // whole loop through the outer catch. Example: "5" gives
-                                    // rating row 0 and "4" gives row 1.
+                                    // on non-numeric text, and that exception ends the whole loop
+                                    // through the outer catch. Example: "5" gives rating row 0 and
+                                    // "4" gives row 1.
                                     if (DiemSo >= 5)
                                     {
                                         // Row 0 of the TT58 table is used as the passing rating.

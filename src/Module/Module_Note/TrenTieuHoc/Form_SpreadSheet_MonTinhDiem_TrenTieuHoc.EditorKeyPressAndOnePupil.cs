@@ -65,7 +65,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                 }
                                 else // KHÔNG
                                 {
-                                    bandedGridView.FocusedRowHandle = _ROW + 1;    // THÌ DÒNG LÀ DÒNG TIẾP THEO
+                                    bandedGridView.FocusedRowHandle = bandedGridView.FocusedRowHandle + 1;    // THÌ DÒNG LÀ DÒNG TIẾP THEO
                                     bandedGridView.FocusedColumn = bandedGridView.VisibleColumns[IS_NEXT_COLLUM(COLUMN)];  // VÀ CỘT TIẾP THẾ
                                     bandedGridView.ShowEditor();   // VÀ HIỆN RA CÁI THANH CÔNG CỤ
                                     e.Handled = true;  // THỰC HIỆN RA LỆNH KHÁC - NHẤ CHO NHẬP ENTER RA LỆNH KHÁC
@@ -73,7 +73,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                             }
                             else // NẾU KO CÓ ĐÚNG CẤU TRÚC THÌ QUAY TRỞ VỀ ĐẦU VÀ NHẢY XU'ỐNG Ô TIẾP THEO
                             {
-                                bandedGridView.FocusedRowHandle = _ROW;  // THÌ DÒNG VẪN NHƯ CŨ
+                                bandedGridView.FocusedRowHandle = bandedGridView.FocusedRowHandle;  // THÌ DÒNG VẪN NHƯ CŨ
                                 bandedGridView.FocusedColumn = bandedGridView.VisibleColumns[IS_NEXT_COLLUM(COLUMN)]; // VÀ CỘT TIẾP THẾ
                                 bandedGridView.ShowEditor();    // VÀ HIỆN RA CÁI THANH CÔNG CỤ
                                 e.Handled = true;  // THỰC HIỆN RA LỆNH KHÁC - NHẤ CHO NHẬP ENTER RA LỆNH KHÁC
@@ -113,7 +113,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                         else if (_NUMBER.Length == 0 && e.KeyChar.ToString() == "1") // NẾU ĐỘ DÀI BIẾN RỖNG VÀ KÝ TỰ NHẬP VÀO LÀ 1
                         {
                             bandedGridView_KeyPress(GC.FocusedView, e); // VÀ THỰC HIỆN KEY PRESS
-                            _NUMBER += e.KeyChar.ToString(); // NẾU ĐỘ DÀI BIẾN RỖNG VÀ KÝ TỰ NHẬP VÀO LÀ 1 ->THÊM VÀO BIẾN
+                            _NUMBER = e.KeyChar.ToString(); // NẾU ĐỘ DÀI BIẾN RỖNG VÀ KÝ TỰ NHẬP VÀO LÀ 1 ->THÊM VÀO BIẾN
                         }
                         else if (_NUMBER.Length == 1 && e.KeyChar.ToString() == "0") // NẾU ĐỘ BIẾN DÀI LÀ 1 VÀ KÝ TỰ LÀ 0 ->ĐIỂM SỐ Ở Ô CHÍNH LÀ 10
                         {
@@ -212,6 +212,7 @@ namespace GarreLor.Module.Module_Note.TrenTieuHoc
                                     e.Handled = true;  // THỰC HIỆN RA LỆNH KHÁC - NHẤ CHO NHẬP ENTER RA LỆNH KHÁC
                                 }
                             }
+                            gridControl_EditorKeyPress(sender, e); // KÝ TỰ VỪA NHẬP LÀ ĐIỂM CỦA Ô TIẾP THEO
                         }
 
 
