@@ -85,8 +85,8 @@ namespace GarreLor.Workspace
         // neu co thi vua xet Luu Ban vua xet len lop
         // Return 
         // -1: loi
-        // 0: Luu Ban
-        // 1: Len Lop
+        // 0: Len Lop (DEFINE.__LEN_LOP)
+        // 1: Luu Ban (DEFINE.__O_LAI)
         public override int XET_LUU_BAN(int index)
         {
             int kq = -1;
