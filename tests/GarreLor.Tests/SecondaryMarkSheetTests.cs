@@ -99,22 +99,16 @@ namespace GarreLor.Tests
 
         static string[] Column(Control sheet, string field) => Enumerable.Range(0, 4).Select(r => Cell(sheet, r, field)).ToArray();
 
-        // types keys into a cell as the user does, the focus starting on the given row
-        static void Type(Control sheet, string field, int row, string keys)
+        // types keys into a cell as the user does, the focus starting on the given row; with the cell's editor open
+        // the grid hands each key to the sheet's EditorKeyPress
+        static void Type(Control sheet, string field, int row, string keys, bool inEditor = false)
         {
             BandedGridView grid = Grid(sheet);
             grid.FocusedColumn = grid.Columns[field];
             grid.FocusedRowHandle = row;
-            foreach (char key in keys) grid.PerformKeyPress(key);
-        }
-
-        // the same with the cell's editor open: the grid hands each key to the sheet's EditorKeyPress
-        static void TypeInEditor(Control sheet, string field, int row, string keys)
-        {
-            BandedGridView grid = Grid(sheet);
-            grid.FocusedColumn = grid.Columns[field];
-            grid.FocusedRowHandle = row;
-            foreach (char key in keys) Run(sheet, "gridControl_EditorKeyPress", Field<GridControl>(sheet, "gridControl"), new KeyPressEventArgs(key));
+            foreach (char key in keys)
+                if (inEditor) Run(sheet, "gridControl_EditorKeyPress", Field<GridControl>(sheet, "gridControl"), new KeyPressEventArgs(key));
+                else grid.PerformKeyPress(key);
         }
 
         static DataTable Rows(string sql, string mon) => TestDb.Query(sql + " AND FK_MonHocID = @p0 AND FK_NamHocID = '2015' ORDER BY FK_HocSinhID", mon);
@@ -170,11 +164,11 @@ namespace GarreLor.Tests
             Grid(sheet).PerformKeyUp(Keys.Delete);
             Assert.Equal("", Cell(sheet, 0, "MiengKyI1"));
             // in the editor: 1 then 0 is ten; 1 then another digit is one, and that digit the next pupil's mark
-            TypeInEditor(sheet, "MiengKyI2", 0, "1015");
+            Type(sheet, "MiengKyI2", 0, "1015", inEditor: true);
             Assert.Equal(new[] { "10", "1", "5", "" }, Column(sheet, "MiengKyI2"));
             // entry along the row: * is ten and the focus stays on the pupil of that cell
             Form_SpreadSheet_MonTinhDiem_TrenTieuHoc.ChieuNhapDiem = false;
-            try { TypeInEditor(sheet, "MiengKyI3", 0, "*"); }
+            try { Type(sheet, "MiengKyI3", 0, "*", inEditor: true); }
             finally { Form_SpreadSheet_MonTinhDiem_TrenTieuHoc.ChieuNhapDiem = true; }
             Assert.Equal("10", Cell(sheet, 0, "MiengKyI3"));
             Assert.Equal(0, Grid(sheet).FocusedRowHandle);
